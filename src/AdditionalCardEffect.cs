@@ -1,0 +1,28 @@
+using UnityEngine;
+
+/// <summary>
+/// Base for card effects bound to battle events; subclasses supply only AdditionalEffect.
+/// </summary>
+public abstract class AdditionalCardEffect : MonoBehaviour
+{
+    public Card Card;
+
+    public BattleState ActivationOfBattleState;
+    public bool OnActivateOfEntityTakeDamage;
+    public EntityType ActivationOfEntityTakeDamage;
+    public abstract void AdditionalEffect();
+
+    public void Start() => CardSetup();
+    public virtual void CardSetup()
+    {
+        // NONE means no battle-state trigger; both triggers may be registered at once.
+        if (ActivationOfBattleState != BattleState.NONE) ActivateOfBattleState();
+        if (OnActivateOfEntityTakeDamage) ActivateOfEntityTakeDamage();
+    }
+
+    /// <summary>
+    /// The listener label uses the card name in the current language.
+    /// </summary>
+    protected void ActivateOfBattleState() => FightMainInformation.Instance.AddListenerToBattleState("AdditionalCardEffect: " + Card.CardNames[LocalizationSystem.Instance.GetLanguageIndex()], ActivationOfBattleState, AdditionalEffect);
+    protected void ActivateOfEntityTakeDamage() => FightMainInformation.Instance.AddListenerToEntityTakeDamage("AdditionalCardEffect: " + Card.CardNames[LocalizationSystem.Instance.GetLanguageIndex()], ActivationOfEntityTakeDamage, AdditionalEffect);
+}

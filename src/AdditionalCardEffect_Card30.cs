@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class AdditionalCardEffect_Card30 : AdditionalCardEffect
+{
+    public override void AdditionalEffect()
+    {
+        Figure_fight effect = FightMainInformation.Instance.CurrentFightSystem.Figure_Fight;
+        // Removes debuffs from the figure in the current fight.
+        Applying_an_effect.RemoveDebuffEffect(effect);
+    }
+}

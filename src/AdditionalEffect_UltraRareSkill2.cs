@@ -1,0 +1,38 @@
+using UnityEngine;
+
+/// <summary>
+/// ¬незапный удар ƒополнительный эффект
+/// </summary>
+[CreateAssetMenu(fileName = "AdditionalEffect_UltraRareSkill2", menuName = "Other/AdditionalEffect/Skills/AdditionalEffects/AdditionalEffect_UltraRareSkill2")]
+public class AdditionalEffect_UltraRareSkill2 : Skills_AdditionalEffect
+{
+  int chanceToAdditionalEffect = 45;
+  int percentDamage = 25;
+  public override void AdditionalEffect(Fight_system fight_System)
+  {
+    if (ChanceToActivateAdditionalEffect(chanceToAdditionalEffect))
+    {
+      // Uses the first selected enemy as the centre; neighbours are its left and right positions
+      // in the enemy list.
+      int enemyIndex = fight_System.EnemyList.IndexOf(fight_System.EnemySelected[0] as Enemy);
+
+      // Clamping keeps edge indices in range; at an edge the clamped index equals the centre and
+      // is skipped by the check in AttackEnemy.
+      int index1 = Mathf.Clamp(enemyIndex - 1, 0, fight_System.EnemyList.Count - 1);
+      int index2 = Mathf.Clamp(enemyIndex + 1, 0, fight_System.EnemyList.Count - 1);
+
+      AttackEnemy(fight_System, enemyIndex, index1);
+      AttackEnemy(fight_System, enemyIndex, index2);
+    }
+  }
+
+  void AttackEnemy(Fight_system fight_System, int enemyIndex, int attackEnemy)
+  {
+    // Prevents hitting the main target a second time when it sits at either end of the list.
+    if (enemyIndex == attackEnemy) return;
+
+    // Example: skill damage 40 gives 40 / 100 * 25 = 10 splash damage to each neighbour.
+    var percentSkillDamageToEnemy = fight_System.SelectedSkill.Skill_damage / 100 * percentDamage;
+    fight_System.EnemyTakeDamage(fight_System.EnemyList[attackEnemy], percentSkillDamageToEnemy);
+  }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// What a consumable item grants.
+/// </summary>
+public enum ConsumablesType
+{
+    Card,
+    Skill,
+    TemporaryDice
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// The kinds of corner field.
+/// </summary>
+public enum CornerTypeFields
+{
+    City,
+    Blacksmith,
+    StarFall
+}

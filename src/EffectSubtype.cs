@@ -1,0 +1,8 @@
+public enum EffectSubtype
+{
+    /// <summary>
+    /// Hits one target or several.
+    /// </summary>
+    SingleStroke,
+    MultiStroke
+}

@@ -1,0 +1,8 @@
+public enum EffectType
+{
+    /// <summary>
+    /// Harmful or helpful.
+    /// </summary>
+    Debuff,
+    Buff
+}

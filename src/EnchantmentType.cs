@@ -1,0 +1,8 @@
+public enum EnchantmentType
+{
+    /// <summary>
+    /// Sign of an enchantment.
+    /// </summary>
+    Positive,
+    Negative
+}

@@ -1,0 +1,8 @@
+public enum EnemyAttackType
+{
+    /// <summary>
+    /// Enemy attack reach.
+    /// </summary>
+    Melee,
+    Range
+}

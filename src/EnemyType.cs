@@ -1,0 +1,9 @@
+public enum EnemyType
+{
+    /// <summary>
+    /// Enemy behaviour role.
+    /// </summary>
+    Attacking,
+    Protective,
+    Support
+}

@@ -1,0 +1,8 @@
+public enum FightSystemType
+{
+    /// <summary>
+    /// Selects the normal or the boss fight flow.
+    /// </summary>
+    DefaultFight,
+    BossFight
+}

@@ -1,0 +1,62 @@
+using UnityEngine;
+
+public class GameMenu : MonoBehaviour
+{
+
+  [SerializeField]
+  private GameObject SettingsMenu;
+  [SerializeField]
+  private GameObject MainMenu;
+  [SerializeField]
+  private SaveAudioVolume SaveVolume;
+  private GameObject CurrentActiveMenu;
+
+  private void Start()
+  {
+    // The main menu counts as active at start; its Escape press quits the game.
+    CurrentActiveMenu = MainMenu;
+  }
+
+  /// <summary>
+  /// Активировать меню
+  /// </summary>
+  public void ActivateMenu(GameObject SpawnMenu)
+  {
+    // Hides the current menu before showing the new one, so only one is visible at a time.
+    CurrentActiveMenu.SetActive(false);
+    SpawnMenu.SetActive(true);
+    CurrentActiveMenu = SpawnMenu;
+  }
+
+  public void ActivateButtonSFX()
+  {
+    AudioSystem.Instance.PlaySFX("MenuSelectSFX");
+  }
+
+  /// <summary>
+  /// Выход из игры
+  /// </summary>
+  public void LeaveTheGame() => Application.Quit();
+
+  private void Update()
+  {
+    if (Input.GetKeyDown(KeyCode.Escape))
+    {
+      // Escape on the main menu quits; on any other menu it returns to the main menu.
+      if (CurrentActiveMenu == MainMenu)
+      {
+        Application.Quit();
+      }
+      else
+      {
+        ActivateMenu(MainMenu);
+        // CurrentActiveMenu was just set to the main menu, so this test cannot match the settings
+        // menu unless the two are the same object.
+        if (CurrentActiveMenu == SettingsMenu)
+        {
+          SaveVolume.LoadVolume();
+        }
+      }
+    }
+  }
+}

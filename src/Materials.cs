@@ -1,0 +1,12 @@
+public enum Materials
+{
+    /// <summary>
+    /// Crafting material kinds.
+    /// </summary>
+    RareMagicBar,
+    RareMetal,
+    RareWood,
+    PreciousStones,
+    MagicSkin,
+    MagicPowder
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.Events;
+
+/// <summary>
+/// Passive card: during battle the figure cannot die once, and on death it comes back with a
+/// quarter of its max HP.
+/// </summary>
+public class PaladinClassCard : Card
+{
+    private void Start()
+    {
+        base.Start();
+        FightMainInformation.Instance.AddListenerToBattleState("PassiveClassCard: PaladinStartBattle", BattleState.START, FightStart);
+        FightMainInformation.Instance.AddListenerToBattleState("PassiveClassEffect: PaladinDeath", BattleState.FIGUREDEATH, FigureDeath);
+    }
+    public override void CardEffect() { return; }
+    private void FightStart()
+    {
+        FightWinAndDeath.FigureCannotDie = true;
+    }
+    private void FigureDeath()
+    {
+        FightWinAndDeath.FigureCannotDie = false;
+        Fight_system figure_Fight = FightMainInformation.Instance.CurrentFightSystem;
+        // For example, MaxHP 200 gives 200 / 100 * 25 = 50 HP.
+        figure_Fight.Figure_Fight.CurrentHP = (figure_Fight.Figure_Fight.MaxHP / 100f) * 25f;
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+[CreateAssetMenu(
+    fileName = "PassiveSkill_UltraRareSkill8",
+    menuName = "Other/AdditionalEffect/Skills/PassiveSkills/PassiveSkill_UltraRareSkill8")]
+public class PassiveSkill_UltraRareSkill8 : PassiveSkill
+{
+    public override void PassiveEffect()
+    {
+        // Random.Range(-4, 4) excludes its max, so this adds -4..3 to the dice result offset.
+        var randomRange = Random.Range(-4, 4);
+        
+        MainInformation.Instance.MoveSystem.To_the_result += randomRange;
+    }
+}

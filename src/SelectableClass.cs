@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SelectableClass : MonoBehaviour
+{
+    public FigureClass CurrentClass;
+}

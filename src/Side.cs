@@ -1,0 +1,10 @@
+public enum Side
+{
+    /// <summary>
+    /// Board directions.
+    /// </summary>
+    Left,
+    Right,
+    Up,
+    Down
+}

@@ -1,0 +1,8 @@
+public enum Type
+{
+    /// <summary>
+    /// Corner or ordinary field.
+    /// </summary>
+    Corner,
+    Field
+}

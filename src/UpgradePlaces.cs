@@ -1,0 +1,9 @@
+public enum UpgradePlaces
+{
+    /// <summary>
+    /// The three upgrade slots.
+    /// </summary>
+    Defense,
+    Weapons,
+    Soul
+}
