@@ -23,7 +23,7 @@ public class
 
         var mercenaryEnable = false;
 
-        if (currentField.FieldType == Field_types.Fight)
+        if (currentField.FieldType == Field_Type.BiomeField)
         {
             if (currentField.Drop_out_material != null)
             {

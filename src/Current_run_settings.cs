@@ -1,5 +1,3 @@
-using Simple_Rpg_2D.Enchantment;
-using Simple_Rpg_2D.PlayerCharacteristics.Skills;
 using UnityEngine;
 using UnityEngine.Events;
 

@@ -1,4 +1,3 @@
-using Simple_Rpg_2D.big_UI.VendorInformation.Materials;
 using System.Linq;
 using UnityEngine;
 

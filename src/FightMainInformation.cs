@@ -2,13 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 
-public enum EntityType
-{
-    Figure,
-    Mercenary,
-    Enemy,
-    Boss
-}
 
 /// <summary>
 /// Singleton hub for the fight: setting CurrentBattleState is what raises the matching event, so

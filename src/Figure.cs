@@ -81,5 +81,17 @@ public class Figure : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Once a lap the starter mercenary joins again while the squad has room for it.
+    /// </summary>
+    public void AddMinion()
+    {
+        if (FigureMainStats.StarterMercenary != null && Mercenary_list.Count < FigureMainStats.AvailableNumberOfMercenaries)
+        {
+            Mercenary_list.Add(FigureMainStats.StarterMercenary);
+            PopupSingleton.Instance.MercenaryPopup.MercenaryUpdate?.Invoke();
+        }
+    }
+
     private void ActivatePassiveClassEffects() => Class_figure.PassiveEffect.OnPassiveClassEffect(); 
 }

@@ -29,7 +29,7 @@ public class Figure_fight : EntityFightStats
 
         GetComponent<UnityEngine.UI.Image>().sprite = Figure.Class_figure.FigureSprite;
 
-        int DMG_with_ = Figure.FigureMainStats.WeaponDamage + _enchantments.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Positive).Value;
+        float DMG_with_ = Figure.FigureMainStats.WeaponDamage + _enchantments.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Positive).Value;
         int DMG_without_ = _enchantments.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Negative).Value;
         Damage = DMG_with_ - DMG_without_;
 

@@ -94,7 +94,7 @@ public class Skill_Selected : MonoBehaviour
       //Деактивируем клик для пассивного скила
       GetComponent<Button>().enabled = false;
       //Если вызов идёт по событию
-      if (CurrentSkill_Passive.BattleStateActivate != BattleState.None)
+      if (CurrentSkill_Passive.BattleStateActivate != BattleState.NONE)
         FightMainInformation.Instance.AddListenerToBattleState((CurrentSkill_Passive.SkillNames[0] + GetInstanceID().ToString()), CurrentSkill_Passive.BattleStateActivate, CurrentSkill_Passive.PassiveSkillEffect.PassiveEffect);
       else
         FightMainInformation.Instance.AddListenerToEntityTakeDamage((CurrentSkill_Passive.SkillNames[0] + GetInstanceID().ToString()), CurrentSkill_Passive.EntityTakeDamageActivate, CurrentSkill_Passive.PassiveSkillEffect.PassiveEffect);

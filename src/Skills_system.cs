@@ -18,7 +18,7 @@ public class Skills_system : MonoBehaviour
 
   void Start()
   {
-    Figure PlayerFigure = Current_run_settings.Instance.Run_Settings.Figure_CurrentRun_setting;
+    Run_settings.Figure_run_setting PlayerFigure = Current_run_settings.Instance.Run_Settings.Figure_CurrentRun_setting;
     // Starting loadout is set only for a fresh run; a continued run keeps what the buttons already
     // hold.
     if (Current_run_settings.Instance.Run_Settings.RunIsAlreadyComing == false)
@@ -100,7 +100,7 @@ public class Skills_system : MonoBehaviour
     Skill_Passive DeCheakSkill = skillReplaced.CurrentSkill as Skill_Passive;
     if (DeCheakSkill != null)
     {
-      if (DeCheakSkill.BattleStateActivate != BattleState.None)
+      if (DeCheakSkill.BattleStateActivate != BattleState.NONE)
         FightMainInformation.Instance.RemoveListenerToBattleState((DeCheakSkill.SkillNames[0] + skillReplaced.GetInstanceID().ToString()), DeCheakSkill.BattleStateActivate, DeCheakSkill.PassiveSkillEffect.PassiveEffect);
       else
         FightMainInformation.Instance.RemoveListenerToEntityTakeDamage((DeCheakSkill.SkillNames[0] + skillReplaced.GetInstanceID().ToString()), DeCheakSkill.EntityTakeDamageActivate, DeCheakSkill.PassiveSkillEffect.PassiveEffect);

@@ -185,7 +185,7 @@ public class SpawnConsumablesCornerFields : MonoBehaviour
                 if (currentCornerField.Skill_shop[i].IsBuyActive)
                     SpawnSkill(SkillSlot, currentCornerField.Skill_shop[i]);
             }
-            else if (currentCornerField.Consumables_type == ConsumablesType.Cards && currentCornerField.Card_shop[i].Slot != 0)
+            else if (currentCornerField.Consumables_type == ConsumablesType.Card && currentCornerField.Card_shop[i].Slot != 0)
             {
                 if (currentCornerField.Card_shop[i].IsBuyActive)
                     SpawnCard(CardSlot, currentCornerField.Card_shop[i]);

@@ -4,7 +4,7 @@ using UnityEngine;
 public class WizardPassiveClassEffect : PassiveClassEffect
 {
     /// <summary>
-    /// Applies effect 16 to the hero's fight figure each time the passive triggers.
+    /// Applies Knowledge of Wizards (effect 18) to the hero's fight figure each time the passive triggers.
     /// </summary>
-    public override void OnPassiveClassEffect() => Applying_an_effect.Apply_effect(FightMainInformation.Instance.CurrentFightSystem.Figure_Fight, 16, 0, 0, 0);
+    public override void OnPassiveClassEffect() => Applying_an_effect.Apply_effect(FightMainInformation.Instance.CurrentFightSystem.Figure_Fight, 18, 0, 0, 0);
 }

@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// into the build.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This is the stub for the == that visual scripting finds on CapsuleCollider. The operator
