@@ -49,13 +49,12 @@ public class GameMenu : MonoBehaviour
       }
       else
       {
-        ActivateMenu(MainMenu);
-        // CurrentActiveMenu was just set to the main menu, so this test cannot match the settings
-        // menu unless the two are the same object.
+        // Leaving the settings by Escape drops unsaved volume changes.
         if (CurrentActiveMenu == SettingsMenu)
         {
           SaveVolume.LoadVolume();
         }
+        ActivateMenu(MainMenu);
       }
     }
   }

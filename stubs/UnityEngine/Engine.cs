@@ -35,6 +35,36 @@ namespace UnityEngine
         internal static IEnumerable<GameObject> SceneObjects() => all.Where(g => !g.destroyed && !g.isAsset).ToList();
 
         public static void RegisterScene(string name, Action build) => scenes.Add((name, build));
+
+        /// <summary>The host's part: ends the running game (every scene object goes, kept ones too) as a restart would.</summary>
+        public static void Reset()
+        {
+            foreach (GameObject g in Roots().ToList()) DestroyNow(g);
+            scenes.Clear();
+            routines.Clear();
+            invokes.Clear();
+            destroys.Clear();
+            pendingScene = -1;
+            QuitRequested = false;
+            PlayerPrefs.Reload();
+        }
+
+        /// <summary>The host's part: sets a kept field by name, as Unity's scene loader does.</summary>
+        public static void Set(object target, string field, object value)
+        {
+            FieldInfo f = Cloner.Fields(target.GetType()).FirstOrDefault(x => x.Name == field)
+                ?? throw new ArgumentException(target.GetType().Name + " keeps no field " + field);
+            Type t = f.FieldType;
+            if (value is IEnumerable items && !(value is string) && !t.IsInstanceOfType(value))
+            {
+                Type item = t.IsArray ? t.GetElementType() : t.GetGenericArguments()[0];
+                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(item));
+                foreach (object v in items) list.Add(v);
+                if (t.IsArray) { Array arr = Array.CreateInstance(item, list.Count); list.CopyTo(arr, 0); value = arr; }
+                else value = list;
+            }
+            f.SetValue(target, value);
+        }
         internal static int SceneIndex(string name) => scenes.FindIndex(s => s.name == name);
         internal static void RequestScene(int index) => pendingScene = index;
 
