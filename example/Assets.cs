@@ -20,6 +20,7 @@ public static partial class Assets
         {
             Audio();
             Heroes();
+            Board();
         }
         finally { Engine.BuildingAssets = false; }
     }
@@ -35,22 +36,24 @@ public static partial class Assets
     }
 
     public static Dice Dice(string name, int faces) => global::Build.Asset<Dice>(name, ("DiceName", name), ("DiceNumber", faces), ("DiceQuantity", 1),
-        ("DiceImages", Enumerable.Range(1, faces).Select(i => Sprite.Placeholder(name + " face " + i))), ("DiceMainImage", Sprite.Placeholder(name)));
+        ("DiceImages", Enumerable.Range(0, faces + 1).Select(i => Sprite.Placeholder(i == 0 ? name : name + " face " + i))), ("DiceMainImage", Sprite.Placeholder(name)));
 
-    private static FigureClass Hero(string english, string russian, float hp, float damage, int defence, int luck) =>
+    private static FigureClass Hero(string english, string russian, float hp, float damage, int defence, int luck, Skill[] skills, Card[] cards, Temporary_dice[] dices) =>
         global::Build.Asset<FigureClass>(english, ("ClassName", global::Build.Languages(english, russian)), ("FigureSprite", Sprite.Placeholder(english)),
-            ("ClassMainStats", new FigureStats { HP = hp, WeaponDamage = damage, Defence = defence, Luck = luck, DefaultDice = D6 }));
+            ("ClassMainStats", new FigureStats { HP = hp, WeaponDamage = damage, Defence = defence, Luck = luck, DefaultDice = D6 }),
+            ("Skills", skills), ("Cards", cards), ("TemporaryDices", dices));
 
     private static void Heroes()
     {
         D6 = Dice("D6", 6);
+        Consumables();
         Classes = new[]
         {
-            Hero("Warrior", "Воин", 120, 15, 10, 0),
-            Hero("Paladin", "Паладин", 110, 12, 14, 0),
-            Hero("Rogue", "Разбойник", 90, 18, 6, 5),
-            Hero("Druid", "Друид", 100, 12, 8, 0),
-            Hero("Wizard", "Волшебник", 80, 20, 5, 0),
+            Hero("Warrior", "Воин", 120, 15, 10, 0, ClassSkills("Warrior"), new[] { Cards[0] }, new Temporary_dice[0]),
+            Hero("Paladin", "Паладин", 110, 12, 14, 0, ClassSkills("Paladin"), new[] { Cards[1] }, new Temporary_dice[0]),
+            Hero("Rogue", "Разбойник", 90, 18, 6, 5, ClassSkills("Rogue"), new[] { Cards[2] }, new[] { TemporaryDices[1] }),
+            Hero("Druid", "Друид", 100, 12, 8, 0, ClassSkills("Druid"), new[] { Cards[0] }, new Temporary_dice[0]),
+            Hero("Wizard", "Волшебник", 80, 20, 5, 0, ClassSkills("Wizard"), new[] { Cards[3] }, new[] { TemporaryDices[0] }),
         };
     }
 }

@@ -64,6 +64,7 @@ namespace UnityEngine
                 else value = list;
             }
             f.SetValue(target, value);
+            Cloner.FillDefaults(target);
         }
         internal static int SceneIndex(string name) => scenes.FindIndex(s => s.name == name);
         internal static void RequestScene(int index) => pendingScene = index;

@@ -35,6 +35,7 @@ namespace UnityEngine
         public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null);
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
+            if (!original) throw new ArgumentException("The Object you want to instantiate is null.");
             if (original is ScriptableObject so) return (T)(Object)Cloner.CloneAsset(so);
             GameObject source = original is GameObject g ? g : ((Component)(Object)original).gameObject;
             GameObject copy = Cloner.CloneHierarchy(source, parent);

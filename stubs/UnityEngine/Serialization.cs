@@ -40,7 +40,11 @@ namespace UnityEngine
             foreach (FieldInfo f in Fields(target.GetType()))
             {
                 Type t = f.FieldType;
-                if (f.GetValue(target) != null || typeof(Object).IsAssignableFrom(t)) continue;
+                object value = f.GetValue(target);
+                if (value is IEnumerable items && !(value is string))
+                    foreach (object item in items) { if (item != null && !(item is Object) && item.GetType().IsClass) FillDefaults(item, depth + 1); }
+                else if (value != null && t.IsClass && !(value is Object) && !(value is string)) FillDefaults(value, depth + 1);
+                if (value != null || typeof(Object).IsAssignableFrom(t)) continue;
                 if (t == typeof(string)) f.SetValue(target, "");
                 else if (t.IsArray) f.SetValue(target, Array.CreateInstance(t.GetElementType(), 0));
                 else if (t.IsClass)
