@@ -36,18 +36,17 @@ public static class Host
         throw new ArgumentException("no active object at " + path);
     }
 
-    public static void Click(string path) { ExecuteEvents.Click(Find(path)); Engine.Frame(); }
-    public static void Hover(string path) { ExecuteEvents.Enter(Find(path)); Engine.Frame(); }
-    public static void Unhover(string path) { ExecuteEvents.Exit(Find(path)); Engine.Frame(); }
+    public static void Click(string path) => Engine.Frame(() => ExecuteEvents.Click(Find(path)));
+    public static void Hover(string path) => Engine.Frame(() => ExecuteEvents.Enter(Find(path)));
+    public static void Unhover(string path) => Engine.Frame(() => ExecuteEvents.Exit(Find(path)));
 
-    public static void Type(string path, string text)
+    public static void Type(string path, string text) => Engine.Frame(() =>
     {
         TMP_InputField field = Find(path).GetComponent<TMP_InputField>();
         Guard(() => { field.text = text; field.onEndEdit.Invoke(text); });
-        Engine.Frame();
-    }
+    });
 
-    public static void Set(string path, string value)
+    public static void Set(string path, string value) => Engine.Frame(() =>
     {
         GameObject target = Find(path);
         Guard(() =>
@@ -55,8 +54,7 @@ public static class Host
             if (target.GetComponent<Slider>() is Slider slider) slider.value = float.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
             else target.GetComponent<TMP_Dropdown>().value = int.Parse(value);
         });
-        Engine.Frame();
-    }
+    });
 
     public static void Key(string key) { Input.Press(Enum.Parse<KeyCode>(key)); Engine.Frame(); }
     public static void Wait(float seconds) => Engine.Run(seconds);

@@ -26,7 +26,7 @@ public static partial class Scenes
         GameObject popupObject = Obj("PopupSingleton"), linksObject = Obj("ConsumablesLinks");
         Obj("ObjectMaterials").Add<ObjectMaterials>(("MainMaterial", Assets.Materials[0]), ("TextOutline", Assets.Materials[1]),
             ("FieldOutline", Assets.Materials[2]), ("FieldShadow", Assets.Materials[3]));
-        GameObject runObject = Obj("Current_run_settings");
+        GameObject runObject = Obj("Current_run_settings"), spawnObject = Obj("field_spawn2");
         Transform canvas = Obj("Canvas").transform;
 
         // The board: 69 places named "Spawn place (i)", each with its field as child 0.
@@ -143,7 +143,7 @@ public static partial class Scenes
         run.SaveEvent.AddPersistentListener(run, nameof(Current_run_settings.CurrentRunAllSave));
         run.LoadEvent.AddPersistentListener(run, nameof(Current_run_settings.CurrentRun_Load_Settings));
 
-        field_spawn2 spawn = Obj("field_spawn2", systems.transform).Add<field_spawn2>(("FieldSettings", settings));
+        field_spawn2 spawn = spawnObject.Add<field_spawn2>(("FieldSettings", settings));
         Circle_system circle = Obj("Circle_system", systems.transform).Add<Circle_system>(("figure", figure), ("_spawn_fields", spawn), ("Fields", planes));
         Engine.Set(fight, "CircleSystem", circle);
         Obj("KeyboardShortcuts", systems.transform).Add<KeyboardShortcuts>();

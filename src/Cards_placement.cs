@@ -29,7 +29,7 @@ public class Cards_placement : MonoBehaviour
     }
     private void Start()
     {
-        if (SpawnStartingClassCards) SpawnStartingCards(); // Спавн карт начинающегося класса
+        if (SpawnStartingClassCards && !Current_run_settings.Instance.Run_Settings.RunIsAlreadyComing) SpawnStartingCards(); // Спавн карт начинающегося класса
         if (AddCreatedCards) AddingCreatedCards(); // Добавление уже созданных карт в коллекцию 
     }
 

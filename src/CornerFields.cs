@@ -114,7 +114,7 @@ public class CornerFields : MonoBehaviour
 
     private void Start()
     {
-        ShopSpawnConsumables();
+        if (!Current_run_settings.Instance.Run_Settings.RunIsAlreadyComing) ShopSpawnConsumables();
         SpawnHiringSheets();
 
         AddedMercenariesList.Clear();

@@ -90,10 +90,10 @@ public class Current_run_settings : MonoBehaviour
         // The current field is saved under its parent's GameObject name, because FieldsLoad finds
         // fields again by that name with GameObject.Find.
         Run_Settings.CurrentField = MainInformation.CurrentField.transform.parent.name;
-        // The spawn field is never marked complete. Other fields are appended on every save, so
-        // the same name can appear more than once, and FieldsLoad just sets IsComplete again for
-        // it.
-        if (Run_Settings.CurrentField != "Spawn place (0)")
+        // The spawn field is never marked complete. Other completed fields are appended on every
+        // save, so the same name can appear more than once, and FieldsLoad just sets IsComplete
+        // again for it.
+        if (MainInformation.CurrentField.IsComplete && Run_Settings.CurrentField != "Spawn place (0)")
             Run_Settings.CompleteFieldsList.Add(MainInformation.CurrentField.transform.parent.name);
         Run_Settings.CurrentFieldCount = MainInformation.MoveSystem.field_count;
     }
@@ -107,9 +107,8 @@ public class Current_run_settings : MonoBehaviour
     }
     private void ConsumablesSave()
     {
-        // Cards are stored as the database prefab whose name matches the instance. This relies on
-        // ConsumablesLoad naming each instance after its prefab. If no name matches, the slot
-        // keeps its previous value.
+        // Cards are stored as the database prefab whose name matches the instance, less Unity's
+        // "(Clone)" suffix. If no name matches, the slot keeps its previous value.
         for (int i = 0; i < Consumables.Cards.Card_placement.Length; i++)
         {
             // An empty placement clears its saved slot, so the saved array has the same indices as
@@ -121,7 +120,7 @@ public class Current_run_settings : MonoBehaviour
                     // This looks up the same child on every pass of the inner loop. The result
                     // does not depend on j.
                     Card currentCard = Consumables.Cards.Card_placement[i].GetComponentInChildren<Card>();
-                    if (Database_place.Instance.Database.Cards_Database.Cards[j].name == currentCard.name)
+                    if (Database_place.Instance.Database.Cards_Database.Cards[j].name == currentCard.name.Replace("(Clone)", ""))
                     {
                         Run_Settings.Consumables_CurrentRun_setting.CurrentRun_cards[i] = Database_place.Instance.Database.Cards_Database.Cards[j];
                     }
@@ -140,7 +139,7 @@ public class Current_run_settings : MonoBehaviour
                 for (int j = 0; j < Database_place.Instance.Database.Dice_Database.Temporary_dices.Length; j++)
                 {
                     Temporary_dice currentDice = Consumables.Dices.Dices_placement[i].GetComponentInChildren<Temporary_dice>();
-                    if (Database_place.Instance.Database.Dice_Database.Temporary_dices[j].name == currentDice.name)
+                    if (Database_place.Instance.Database.Dice_Database.Temporary_dices[j].name == currentDice.name.Replace("(Clone)", ""))
                     {
                         Run_Settings.Consumables_CurrentRun_setting.CurrentRun_dices[i] = Database_place.Instance.Database.Dice_Database.Temporary_dices[j];
                     }
@@ -307,8 +306,7 @@ public class Current_run_settings : MonoBehaviour
                 RightSideFields[i].Card_shop[j].Slot = Run_Settings.RightSideField_CurrentRun_setting[i].Card_shop[j].Slot;
                 RightSideFields[i].Card_shop[j].Card = Run_Settings.RightSideField_CurrentRun_setting[i].Card_shop[j].Card;
                 RightSideFields[i].Card_shop[j].IsBuyActive = Run_Settings.RightSideField_CurrentRun_setting[i].Card_shop[j].IsBuyActive;
-                // Only the first material entry is restored here, while saving copies every entry.
-                for (int k = 0; k < 1; k++)
+                for (int k = 0; k < RightSideFields[i].Card_shop[j].UsedMaterial.Length; k++)
                 {
                     RightSideFields[i].Card_shop[j].UsedMaterial[k].Material = Run_Settings.RightSideField_CurrentRun_setting[i].Card_shop[j].UsedMaterial[k].Material;
                     RightSideFields[i].Card_shop[j].UsedMaterial[k].Price = Run_Settings.RightSideField_CurrentRun_setting[i].Card_shop[j].UsedMaterial[k].Price;
@@ -317,7 +315,7 @@ public class Current_run_settings : MonoBehaviour
                 RightSideFields[i].Skill_shop[j].Slot = Run_Settings.RightSideField_CurrentRun_setting[i].Skill_shop[j].Slot;
                 RightSideFields[i].Skill_shop[j].Skill = Run_Settings.RightSideField_CurrentRun_setting[i].Skill_shop[j].Skill;
                 RightSideFields[i].Skill_shop[j].IsBuyActive = Run_Settings.RightSideField_CurrentRun_setting[i].Skill_shop[j].IsBuyActive;
-                for (int k = 0; k < 1; k++)
+                for (int k = 0; k < RightSideFields[i].Skill_shop[j].UsedMaterial.Length; k++)
                 {
                     RightSideFields[i].Skill_shop[j].UsedMaterial[k].Material = Run_Settings.RightSideField_CurrentRun_setting[i].Skill_shop[j].UsedMaterial[k].Material;
                     RightSideFields[i].Skill_shop[j].UsedMaterial[k].Price = Run_Settings.RightSideField_CurrentRun_setting[i].Skill_shop[j].UsedMaterial[k].Price;
@@ -326,7 +324,7 @@ public class Current_run_settings : MonoBehaviour
                 RightSideFields[i].Dice_shop[j].Slot = Run_Settings.RightSideField_CurrentRun_setting[i].Dice_shop[j].Slot;
                 RightSideFields[i].Dice_shop[j].Temporary_Dice = Run_Settings.RightSideField_CurrentRun_setting[i].Dice_shop[j].Temporary_Dice;
                 RightSideFields[i].Dice_shop[j].IsBuyActive = Run_Settings.RightSideField_CurrentRun_setting[i].Dice_shop[j].IsBuyActive;
-                for (int k = 0; k < 1; k++)
+                for (int k = 0; k < RightSideFields[i].Dice_shop[j].UsedMaterial.Length; k++)
                 {
                     RightSideFields[i].Dice_shop[j].UsedMaterial[k].Material = Run_Settings.RightSideField_CurrentRun_setting[i].Dice_shop[j].UsedMaterial[k].Material;
                     RightSideFields[i].Dice_shop[j].UsedMaterial[k].Price = Run_Settings.RightSideField_CurrentRun_setting[i].Dice_shop[j].UsedMaterial[k].Price;

@@ -27,7 +27,7 @@ public class Dice_placement : MonoBehaviour
     }
     private void Start()
     {
-        if (SpawnStartingClassDices) SpawnStartingTemporaryDices();
+        if (SpawnStartingClassDices && !Current_run_settings.Instance.Run_Settings.RunIsAlreadyComing) SpawnStartingTemporaryDices();
         if (AddCreatedDices) AddingCreatedTemporaryDices();
     }
     private void AddingCreatedTemporaryDices()

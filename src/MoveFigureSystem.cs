@@ -161,8 +161,8 @@ public class MoveFigureSystem : MonoBehaviour
     {
         for (int i = 0; i < dice.DiceQuantity; i++)
         {
-            // Exclusive upper bound: a DiceNumber of 7 rolls 1 to 6.
-            int result = UnityEngine.Random.Range(1, dice.DiceNumber);
+            // The int Range excludes its upper bound, so a DiceNumber of 6 rolls 1 to 6.
+            int result = UnityEngine.Random.Range(1, dice.DiceNumber + 1);
             diceResults.Add(result);
         }
 

@@ -251,7 +251,7 @@ public class field_spawn2 : MonoBehaviour
         SecretFieldsIsSpawned = false;
 
         randomBiomeList.Clear();
-        foreach (var secretField in _field_planes.SecretFields) Destroy(secretField.GetComponent<SecretFieldPlace>());
+        foreach (var secretField in _field_planes.SecretFields) Destroy(secretField.GetComponentInChildren<SecretFieldPlace>());
         _field_planes.SecretFields.Clear();
 
         SpawnTheEntireBoard();
@@ -275,7 +275,7 @@ public class field_spawn2 : MonoBehaviour
 
             sideComponent.Sprites = _fieldType.TableSettings.Fields.BiomeField[random_biome].Field_sprites;
             sideComponent.Fight_Background = _fieldType.TableSettings.Fields.BiomeField[random_biome].Fight_Background;
-            sideComponent.IsComplete = false;
+            sideComponent.IsComplete = Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Contains(planes.name);
             sideComponent.FieldType = Field_Type.BiomeField;
             sideComponent.Field_Name = _fieldType.TableSettings.Fields.BiomeField[random_biome].Field_Name;
             sideComponent.Drop_out_material = _fieldType.TableSettings.Fields.BiomeField[random_biome].Drop_out_material;
@@ -307,7 +307,7 @@ public class field_spawn2 : MonoBehaviour
             sideComponent.Sprites = _fieldType.TableSettings.Fields.EventField[chance_event_field].Field_sprites;
             sideComponent.Fight_Background = null;
             sideComponent.Fight_Prefab = _fieldType.TableSettings.Fields.EventField[chance_event_field].Fight_Prefab;
-            sideComponent.IsComplete = false;
+            sideComponent.IsComplete = Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Contains(planes.name);
             sideComponent.FieldType = Field_Type.EventField;
             sideComponent.Field_Name = _fieldType.TableSettings.Fields.EventField[chance_event_field].Field_Name;
         }
@@ -333,7 +333,7 @@ public class field_spawn2 : MonoBehaviour
             sideComponent.Sprites = chance_special_field.Field_sprites;
             sideComponent.Fight_Background = null;
             sideComponent.Fight_Prefab = chance_special_field.Fight_Prefab;
-            sideComponent.IsComplete = false;
+            sideComponent.IsComplete = Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Contains(planes.name);
             sideComponent.FieldType = Field_Type.SpecialField;
             sideComponent.Field_Name = chance_special_field.Field_Name;
 

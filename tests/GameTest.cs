@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>Starts the game on a fresh data folder and keeps what it prints.</summary>
@@ -12,6 +13,27 @@ public abstract class GameTest : IDisposable
     protected GameTest() => Console.SetOut(Out);
 
     protected void Start() => Host.Start(Data);
+
+    /// <summary>From the menu: a class, a seed, New game, and the first second of the run.</summary>
+    protected void NewRun(string heroClass, string seed = "seed")
+    {
+        Start();
+        Host.Click("Canvas/MainMenu/Play");
+        Host.Click("Canvas/CharacterMenu/" + heroClass);
+        Host.Type("Canvas/CharacterMenu/Seed", seed);
+        Host.Click("Canvas/CharacterMenu/New game");
+        Host.Wait(1.5f);
+    }
+
+    /// <summary>Back to the menu and Continue.</summary>
+    protected void Continue()
+    {
+        Host.Key("Escape");
+        Host.Click("Canvas/MainMenu/Continue");
+        Host.Wait(1.5f);
+    }
+
+    protected static string Board() => string.Join(",", MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponentInChildren<Field>().Field_Name));
 
     protected string SavedRun => File.ReadAllText(Path.Combine(Data, "Save", "SaveRunSetting.save"));
 

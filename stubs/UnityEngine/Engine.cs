@@ -82,14 +82,17 @@ namespace UnityEngine
             foreach (GameObject g in SceneObjects().Where(g => g.transform.parent == null)) AwakenTree(g);
         }
 
-        /// <summary>Runs one frame: Start, Update, coroutines and Invoke, tweens, then the destroys and the scene load that are due.</summary>
-        public static void Frame()
+        /// <summary>Runs one frame: Start, the host's input (as the event system delivers it), Update, coroutines and Invoke, tweens, then the destroys and the scene load that are due.</summary>
+        public static void Frame(Action input = null)
         {
             frame++;
             Time.time = (float)(frame / 60.0);
             var behaviours = SceneObjects().SelectMany(g => g.components.ToList()).OfType<MonoBehaviour>().ToList();
             foreach (MonoBehaviour b in behaviours)
                 if (b && !b.started && b.awoken && b.isActiveAndEnabled) { b.started = true; Send(b, "Start"); }
+            Exception inputError = null;
+            try { input?.Invoke(); }
+            catch (Exception ex) { inputError = ex; }
             foreach (MonoBehaviour b in behaviours)
                 if (b && b.started && b.isActiveAndEnabled) Send(b, "Update");
             foreach (Routine r in routines.ToList())
@@ -109,6 +112,7 @@ namespace UnityEngine
             FrameTick?.Invoke();
             foreach (var d in destroys.Where(d => d.at <= Time.time + 1e-6).ToList()) { destroys.Remove(d); DestroyNow(d.obj); }
             if (pendingScene >= 0) LoadScene(pendingScene);
+            if (inputError != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(inputError).Throw();
         }
 
         public static void Run(float seconds)

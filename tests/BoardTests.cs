@@ -1,0 +1,78 @@
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class BoardTests : GameTest
+{
+    [Fact]
+    public void RunStartsWithClassHeroLoadoutSeededBoardAndAutosave()
+    {
+        NewRun("Rogue", "abc");
+        Figure figure = MainInformation.Instance.Figure;
+        Assert.Equal(90, figure.FigureMainStats.HP);
+        Assert.Equal("Rogue", figure.GetComponent<Image>().sprite.name);
+        Assert.Equal(figure.Class_figure.Skills, MainInformation.Instance.SkillsSystem.SkillButtons.Select(b => b.CurrentSkill));
+        Assert.Equal("Lucky throw(Clone)", ConsumablesLinks.Instance.Cards.Cards.Single().name);
+        Assert.Single(ConsumablesLinks.Instance.Dices.Dices);
+        Assert.True(JsonUtility.FromJson<Run_settings>(SavedRun).RunIsAlreadyComing);
+        string board = Board();
+
+        NewRun("Rogue", "abc");
+        Assert.Equal(board, Board());
+        Host.Key("Escape");
+        Assert.Equal("Charather", Engine.ActiveSceneName);
+    }
+
+    [Fact]
+    public void LapEndRaisesStatsRestocksShopsAndRebuildsBoard()
+    {
+        NewRun("Warrior");
+        CornerFields city = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.City).GetComponentInChildren<CornerFields>();
+        Field field = MainInformation.Instance.Fields.Left[0].GetComponentInChildren<Field>();
+        field.IsComplete = true;
+        Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Add(field.transform.parent.name);
+        string board = Board();
+        city.Card_shop[0].Card = null;
+        city.Dice_shop[0].Temporary_Dice = null;
+
+        FightMainInformation.Instance.CurrentBattleState = BattleState.NEWCIRCLE;
+
+        Assert.Equal(145, MainInformation.Instance.Figure.FigureMainStats.HP);
+        Assert.Equal(28, FightMainInformation.Instance.IncreaseEnemyHP);
+        Assert.Equal(1, Current_run_settings.Instance.Run_Settings.Circle_count);
+        Assert.NotEqual(board, Board());
+        Assert.False(field.IsComplete);
+        Assert.True(city.Card_shop[0].Card != null || city.Dice_shop[0].Temporary_Dice != null);
+    }
+
+    [Fact]
+    public void ContinueRestoresHeroHandDiceSkillsMaterialsFieldsAndShops()
+    {
+        NewRun("Rogue", "xyz");
+        Figure figure = MainInformation.Instance.Figure;
+        figure.FigureMainStats.HP = 77;
+        ConsumablesLinks.Instance.Materials.material[2].AddMaterial(40);
+        Field field = MainInformation.Instance.Fields.Up[3].GetComponentInChildren<Field>();
+        MainInformation.Instance.CurrentField = field;
+        field.IsComplete = true;
+        CornerFields blacksmith = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.Blacksmith).GetComponentInChildren<CornerFields>();
+        string shop = JsonUtility.ToJson(blacksmith.Skill_shop[1]) + JsonUtility.ToJson(blacksmith.Dice_shop[0]);
+        string board = Board();
+        Current_run_settings.Instance.SaveEvent.Invoke();
+
+        Continue();
+
+        figure = MainInformation.Instance.Figure;
+        Assert.Equal(77, figure.FigureMainStats.HP);
+        Assert.Equal("Rogue", figure.Class_figure.name);
+        Assert.Equal(new[] { "Lucky throw" }, ConsumablesLinks.Instance.Cards.Cards.Select(c => c.name));
+        Assert.Equal(new[] { "D8 dice" }, ConsumablesLinks.Instance.Dices.Dices.Select(d => d.name));
+        Assert.Equal(figure.Class_figure.Skills, MainInformation.Instance.SkillsSystem.SkillButtons.Select(b => b.CurrentSkill));
+        Assert.Equal(40, ConsumablesLinks.Instance.Materials.material[2].count);
+        Assert.Equal(board, Board());
+        Assert.True(MainInformation.Instance.Fields.Up[3].GetComponentInChildren<Field>().IsComplete);
+        blacksmith = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.Blacksmith).GetComponentInChildren<CornerFields>();
+        Assert.Equal(shop, JsonUtility.ToJson(blacksmith.Skill_shop[1]) + JsonUtility.ToJson(blacksmith.Dice_shop[0]));
+    }
+}
