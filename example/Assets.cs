@@ -20,6 +20,7 @@ public static partial class Assets
         {
             Audio();
             Heroes();
+            Fights();
             Board();
         }
         finally { Engine.BuildingAssets = false; }
@@ -31,7 +32,7 @@ public static partial class Assets
     private static void Audio()
     {
         Sfx = new[] { "CraftingSFX", "DiceGameLoseSFX", "DiceGameWinSFX", "DiceThrowSFX", "FightWinSFX", "HealingSFX", "MenuSelectClassSFX",
-            "MenuSelectSFX", "MoveFigureSFX", "OpenChestSFX", "PurchaseSFX", "UsingTheCardSFX" }.Select(n => Clip(n, 0.5f)).ToArray();
+            "MenuSelectSFX", "MoveFigureSFX", "OpenChestSFX", "PurchaseSFX", "UsingTheCardSFX", "HitSFX", "HurtSFX", "DeathSFX" }.Select(n => Clip(n, 0.5f)).ToArray();
         Soundtracks = new[] { "MenuSoundtrack", "InGameSoundtrack" }.Select(n => Clip(n, 120f)).ToArray();
     }
 

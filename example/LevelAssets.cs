@@ -92,7 +92,7 @@ public static partial class Assets
         Biome(3, "Ruins", global::Materials.MagicPowder, global::Materials.RareMagicBar);
         for (int tier = 1; tier <= 5; tier++)
             Registered(FieldPath + "/Special", Asset<SpecialField>("Special field " + tier, ("Field_ID", tier), ("Field_Tier", tier), ("Field_Name", "Special field " + tier), ("Field_sprites", Art("Special " + tier))));
-        Registered(FieldPath + "/Event", Asset<EventField>("Wave event", ("Field_ID", 0), ("Field_Name", "Wave event"), ("Field_sprites", Art("Event"))));
+        Registered(FieldPath + "/Event", Asset<EventField>("Wave event", ("Field_ID", 0), ("Field_Name", "Wave event"), ("Field_sprites", Art("Event")), ("Fight_Prefab", WaveFight)));
         foreach (var (name, id) in new[] { ("Slime", 0), ("FreshBigCock", 1), ("Necromancer", 2) })
             Registered(FieldPath + "/Boss", Asset<BossField>(name, ("Field_ID", id), ("Field_Name", name)));
         Registered(FieldPath + "/Secret", Asset<SecretField>("SkillSecretRoom", ("Field_sprite", Sprite.Placeholder("Secret room"))));

@@ -149,7 +149,7 @@ public static partial class Scenes
         Obj("KeyboardShortcuts", systems.transform).Add<KeyboardShortcuts>();
 
         // The fight place and the dice button.
-        Fight_Active_Script fightActive = Obj("FightScenePlace", canvas).Add<Fight_Active_Script>();
+        Fight_Active_Script fightActive = Obj("FightScenePlace", canvas).Add<Fight_Active_Script>(("Biome_Field", Assets.BiomeFight));
         fightActive.FightActiveEvent.AddPersistentListener(fightActive, nameof(Fight_Active_Script.Fight_Active));
         GameObject diceButton = Obj("Dice", canvas);
         diceButton.Add<Image>(("sprite", Sprite.Placeholder("Dice button")));

@@ -67,6 +67,8 @@ public class AutoBattleSystem : MonoBehaviour
         FightMainInformation.Instance.FigureTurnEvent.AddListener(AutoBattleDelay);
     }
     
+    private void OnDestroy() => fightInformation?.FigureTurnEvent.RemoveListener(AutoBattleDelay);
+
     private void AutoBattleDeactivate()
     {
         FightMainInformation.Instance.FigureTurnEvent.RemoveListener(AutoBattleDelay);

@@ -315,12 +315,10 @@ public class Fight_system : MonoBehaviour
 
           CurrentAttackingEnemy = EnemyList[i];
 
-          // The rolled enemyImpact is not passed to the attack methods, so their attack-altering
-          // branch is not reached from here; only non-altering impacts fire, after the attack.
           switch (EnemyList[i].EnemyType)
           {
-            case EnemyType.Attacking: AttackingEnemiesAttack(EnemyList[i]); break;
-            case EnemyType.Protective: ProtectiveEnemiesAttack(EnemyList[i]); break;
+            case EnemyType.Attacking: AttackingEnemiesAttack(EnemyList[i], enemyImpact); break;
+            case EnemyType.Protective: ProtectiveEnemiesAttack(EnemyList[i], enemyImpact); break;
             case EnemyType.Support: SupportEnemiesAttack(EnemyList[i]); break;
           }
 
@@ -1115,7 +1113,6 @@ public class Fight_system : MonoBehaviour
 
   protected void FightWin()
   {
-    _fightInformation.CurrentBattleState = BattleState.FIGHTWON;
     // A fight with a card drop pays out through that drop; otherwise the biome win reward is used.
     if (Card_Dropout != null) FightWinAndDeath.EventHeroWin(Card_Dropout, Card_Dropout.transform);
     else FightWinAndDeath.BiomeHeroWin();

@@ -98,8 +98,8 @@ public class Fight_system_eventwave : Fight_system
 
                 switch (EnemyList[i].EnemyType)
                 {
-                    case EnemyType.Attacking: AttackingEnemiesAttack(EnemyList[i]); break;
-                    case EnemyType.Protective: ProtectiveEnemiesAttack(EnemyList[i]); break;
+                    case EnemyType.Attacking: AttackingEnemiesAttack(EnemyList[i], enemyImpact); break;
+                    case EnemyType.Protective: ProtectiveEnemiesAttack(EnemyList[i], enemyImpact); break;
                     case EnemyType.Support: SupportEnemiesAttack(EnemyList[i]); break;
                 }
 
@@ -113,8 +113,7 @@ public class Fight_system_eventwave : Fight_system
             if (EnemiesAttacked.Count == EnemyList.Count)
             {
                 if (Figure_Fight.CurrentHP <= 0) FigureDeath();
-                else
-                StartCoroutine(EffectActivatesTurn());
+                else ChangeOfTurn();
             }
         }
     }

@@ -47,9 +47,8 @@ public class Skill_Selected : MonoBehaviour
   void Start()
   {
     //Обновляет себя, попутно, обновляя свою анимацию при относительном событии.
-    if (SkillIsChanged == null)
+    if (SkillIsChanged != null)
     {
-      // These listeners are added only when the event is null.
       SkillIsChanged.AddListener(UpdateSkill);
       SkillIsChanged.AddListener(ChargeSkill.SpawnChargesBar);
     }
