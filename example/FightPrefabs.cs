@@ -39,7 +39,8 @@ public static partial class Assets
     {
         GameObject root = Prefab(name);
         Transform t = root.transform;
-        Obj("Background", t).Add<SpriteRenderer>().gameObject.Add<Adding_background>();
+        SpriteRenderer background = Obj("Background", t).Add<SpriteRenderer>();
+        if (!waves) background.gameObject.Add<Adding_background>();
         Figure_fight hero = Fighter<Figure_fight>(t, "Hero");
         Mercenary_fight mercenary = Fighter<Mercenary_fight>(t, "Mercenary");
         Enemy[] enemies = Enumerable.Range(1, 4).Select(i => Fighter<Enemy>(t, "Enemy " + i,

@@ -410,6 +410,7 @@ public class field_spawn2 : MonoBehaviour
             Field CountFieldComponent = fieldPlace.transform.GetComponentInChildren<Field>();
 
             CountFieldComponent.FieldType = Field_Type.SecretField;
+            CountFieldComponent.IsComplete = Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Contains(fieldPlace.name);
             CountFieldComponent.Sprites = new Sprite[] { _fieldType.TableSettings.Fields.SecretField.Field_sprite };
             CountFieldComponent.Fight_Prefab = _fieldType.TableSettings.Fields.SecretField.Fight_Prefab;
 

@@ -33,6 +33,36 @@ public abstract class GameTest : IDisposable
         Host.Wait(1.5f);
     }
 
+    protected static Fight_system Fight => FightMainInformation.Instance.CurrentFightSystem;
+    protected static string FightPath => "Canvas/FightScenePlace/" + MainInformation.Instance.FightActive.transform.GetChild(0).name;
+
+    /// <summary>The figure's field becomes the first of that type, which opens, as a landing does.</summary>
+    protected static Field Open(Field_Type type)
+    {
+        Field field = MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponentInChildren<Field>()).First(f => f.FieldType == type);
+        MainInformation.Instance.CurrentField = field;
+        MainInformation.Instance.FightActive.FightActiveEvent.Invoke();
+        MainInformation.Instance.MoveSystem.DiceDestroy();
+        Host.Wait(1);
+        return field;
+    }
+
+    /// <summary>A throw of the dice, and the time the figure takes to land.</summary>
+    protected static void Throw()
+    {
+        Host.Click("Canvas/Dice");
+        Host.Wait(5);
+    }
+
+    /// <summary>One turn: the first charged single-target damage skill on the first enemy, then the round plays out.</summary>
+    protected static void Attack()
+    {
+        Skill_Selected skill = MainInformation.Instance.SkillsSystem.SkillButtons.First(b => b.SkillIsCharged && b.CurrentSkill.Skill_type == Skill_types.SkillDamage);
+        Host.Click("Canvas/Skills/" + skill.name);
+        Host.Click(FightPath + "/" + Fight.EnemyList[0].name);
+        Host.Wait(5);
+    }
+
     protected static string Board() => string.Join(",", MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponentInChildren<Field>().Field_Name));
 
     protected string SavedRun => File.ReadAllText(Path.Combine(Data, "Save", "SaveRunSetting.save"));

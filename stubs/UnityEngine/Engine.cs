@@ -21,7 +21,8 @@ namespace UnityEngine
         private static readonly List<GameObject> all = new List<GameObject>();
         private static readonly List<(string name, Action build)> scenes = new List<(string, Action)>();
         private static readonly List<Routine> routines = new List<Routine>();
-        private static readonly List<(MonoBehaviour owner, string method, double at)> invokes = new List<(MonoBehaviour, string, double)>();
+        private static readonly List<(MonoBehaviour owner, string method, double at, long seq)> invokes = new List<(MonoBehaviour, string, double, long)>();
+        private static long scheduled;
         private static readonly List<(Object obj, double at)> destroys = new List<(Object, double)>();
         private static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
         private static int loading;
@@ -95,20 +96,15 @@ namespace UnityEngine
             catch (Exception ex) { inputError = ex; }
             foreach (MonoBehaviour b in behaviours)
                 if (b && b.started && b.isActiveAndEnabled) Send(b, "Update");
-            foreach (Routine r in routines.ToList())
-            {
-                if (!r.owner || !r.owner.gameObject.activeInHierarchy) { r.done = true; routines.Remove(r); continue; }
-                if (r.done) { routines.Remove(r); continue; }
-                if (frame >= r.readyFrame && Time.time >= r.waitUntil && (r.waitFor == null || r.waitFor.done)) Step(r);
-                if (r.done) routines.Remove(r);
-            }
-            foreach (var inv in invokes.Where(i => i.at <= Time.time + 1e-6).ToList())
-            {
-                invokes.Remove(inv);
-                if (!inv.owner) continue;
-                if (FindMessage(inv.owner.GetType(), inv.method) == null) Debug.LogError("Trying to Invoke method: " + inv.owner.GetType().Name + "." + inv.method + " couldn't be called.");
-                else Send(inv.owner, inv.method);
-            }
+            // Coroutines waiting for a frame or for another coroutine, then the delayed calls that are
+            // due (WaitForSeconds and Invoke), in the order they were scheduled.
+            foreach (Routine r in routines.Where(r => r.seq == 0).ToList())
+                if (Alive(r) && frame >= r.readyFrame && (r.waitFor == null || r.waitFor.done)) Step(r);
+            var delayed = routines.Where(r => r.seq != 0 && r.waitUntil <= Time.time + 1e-6).Select(r => (r.waitUntil, r.seq, (Action)(() => { if (Alive(r)) Step(r); })))
+                .Concat(invokes.Where(i => i.at <= Time.time + 1e-6).Select(i => (i.at, i.seq, (Action)(() => { invokes.Remove(i); RunInvoke(i.owner, i.method); }))))
+                .OrderBy(d => d.Item1).ThenBy(d => d.Item2).ToList();
+            foreach (var d in delayed) d.Item3();
+            routines.RemoveAll(r => r.done);
             FrameTick?.Invoke();
             foreach (var d in destroys.Where(d => d.at <= Time.time + 1e-6).ToList()) { destroys.Remove(d); DestroyNow(d.obj); }
             if (pendingScene >= 0) LoadScene(pendingScene);
@@ -119,6 +115,19 @@ namespace UnityEngine
         {
             int frames = (int)Math.Round(seconds * 60);
             for (int i = 0; i < frames && !QuitRequested; i++) Frame();
+        }
+
+        private static bool Alive(Routine r)
+        {
+            if (!r.owner || !r.owner.gameObject.activeInHierarchy) r.done = true;
+            return !r.done;
+        }
+
+        private static void RunInvoke(MonoBehaviour owner, string method)
+        {
+            if (!owner) return;
+            if (FindMessage(owner.GetType(), method) == null) Debug.LogError("Trying to Invoke method: " + owner.GetType().Name + "." + method + " couldn't be called.");
+            else Send(owner, method);
         }
 
         internal static MethodInfo FindMessage(Type type, string name)
@@ -219,6 +228,7 @@ namespace UnityEngine
             public readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
             public int readyFrame;
             public double waitUntil;
+            public long seq;
             public Routine waitFor;
             public bool done;
         }
@@ -255,18 +265,19 @@ namespace UnityEngine
                 }
                 r.readyFrame = frame + 1;
                 r.waitUntil = 0;
+                r.seq = 0;
                 r.waitFor = null;
                 switch (top.Current)
                 {
                     case IEnumerator nested: r.stack.Push(nested); continue;
-                    case WaitForSeconds w: r.waitUntil = Time.time + w.seconds - 1e-6; return;
+                    case WaitForSeconds w: r.waitUntil = Time.time + w.seconds; r.seq = ++scheduled; return;
                     case Coroutine c: r.waitFor = (Routine)c.routine; return;
                     default: return;
                 }
             }
         }
 
-        internal static void Invoke(MonoBehaviour owner, string method, float time) => invokes.Add((owner, method, Time.time + time));
+        internal static void Invoke(MonoBehaviour owner, string method, float time) => invokes.Add((owner, method, Time.time + time, ++scheduled));
     }
 
     public sealed class Coroutine

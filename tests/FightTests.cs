@@ -1,0 +1,99 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class FightTests : GameTest
+{
+    [Fact]
+    public void DiceMoveFigureToRolledFieldAndOpenItsFight()
+    {
+        NewRun("Rogue");
+        Figure figure = MainInformation.Instance.Figure;
+        Host.Click("Canvas/Dices/Dice slot 0/D8 dice(Clone)");
+        Assert.Equal("D8", figure.Temporary_dice.name);
+
+        Throw();
+
+        int count = MainInformation.Instance.MoveSystem.field_count;
+        Assert.InRange(count, 1, 8);
+        Transform landed = MainInformation.Instance.Fields.GetFieldByCount(count).transform.GetChild(0);
+        Assert.Same(landed.GetComponent<Field>(), MainInformation.Instance.CurrentField);
+        Assert.Equal(landed.position.y, figure.transform.position.y);
+        Assert.True(Fight != null || MainInformation.Instance.CurrentField.IsComplete);
+        Assert.Null(figure.Temporary_dice);
+    }
+
+    [Fact]
+    public void BiomeFightWonGivesMaterialsCompletesFieldAndSaves()
+    {
+        NewRun("Warrior");
+        MainInformation.Instance.Figure.FigureMainStats.WeaponDamage = 1000;
+        Field field = Open(Field_Type.BiomeField);
+        string round = Host.Show(FightPath + "/UI/Round");
+
+        Attack();
+        Assert.NotEqual(round, Host.Show(FightPath + "/UI/Round"));
+        for (int turn = 0; turn < 8 && Fight; turn++) Attack();
+
+        Assert.Null(Fight);
+        Assert.Equal(0, MainInformation.Instance.FightActive.transform.childCount);
+        Assert.True(field.IsComplete);
+        Assert.Contains(ConsumablesLinks.Instance.Materials.material, m => m.count > 0);
+        Assert.Single(MainInformation.Instance.MoveSystem.SpawnedDices);
+        Assert.Contains(field.transform.parent.name, JsonUtility.FromJson<Run_settings>(SavedRun).CompleteFieldsList);
+        Assert.Equal(125, MainInformation.Instance.Figure.FigureMainStats.HP);
+    }
+
+    [Fact]
+    public void HeroDeathEndsRunAndReturnsToMenu()
+    {
+        NewRun("Wizard");
+        MainInformation.Instance.Figure.FigureMainStats.HP = 1;
+        Open(Field_Type.BiomeField);
+        for (int turn = 0; turn < 3 && Engine.ActiveSceneName == "Level 1"; turn++) Attack();
+
+        Assert.Equal("Charather", Engine.ActiveSceneName);
+        Assert.False(JsonUtility.FromJson<Run_settings>(SavedRun).RunIsAlreadyComing);
+    }
+
+    [Fact]
+    public void AutoBattlePlaysTurnsUntilWinAndSecondClickStops()
+    {
+        NewRun("Warrior");
+        Open(Field_Type.BiomeField);
+        Host.Click(FightPath + "/AutoBattle");
+        Host.Click(FightPath + "/AutoBattle");
+        Assert.False(FightMainInformation.Instance.AutoBattleIsActive);
+        Host.Wait(5);
+        string round = Host.Show(FightPath + "/UI/Round");
+        Host.Wait(5);
+        Assert.Equal(round, Host.Show(FightPath + "/UI/Round"));
+
+        MainInformation.Instance.Figure.FigureMainStats.WeaponDamage = 1000;
+        Fight.Figure_Fight.Damage = 1000;
+        Host.Click(FightPath + "/AutoBattle");
+        Host.Wait(40);
+        Assert.Null(Fight);
+        Assert.True(MainInformation.Instance.CurrentField.IsComplete);
+    }
+
+    [Fact]
+    public void WaveFightBringsNextWaveThenClearsField()
+    {
+        NewRun("Warrior");
+        MainInformation.Instance.Figure.FigureMainStats.WeaponDamage = 1000;
+        Field wave = Open(Field_Type.EventField);
+        Fight_system fight = Fight;
+        Assert.Equal("Wave 1/2", Text(FightPath + "/UI/Wave"));
+
+        for (int turn = 0; turn < 4; turn++) Attack();
+        Assert.Equal("Wave 2/2", Text(FightPath + "/UI/Wave"));
+        for (int turn = 0; turn < 8 && fight.EnemyList.Count > 0; turn++) Attack();
+        Card reward = fight.Card_Dropout.GetComponentInChildren<Card>();
+        Host.Click(FightPath + "/Card drop/" + reward.name);
+
+        Assert.False(fight);
+        Assert.True(wave.IsComplete);
+        Assert.Contains(ConsumablesLinks.Instance.Cards.Cards, c => c.name == reward.name.Replace("(Clone)", ""));
+    }
+}
