@@ -21,6 +21,7 @@ public static partial class Assets
             Audio();
             Heroes();
             Fights();
+            Screens();
             Board();
         }
         finally { Engine.BuildingAssets = false; }
@@ -50,11 +51,11 @@ public static partial class Assets
         Consumables();
         Classes = new[]
         {
-            Hero("Warrior", "Воин", 120, 15, 10, 0, ClassSkills("Warrior"), new[] { Cards[0] }, new Temporary_dice[0]),
-            Hero("Paladin", "Паладин", 110, 12, 14, 0, ClassSkills("Paladin"), new[] { Cards[1] }, new Temporary_dice[0]),
-            Hero("Rogue", "Разбойник", 90, 18, 6, 5, ClassSkills("Rogue"), new[] { Cards[2] }, new[] { TemporaryDices[1] }),
-            Hero("Druid", "Друид", 100, 12, 8, 0, ClassSkills("Druid"), new[] { Cards[0] }, new Temporary_dice[0]),
-            Hero("Wizard", "Волшебник", 80, 20, 5, 0, ClassSkills("Wizard"), new[] { Cards[3] }, new[] { TemporaryDices[0] }),
+            Hero("Warrior", "Воин", 120, 15, 10, 0, ClassSkills("Warrior"), StartingCards("Warrior"), new Temporary_dice[0]),
+            Hero("Paladin", "Паладин", 110, 12, 14, 0, ClassSkills("Paladin"), StartingCards("Paladin"), new Temporary_dice[0]),
+            Hero("Rogue", "Разбойник", 90, 18, 6, 5, ClassSkills("Rogue"), StartingCards("Rogue"), new[] { TemporaryDices[1] }),
+            Hero("Druid", "Друид", 100, 12, 8, 0, ClassSkills("Druid"), StartingCards("Druid"), new Temporary_dice[0]),
+            Hero("Wizard", "Волшебник", 80, 20, 5, 0, ClassSkills("Wizard"), StartingCards("Wizard"), new[] { TemporaryDices[0] }),
         };
     }
 }

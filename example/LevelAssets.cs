@@ -54,27 +54,7 @@ public static partial class Assets
         return t;
     }
 
-    /// <summary>A card prefab: child 0 the art, child 1 the cover.</summary>
-    public static T Card<T>(int id, string english, string russian, CardRarity rarity, params (string, object)[] fields) where T : Card
-    {
-        GameObject g = Prefab(english, "Prefab/Consumables/Cards/DefaultCards");
-        g.Add<Image>(("sprite", Sprite.Placeholder("Card")));
-        Obj("Art", g.transform).Add<Image>();
-        Obj("Cover", g.transform).Add<Image>(("sprite", Sprite.Placeholder("Card cover")));
-        T card = g.Add<T>(("id", id), ("Card_rare", rarity), ("CardNames", Languages(english, russian)), ("CardSprite", Sprite.Placeholder(english)),
-            ("CardDescriptions", Languages(english + ".", russian + ".")));
-        foreach (var (field, value) in fields) Engine.Set(card, field, value);
-        return card;
-    }
 
-    private static Card[] CardSet() => new Card[]
-    {
-        Card<IncreasingFigureStats_card>(1, "Iron skin", "Железная кожа", CardRarity.Uncommon, ("IncreaseDefence", 3)),
-        Card<IncreasingFigureStats_card>(2, "Vigour", "Бодрость", CardRarity.Common, ("IncreaseMaxHP", 15)),
-        Card<ResultDice_card>(3, "Lucky throw", "Удачный бросок", CardRarity.Rare, ("Result", Change_result.Increased), ("To_result", 2)),
-        Card<ResultDice_card>(4, "Step back", "Шаг назад", CardRarity.UltraRare, ("ResultIsNegative", true)),
-        Card<IncreasingFigureStats_card>(5, "Giant's might", "Мощь великана", CardRarity.Legendary, ("IncreaseDamage", 10), ("IncreaseMaxHP", 30)),
-    };
 
 
 
@@ -90,12 +70,11 @@ public static partial class Assets
         Biome(1, "Mountains", global::Materials.RareMetal, global::Materials.PreciousStones);
         Biome(2, "Swamp", global::Materials.MagicSkin);
         Biome(3, "Ruins", global::Materials.MagicPowder, global::Materials.RareMagicBar);
-        for (int tier = 1; tier <= 5; tier++)
-            Registered(FieldPath + "/Special", Asset<SpecialField>("Special field " + tier, ("Field_ID", tier), ("Field_Tier", tier), ("Field_Name", "Special field " + tier), ("Field_sprites", Art("Special " + tier))));
+        foreach (SpecialField special in SpecialFields()) Registered(FieldPath + "/Special", special);
         Registered(FieldPath + "/Event", Asset<EventField>("Wave event", ("Field_ID", 0), ("Field_Name", "Wave event"), ("Field_sprites", Art("Event")), ("Fight_Prefab", WaveFight)));
         foreach (var (name, id) in new[] { ("Slime", 0), ("FreshBigCock", 1), ("Necromancer", 2) })
-            Registered(FieldPath + "/Boss", Asset<BossField>(name, ("Field_ID", id), ("Field_Name", name)));
-        Registered(FieldPath + "/Secret", Asset<SecretField>("SkillSecretRoom", ("Field_sprite", Sprite.Placeholder("Secret room"))));
+            Registered(FieldPath + "/Boss", Asset<BossField>(name, ("Field_ID", id), ("Field_Name", name), ("Fight_Prefab", BossFight(name))));
+        Registered(FieldPath + "/Secret", Asset<SecretField>("SkillSecretRoom", ("Field_sprite", Sprite.Placeholder("Secret room")), ("Fight_Prefab", SecretRoom())));
         Table = Asset<TableSettings>("TableSettings", ("Fields", Asset<CollectionOfFields>("CollectionOfFields", ("LoadAllFields", true))));
     }
 }

@@ -48,6 +48,9 @@ public static partial class Scenes
         fields[17].Field_Name = "StarFall";
         fields[34].Field_Name = "City";
         fields[51].Field_Name = "Blacksmith";
+        fields[17].Fight_Prefab = Assets.CornerScreen(CornerTypeFields.StarFall);
+        fields[34].Fight_Prefab = Assets.CornerScreen(CornerTypeFields.City);
+        fields[51].Fight_Prefab = Assets.CornerScreen(CornerTypeFields.Blacksmith);
         GameObject[] Side(int first) => places.Skip(first).Take(16).ToArray();
 
         GameObject settings = Obj("Field_Settings");
