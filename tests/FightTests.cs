@@ -97,3 +97,46 @@ public class FightTests : GameTest
         Assert.Contains(ConsumablesLinks.Instance.Cards.Cards, c => c.name == reward.name.Replace("(Clone)", ""));
     }
 }
+
+public class EffectAndSkillTests : GameTest
+{
+    [Fact]
+    public void StatusEffectStacksShowsInPopupTicksAndExpires()
+    {
+        NewRun("Warrior");
+        Open(Field_Type.BiomeField);
+        Enemy target = Fight.EnemyList.Last();
+        Applying_an_effect.Apply_effect(target, EntityEffects.Bleeding);
+        Applying_an_effect.Apply_effect(target, EntityEffects.Bleeding);
+        Effects bleeding = target.Effects.Single(e => e);
+        Assert.Equal(2, bleeding.Stackablelevel);
+        Host.Hover(FightPath + "/" + target.name);
+        Assert.Contains("[Bleeding]", Host.Show("Canvas/Popups/Stats_popup/Effects"));
+
+        float hp = target.CurrentHP;
+        Attack();
+        Assert.Equal(hp - bleeding.ValuesByStakable[2], target.CurrentHP);
+        for (int round = 1; round < bleeding.Number_of_rounds; round++) Attack();
+        Assert.DoesNotContain(target.Effects, e => e && e.ID == EntityEffects.Bleeding);
+    }
+
+    [Fact]
+    public void SkillChargesSpendAndRefillAndClassPassiveActs()
+    {
+        NewRun("Warrior");
+        Open(Field_Type.BiomeField);
+        Assert.Contains(Fight.Figure_Fight.Effects, e => e && e.ID == 6);
+        Skill_Selected frenzy = MainInformation.Instance.SkillsSystem.SkillButtons[1];
+        Host.Click("Canvas/Skills/" + frenzy.name);
+        Host.Click(FightPath + "/" + Fight.EnemyList[0].name);
+        Host.Wait(5);
+        Assert.False(frenzy.SkillIsCharged);
+
+        for (int round = 1; round < frenzy.CurrentSkill.AmountOfCharges; round++)
+        {
+            Assert.Equal(round, frenzy.ChargeSkill.CountOfReadyChargesBars);
+            Attack();
+        }
+        Assert.True(frenzy.SkillIsCharged);
+    }
+}
