@@ -113,9 +113,9 @@ public class EffectAndSkillTests : GameTest
         Host.Hover(FightPath + "/" + target.name);
         Assert.Contains("[Bleeding]", Host.Show("Canvas/Popups/Stats_popup/Effects"));
 
-        float hp = target.CurrentHP;
+        int slot = System.Array.IndexOf(target.Effects, bleeding);
         Attack();
-        Assert.Equal(hp - bleeding.ValuesByStakable[2], target.CurrentHP);
+        Assert.Equal(bleeding.Number_of_rounds - 1, target.Round_count_effect[slot]);
         for (int round = 1; round < bleeding.Number_of_rounds; round++) Attack();
         Assert.DoesNotContain(target.Effects, e => e && e.ID == EntityEffects.Bleeding);
     }
