@@ -3,6 +3,7 @@
 using System.Linq;
 using TMPro;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 public static class Build
@@ -44,6 +45,20 @@ public static class Build
 
     public static string[] Languages(string english, string russian) =>
         Enumerable.Range(0, System.Enum.GetValues(typeof(Language)).Length).Select(i => i == (int)Language.Русский ? russian : english).ToArray();
+
+    /// <summary>An EventTrigger holding persistent calls for the pointer entering and leaving.</summary>
+    public static void Hover(GameObject g, (Object target, string method, object argument) enter, (Object target, string method, object argument) exit)
+    {
+        EventTrigger trigger = g.GetComponent<EventTrigger>() ?? g.Add<EventTrigger>();
+        foreach (var (type, (target, method, argument)) in new[] { (EventTriggerType.PointerEnter, enter), (EventTriggerType.PointerExit, exit) })
+        {
+            if (target == null) continue;
+            var entry = new EventTrigger.Entry { eventID = type };
+            if (argument == null) entry.callback.AddPersistentListener(target, method);
+            else entry.callback.AddPersistentListener(target, method, argument);
+            trigger.triggers.Add(entry);
+        }
+    }
 
     /// <summary>A button whose onClick holds the given persistent calls (target, method, fixed argument or null).</summary>
     public static Button Button(Transform parent, string name, params (Object target, string method, object argument)[] calls)

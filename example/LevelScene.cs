@@ -164,6 +164,41 @@ public static partial class Scenes
         diceButton.Add<Button>().onClick.AddPersistentListener(move, nameof(MoveFigureSystem.OnClick));
         Engine.Set(main, "FightActive", fightActive);
         Engine.Set(main, "MoveSystem", move);
+
+        // Hovers: the board figure shows the hero's stats; skills and effect icons show the information popup.
+        Hover(figureObject, (statsPopup, nameof(Stats_popup.FigureStatUpdate), null), (null, null, null));
+        foreach (Skill_Selected b in buttons) Hover(b.gameObject, (info, nameof(Information_popup.SkillOnEnter), b), (info, nameof(Information_popup.OnExit), null));
+        foreach (Effect_icon icon in effects.GetComponentsInChildren<Effect_icon>(true))
+            Hover(icon.gameObject, (info, nameof(Information_popup.EffectOnEnter), icon), (info, nameof(Information_popup.OnExit), null));
+        Button toggle = Button(popups, "Enchantments totals");
+        HideAndOpenPopup hide = toggle.gameObject.Add<HideAndOpenPopup>(("Popup", enchantmentsPopup.gameObject), ("ClosedPopupVector", new Vector2(-60, 0)), ("OpenPopupVector", new Vector2(0, 0)));
+        toggle.onClick.AddPersistentListener(hide, nameof(HideAndOpenPopup.MovePopup));
+
+        // The stat upgrades, the HP exchanger and the enchantment upgrade places.
+        Transform upgrades = Obj("Upgrade stats", canvas).transform;
+        Upgrade_stats upgradeStats = upgrades.gameObject.Add<Upgrade_stats>(("_select_material", Materials.RareMetal), ("Price", 30),
+            ("Upgrade_max_HP", 10), ("Upgrade_Defense", 2), ("Upgrade_Weapon_damage", 3));
+        Button(upgrades, "Upgrade HP", (upgradeStats, nameof(Upgrade_stats.OnClickUpgradeMaxHP), null));
+        Button(upgrades, "Upgrade defence", (upgradeStats, nameof(Upgrade_stats.OnClickUpgradeDefence), null));
+        Button(upgrades, "Upgrade damage", (upgradeStats, nameof(Upgrade_stats.OnClickUpgradeWeaponDamage), null));
+        Button exchange = Button(upgrades, "HP exchange");
+        HPExchanger exchanger = exchange.gameObject.Add<HPExchanger>(("MaterialIcon", Obj("Material", exchange.transform).Add<Image>()));
+        exchange.onClick.AddPersistentListener(exchanger, nameof(HPExchanger.OnClickExchange));
+        Transform enchantmentPlaces = Obj("Enchantments", canvas).transform;
+        foreach (UpgradePlaces place in System.Enum.GetValues(typeof(UpgradePlaces)))
+        {
+            Transform panel = Obj(place.ToString(), enchantmentPlaces).transform;
+            EnchantmentSlot[] slots = Enumerable.Range(0, 3).Select(i =>
+            {
+                Transform slot = Obj("Slot " + i, panel).transform;
+                return slot.gameObject.Add<EnchantmentSlot>(("Slot", i), ("PositiveEnchantmentName", Label(slot, "Positive name")), ("PositiveValueEnchantment", Label(slot, "Positive value")),
+                    ("NegativeEnchantmentName", Label(slot, "Negative name")), ("NegativeValueEnchantment", Label(slot, "Negative value")),
+                    ("MaterialIcon", Obj("Material", slot).Add<Image>()), ("MaterialCount", Label(slot, "Price")));
+            }).ToArray();
+            EnchantmentsUpgrade upgrade = panel.gameObject.Add<EnchantmentsUpgrade>(("SlotsOnUpgradePlace", slots), ("CurrentUpgradePlace", place), ("RerollMaterial", Materials.MagicPowder));
+            for (int i = 0; i < 3; i++) Button(slots[i].transform, "Buy", (upgrade, nameof(EnchantmentsUpgrade.PurchaseAndUpdateEnchantment), i));
+            Button(panel, "Reset", (upgrade, nameof(EnchantmentsUpgrade.ResetEnchantmentSlots), null));
+        }
     }
 
     private static CornerFields CornerShop(Field field, CornerTypeFields side, ConsumablesType type, Figure figure) =>

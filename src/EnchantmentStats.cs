@@ -149,10 +149,9 @@ public class EnchantmentStats : MonoBehaviour
             }
         }
 
-        // The event fires before Value is assigned, so listeners read the previous total.
-        OnEnchantmentsChanged?.Invoke();
-
         _enchantments.Value = _value;
+
+        OnEnchantmentsChanged?.Invoke();
     }
 
     /// <summary>

@@ -34,7 +34,7 @@ public class Upgrade_stats : MonoBehaviour
                 _figure.FigureMainStats.HP += Upgrade_max_HP;
 
                 // The count is lowered directly rather than through RemoveMaterial.
-                _material.material[i].count -= Price;
+                _material.material[i].RemoveMaterial(Price);
             }
         }
     }
@@ -48,7 +48,7 @@ public class Upgrade_stats : MonoBehaviour
             {
                 _figure.FigureMainStats.Defence += Upgrade_Defense;
 
-                _material.material[i].count -= Price;
+                _material.material[i].RemoveMaterial(Price);
             }
         }
     }
@@ -62,7 +62,7 @@ public class Upgrade_stats : MonoBehaviour
             {
                 _figure.FigureMainStats.WeaponDamage += Upgrade_Weapon_damage;
 
-                _material.material[i].count -= Price;
+                _material.material[i].RemoveMaterial(Price);
             }
         }
     }

@@ -25,9 +25,11 @@ namespace UnityEngine.Events
         {
             if (!target) return;
             object argument = objectArgument ? objectArgument : (object)valueArgument;
+            object[] offered = fixedArgument ? new[] { argument } : eventArgs;
+            bool Fits(ParameterInfo[] ps) => ps.Length <= offered.Length && ps.Select((p, i) => offered[i] == null || offered[i] is string || p.ParameterType.IsInstanceOfType(offered[i])).All(x => x);
             MethodInfo method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                 .Where(m => m.Name == methodName).OrderByDescending(m => m.GetParameters().Length)
-                .First(m => m.GetParameters().Length <= (fixedArgument ? 1 : eventArgs.Length));
+                .First(m => Fits(m.GetParameters()));
             ParameterInfo[] ps = method.GetParameters();
             object[] args = fixedArgument && ps.Length == 1 ? new[] { Convert(argument, ps[0].ParameterType) } : eventArgs.Take(ps.Length).ToArray();
             try { method.Invoke(target, args); }

@@ -1,0 +1,85 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class UpgradeTests : GameTest
+{
+    private static Material_count.Materials_list Material(Materials name) =>
+        ConsumablesLinks.Instance.Materials.material[ConsumablesLinks.Instance.Materials.GetMaterialListIndexByMaterial(name)];
+
+    [Fact]
+    public void EnchantmentSlotBuysLevelsResetsAndCountsInFights()
+    {
+        NewRun("Wizard");
+        const string slotPath = "Canvas/Enchantments/Defense/Slot 0";
+        EnchantmentSlot slot = Host.Find(slotPath).GetComponent<EnchantmentSlot>();
+        Material_count.Materials_list price = Material(slot.Enchantment.UsedMaterial.Material);
+        price.AddMaterial(200);
+        Host.Click(slotPath + "/Buy");
+        EnchantmentsList type = slot.Enchantment.EnchantmentType;
+        Assert.Equal(1, slot.Enchantment.CurrentEnchantmentLevel);
+        Assert.Equal(165, price.count);
+        Assert.StartsWith(EnchantmentStats.Instance.GetEnchantmentByType(type, EnchantmentType.Positive).Value.ToString(), Text("Canvas/Popups/Enchantments_popup/" + type));
+
+        Host.Click(slotPath + "/Buy");
+        Assert.Equal(2, slot.Enchantment.CurrentEnchantmentLevel);
+        Assert.Equal(110, price.count);
+
+        EnchantmentStats.Instance.AddPermanentEnchantments(EnchantmentStats.Instance.PositivePermanentEnchantments, EnchantmentsList.ToDamage, 7);
+        EnchantmentStats.Instance.UpdateAllEnchantments();
+        Open(Field_Type.BiomeField);
+        Assert.Equal(20 + EnchantmentStats.Instance.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Positive).Value
+            - EnchantmentStats.Instance.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Negative).Value, Fight.Figure_Fight.Damage);
+        Assert.True(Fight.Figure_Fight.Damage >= 27);
+
+        Material(Materials.MagicPowder).AddMaterial(35);
+        Host.Click("Canvas/Enchantments/Defense/Reset");
+        Assert.Equal(0, slot.Enchantment.CurrentEnchantmentLevel);
+        Assert.Equal("", Text(slotPath + "/Positive name"));
+    }
+
+    [Fact]
+    public void MaterialsShowAndPayForStatUpgradesAndHpExchange()
+    {
+        NewRun("Warrior");
+        Figure figure = MainInformation.Instance.Figure;
+        Material(Materials.RareMetal).AddMaterial(70);
+        Assert.Equal("70", Text("Canvas/Materials/RareMetal/Count"));
+        Host.Click("Canvas/Upgrade stats/Upgrade HP");
+        Host.Click("Canvas/Upgrade stats/Upgrade damage");
+        Host.Click("Canvas/Upgrade stats/Upgrade defence");
+        Assert.Equal((130f, 18f, 10), (figure.FigureMainStats.HP, figure.FigureMainStats.WeaponDamage, figure.FigureMainStats.Defence));
+        Assert.Equal("10", Text("Canvas/Materials/RareMetal/Count"));
+
+        string offered = Host.Find("Canvas/Upgrade stats/HP exchange/Material").GetComponent<UnityEngine.UI.Image>().sprite.name;
+        int before = Material(System.Enum.Parse<Materials>(offered)).count;
+        Host.Click("Canvas/Upgrade stats/HP exchange");
+        Assert.Equal(128, figure.FigureMainStats.HP);
+        Assert.Equal(before + 10, Material(System.Enum.Parse<Materials>(offered)).count);
+    }
+
+    [Fact]
+    public void HoverShowsCardSkillEffectAndImpactPopupsInChosenLanguage()
+    {
+        NewRun("Warrior");
+        const string title = "Canvas/Popups/Information_popup/Title";
+        Card card = ConsumablesLinks.Instance.Cards.Cards[0];
+        Host.Hover("Canvas/Cards/Card slot 0/" + card.name);
+        Assert.Equal(card.CardNames[0], Text(title));
+        Host.Unhover("Canvas/Cards/Card slot 0/" + card.name);
+        Assert.Equal("", Text(title));
+
+        LocalizationSystem.Instance.SelectedLanguage = Language.Русский;
+        Host.Hover("Canvas/Skills/Skill 0");
+        Assert.Equal(MainInformation.Instance.SkillsSystem.SkillButtons[0].CurrentSkill.SkillNames[(int)Language.Русский], Text(title));
+
+        Open(Field_Type.BiomeField);
+        Host.Hover(FightPath + "/Hero");
+        Host.Hover("Canvas/Popups/Stats_popup/Effects/Effect 0");
+        Assert.Equal(Fight.Figure_Fight.Effects[0].EffectNames[(int)Language.Русский], Text(title));
+        Enemy enemy = Fight.EnemyList.First(e => e.ImpactsOfEnemy.Length > 0);
+        Host.Hover(FightPath + "/" + enemy.name);
+        Host.Hover("Canvas/Popups/Stats_popup/Impacts/Impact 0");
+        Assert.Equal(enemy.ImpactsOfEnemy[0].ImpactNames[(int)Language.Русский], Text(title));
+    }
+}
