@@ -199,6 +199,24 @@ public static partial class Scenes
             for (int i = 0; i < 3; i++) Button(slots[i].transform, "Buy", (upgrade, nameof(EnchantmentsUpgrade.PurchaseAndUpdateEnchantment), i));
             Button(panel, "Reset", (upgrade, nameof(EnchantmentsUpgrade.ResetEnchantmentSlots), null));
         }
+
+        // The cheat panel: its dropdowns, the material count field and a button for each handler.
+        Transform cheats = Obj("CheatPanel", canvas).transform;
+        TMP_Dropdown Dropdown(string name) => Obj(name, cheats).Add<TMP_Dropdown>();
+        TMP_Dropdown skillList = Dropdown("Skill dropdown"), cardList = Dropdown("Card dropdown"), materialList = Dropdown("Material dropdown");
+        TMP_InputField materialInput = Obj("Material count", cheats).Add<TMP_InputField>();
+        CheatPanel cheat = cheats.gameObject.Add<CheatPanel>(("Skills", skills), ("Materials", materialCount), ("Cards", hand),
+            ("SkillsDropDown", skillList), ("MaterialsDropDown", materialList), ("CardsDropDown", cardList));
+        skillList.onValueChanged.AddPersistentListener(cheat, nameof(CheatPanel.SkillSelect));
+        cardList.onValueChanged.AddPersistentListener(cheat, nameof(CheatPanel.CardSelect));
+        materialList.onValueChanged.AddPersistentListener(cheat, nameof(CheatPanel.MaterialSelect));
+        Button(cheats, "Spawn skill", (cheat, nameof(CheatPanel.SkillSpawn), null));
+        Button(cheats, "Restore charges", (cheat, nameof(CheatPanel.SkillsChargeUpdate), null));
+        Button(cheats, "Spawn card", (cheat, nameof(CheatPanel.CardSpawn), null));
+        Button(cheats, "Spawn material", (cheat, nameof(CheatPanel.MaterialSpawn), materialInput));
+        Button(cheats, "Endless materials", (cheat, nameof(CheatPanel.EndlessMaterials), null));
+        Button(cheats, "Move", (cheat, nameof(CheatPanel.MoveScript), null));
+        Button(cheats, "Complete field", (cheat, nameof(CheatPanel.CompleteField), null));
     }
 
     private static CornerFields CornerShop(Field field, CornerTypeFields side, ConsumablesType type, Figure figure) =>
