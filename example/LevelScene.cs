@@ -23,7 +23,7 @@ public static partial class Scenes
     {
         // Made first, so they wake first: the run's state is read before the board's scripts wake.
         Obj("Database_place").Add<Database_place>(("Database", Assets.Database));
-        GameObject popupObject = Obj("PopupSingleton"), linksObject = Obj("ConsumablesLinks");
+        GameObject popupObject = Obj("PopupSingleton"), linksObject = Obj("ConsumablesLinks"), fightObject = Obj("FightMainInformation");
         Obj("ObjectMaterials").Add<ObjectMaterials>(("MainMaterial", Assets.Materials[0]), ("TextOutline", Assets.Materials[1]),
             ("FieldOutline", Assets.Materials[2]), ("FieldShadow", Assets.Materials[3]));
         GameObject runObject = Obj("Current_run_settings"), spawnObject = Obj("field_spawn2");
@@ -136,7 +136,6 @@ public static partial class Scenes
         // The run's state and the fight's hub.
         GameObject systems = Obj("Systems");
         MainInformation main = Obj("MainInformation", systems.transform).Add<MainInformation>(("Figure", figure), ("SkillsSystem", skills), ("Fields", planes));
-        GameObject fightObject = Obj("FightMainInformation", systems.transform);
         SkillsFightSetup skillsFightSetup = fightObject.Add<SkillsFightSetup>(("_skills_Object", skills));
         FightMainInformation fight = fightObject.Add<FightMainInformation>(("SkillsSystem", skills), ("SkillsFightSetup", skillsFightSetup));
         CornerFields city = CornerShop(fields[34], CornerTypeFields.City, ConsumablesType.Card, figure);

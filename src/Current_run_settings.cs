@@ -359,15 +359,14 @@ public class Current_run_settings : MonoBehaviour
         for (int i = 0; i < Run_Settings.Figure_CurrentRun_setting.FigureSkills.Length; i++)
         {
             MainInformation.SkillsSystem.SkillButtons[i].CurrentSkill = Run_Settings.Figure_CurrentRun_setting.FigureSkills[i].Skill;
+            // The button takes the loaded skill (sprite, charge bar, a passive's listener) before
+            // its saved values are put back.
+            MainInformation.SkillsSystem.SkillButtons[i].UpdateSkill();
             MainInformation.SkillsSystem.SkillButtons[i].Skill_damage = Run_Settings.Figure_CurrentRun_setting.FigureSkills[i].Skill_damage;
             MainInformation.SkillsSystem.SkillButtons[i].Skill_WeaponDamage = Run_Settings.Figure_CurrentRun_setting.FigureSkills[i].Percentage_of_weapon;
             MainInformation.SkillsSystem.SkillButtons[i].Multiple_skill = Run_Settings.Figure_CurrentRun_setting.FigureSkills[i].Multiple_skill;
             MainInformation.SkillsSystem.SkillButtons[i].Skill_healing = Run_Settings.Figure_CurrentRun_setting.FigureSkills[i].Skill_healing;
             MainInformation.SkillsSystem.SkillButtons[i].Skill_heal_percent = Run_Settings.Figure_CurrentRun_setting.FigureSkills[i].Skill_heal_percent;
-            // Once its data is set, each skill button redraws its sprite and rebuilds its charge
-            // bar so that the UI matches the loaded skill.
-            MainInformation.SkillsSystem.SkillButtons[i].UpdateSpriteSkill();
-            MainInformation.SkillsSystem.SkillButtons[i].ChargeSkill.SpawnChargesBar();
         }
     }
     #endregion

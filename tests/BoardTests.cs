@@ -59,6 +59,8 @@ public class BoardTests : GameTest
         CornerFields blacksmith = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.Blacksmith).GetComponentInChildren<CornerFields>();
         string shop = JsonUtility.ToJson(blacksmith.Skill_shop[1]) + JsonUtility.ToJson(blacksmith.Dice_shop[0]);
         string board = Board();
+        Skill_Selected last = MainInformation.Instance.SkillsSystem.SkillButtons[3];
+        last.CurrentSkill = Database_place.Instance.Database.Skills_Database.AllSkills.OfType<Skill_Passive>().First(p => p.BattleStateActivate != BattleState.NONE);
         Current_run_settings.Instance.SaveEvent.Invoke();
 
         Continue();
@@ -68,7 +70,9 @@ public class BoardTests : GameTest
         Assert.Equal("Rogue", figure.Class_figure.name);
         Assert.Equal(new[] { "Lucky throw" }, ConsumablesLinks.Instance.Cards.Cards.Select(c => c.name));
         Assert.Equal(new[] { "D8 dice" }, ConsumablesLinks.Instance.Dices.Dices.Select(d => d.name));
-        Assert.Equal(figure.Class_figure.Skills, MainInformation.Instance.SkillsSystem.SkillButtons.Select(b => b.CurrentSkill));
+        Assert.Equal(figure.Class_figure.Skills.Take(3), MainInformation.Instance.SkillsSystem.SkillButtons.Take(3).Select(b => b.CurrentSkill));
+        last = MainInformation.Instance.SkillsSystem.SkillButtons[3];
+        Assert.Contains(last.CurrentSkill.SkillNames[0] + last.GetInstanceID(), FightMainInformation.Instance.ListOfActiveListenersBattleState.Keys);
         Assert.Equal(40, ConsumablesLinks.Instance.Materials.material[2].count);
         Assert.Equal(board, Board());
         Assert.True(MainInformation.Instance.Fields.Up[3].GetComponentInChildren<Field>().IsComplete);
