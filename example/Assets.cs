@@ -21,6 +21,7 @@ public static partial class Assets
             Audio();
             Heroes();
             Fights();
+            CardLinks();
             Screens();
             Board();
         }

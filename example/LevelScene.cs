@@ -153,7 +153,7 @@ public static partial class Scenes
         // The fight place and the dice button.
         Fight_Active_Script fightActive = Obj("FightScenePlace", canvas).Add<Fight_Active_Script>(("Biome_Field", Assets.BiomeFight));
         fightActive.FightActiveEvent.AddPersistentListener(fightActive, nameof(Fight_Active_Script.Fight_Active));
-        GameObject diceButton = Obj("Dice", canvas);
+        GameObject diceButton = Obj("Dice_placement", canvas);
         diceButton.Add<Image>(("sprite", Sprite.Placeholder("Dice button")));
         GameObject dicePrefab;
         Engine.BuildingAssets = true;

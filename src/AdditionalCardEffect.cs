@@ -12,7 +12,8 @@ public abstract class AdditionalCardEffect : MonoBehaviour
     public EntityType ActivationOfEntityTakeDamage;
     public abstract void AdditionalEffect();
 
-    public void Start() => CardSetup();
+    // Only the hand's copy listens: a reward's or a shop's copy of the card does not.
+    public void Start() { if (ConsumablesLinks.Instance.Cards.Cards.Contains(Card)) CardSetup(); }
     public virtual void CardSetup()
     {
         // NONE means no battle-state trigger; both triggers may be registered at once.

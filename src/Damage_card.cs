@@ -22,6 +22,7 @@ public class Damage_card : Card
 
     public bool IsAttackEffect; //Есть ли эффект
     public int Effect_ID; //Номер Эффекта, описанного в базе эффектов
+    private const int EffectChance = 101; // The fight rolls 0..100 against it, so a card's effect always lands
 
     private Fight_system fightSystem;
 
@@ -205,13 +206,13 @@ public class Damage_card : Card
     {
         if (enemy is Enemy enemyFight)
         {
-            fightSystem.EnemyTakeDamage(enemyFight, Damage, IsAttackEffect, Effect_ID); // Отправка параметров врагу
+            fightSystem.EnemyTakeDamage(enemyFight, Damage, IsAttackEffect, Effect_ID, EffectChance); // Отправка параметров врагу
         }
         else if (enemy is Boss bossFight)
         {
             // Relies on a Boss only appearing in a BossFight_system.
             BossFight_system _fightSystem = fightSystem as BossFight_system;
-            _fightSystem.BossTakeDamage(Damage, IsAttackEffect, Effect_ID); //Отправка парметров боссу
+            _fightSystem.BossTakeDamage(Damage, IsAttackEffect, Effect_ID, EffectChance); //Отправка парметров боссу
         }
     }
 }

@@ -244,8 +244,8 @@ public class FightMainInformation : MonoBehaviour
     }
 
     /// <summary>
-    /// These maps are keyed by listener name, so adding the same name twice throws
-    /// ArgumentException.
+    /// These maps are keyed by listener name; copies of one card share a name, so an add under a
+    /// name already there overwrites it.
     /// </summary>
     public Dictionary<string, BattleState> ListOfActiveListenersBattleState = new();
     public Dictionary<string, EntityType> ListOfActiveListenersEntityTakeDamage = new();
@@ -302,9 +302,7 @@ public class FightMainInformation : MonoBehaviour
                 Debug.LogWarning("Warning! Wrong battle state.");
                 break;
         }
-        // Recorded after subscribing, so a duplicate name throws only once the listener is already
-        // attached.
-        ListOfActiveListenersBattleState.Add(name, battleState);
+        ListOfActiveListenersBattleState[name] = battleState;
     }
 
     public void AddListenerToEntityTakeDamage(string name, EntityType entityType, UnityAction unityAction)
@@ -330,7 +328,7 @@ public class FightMainInformation : MonoBehaviour
                 Debug.LogWarning("Warning! Wrong entity type.");
                 break;
         }
-        ListOfActiveListenersEntityTakeDamage.Add(name, entityType);
+        ListOfActiveListenersEntityTakeDamage[name] = entityType;
     }
 
     public void RemoveListenerToBattleState(string name, BattleState battleState, UnityAction unityAction)

@@ -101,7 +101,7 @@ public class FightWinAndDeath : MonoBehaviour
     {
         // Death listeners always run, even when FigureCannotDie is set and the run goes on.
         FightMainInformation.Instance.CurrentBattleState = BattleState.FIGUREDEATH;
-        if (FigureCannotDie) return;
+        if (FigureCannotDie) { FigureCannotDie = false; return; }
         // The run settings are reset after the scene load is queued; LoadScene finishes at the end
         // of the frame, so this still runs.
         SceneManager.LoadScene(0);

@@ -14,13 +14,14 @@ public class PaladinClassCard : Card
         FightMainInformation.Instance.AddListenerToBattleState("PassiveClassEffect: PaladinDeath", BattleState.FIGUREDEATH, FigureDeath);
     }
     public override void CardEffect() { return; }
+    private void OnDestroy() => FightWinAndDeath.FigureCannotDie = false;
     private void FightStart()
     {
         FightWinAndDeath.FigureCannotDie = true;
     }
     private void FigureDeath()
     {
-        FightWinAndDeath.FigureCannotDie = false;
+        if (!FightWinAndDeath.FigureCannotDie) return;
         Fight_system figure_Fight = FightMainInformation.Instance.CurrentFightSystem;
         // For example, MaxHP 200 gives 200 / 100 * 25 = 50 HP.
         figure_Fight.Figure_Fight.CurrentHP = (figure_Fight.Figure_Fight.MaxHP / 100f) * 25f;

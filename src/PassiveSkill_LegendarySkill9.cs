@@ -253,7 +253,7 @@ public class PassiveSkill_LegendarySkill9 : PassiveSkill
         var newRare =(CardRarity) Mathf.Clamp((int)randomNewCard.Card_rare + plusMinusRare, 0, 20);
         var randomCardByRare = cardDatabase.GetRandomCardByRarity(newRare);
         
-        placementCards.CardReplace(randomNewCard,randomCardByRare);
+        placementCards.CardReplace(randomCardByRare, randomNewCard);
     }
 
     private void AddOrRemoveCard()

@@ -13,7 +13,7 @@ public class BoardTests : GameTest
         Assert.Equal(90, figure.FigureMainStats.HP);
         Assert.Equal("Rogue", figure.GetComponent<Image>().sprite.name);
         Assert.Equal(figure.Class_figure.Skills, MainInformation.Instance.SkillsSystem.SkillButtons.Select(b => b.CurrentSkill));
-        Assert.Equal("Lucky throw(Clone)", ConsumablesLinks.Instance.Cards.Cards.Single().name);
+        Assert.Equal(new[] { "Rogue's trick(Clone)", "Lucky throw(Clone)" }, ConsumablesLinks.Instance.Cards.Cards.Select(c => c.name));
         Assert.Single(ConsumablesLinks.Instance.Dices.Dices);
         Assert.True(JsonUtility.FromJson<Run_settings>(SavedRun).RunIsAlreadyComing);
         string board = Board();
@@ -68,7 +68,7 @@ public class BoardTests : GameTest
         figure = MainInformation.Instance.Figure;
         Assert.Equal(77, figure.FigureMainStats.HP);
         Assert.Equal("Rogue", figure.Class_figure.name);
-        Assert.Equal(new[] { "Lucky throw" }, ConsumablesLinks.Instance.Cards.Cards.Select(c => c.name));
+        Assert.Equal(new[] { "Rogue's trick", "Lucky throw" }, ConsumablesLinks.Instance.Cards.Cards.Select(c => c.name));
         Assert.Equal(new[] { "D8 dice" }, ConsumablesLinks.Instance.Dices.Dices.Select(d => d.name));
         Assert.Equal(figure.Class_figure.Skills.Take(3), MainInformation.Instance.SkillsSystem.SkillButtons.Take(3).Select(b => b.CurrentSkill));
         last = MainInformation.Instance.SkillsSystem.SkillButtons[3];

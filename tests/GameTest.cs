@@ -50,7 +50,7 @@ public abstract class GameTest : IDisposable
     /// <summary>A throw of the dice, and the time the figure takes to land.</summary>
     protected static void Throw()
     {
-        Host.Click("Canvas/Dice");
+        Host.Click("Canvas/Dice_placement");
         Host.Wait(5);
     }
 
@@ -62,6 +62,16 @@ public abstract class GameTest : IDisposable
         Host.Click(FightPath + "/" + Fight.EnemyList[0].name);
         Host.Wait(5);
     }
+
+    /// <summary>The named card into a free slot of the hand, as a bought one is; its path.</summary>
+    protected static string Give(string card)
+    {
+        ConsumablesLinks.Instance.Cards.CardBought(Database_place.Instance.Database.Cards_Database.Cards.First(c => c.name == card));
+        Host.Wait(0.1f);
+        return CardPath(ConsumablesLinks.Instance.Cards.Cards.Last());
+    }
+
+    protected static string CardPath(Card card) => "Canvas/Cards/" + card.transform.parent.name + "/" + card.name;
 
     protected static string Board() => string.Join(",", MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponentInChildren<Field>().Field_Name));
 

@@ -33,7 +33,7 @@ namespace UnityEngine.Events
             ParameterInfo[] ps = method.GetParameters();
             object[] args = fixedArgument && ps.Length == 1 ? new[] { Convert(argument, ps[0].ParameterType) } : eventArgs.Take(ps.Length).ToArray();
             try { method.Invoke(target, args); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
+            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
         }
 
         private static object Convert(object value, Type type) =>
@@ -67,13 +67,19 @@ namespace UnityEngine.Events
         }
         public void RemoveAllListeners() => listeners.Clear();
 
+        /// <summary>Calls every listener; one that throws is logged and the others still run, and one whose target was destroyed is skipped.</summary>
         protected void InvokeAll(params object[] args)
         {
-            foreach (PersistentCall call in persistentCalls.ToList()) call.Invoke(args);
+            foreach (PersistentCall call in persistentCalls.ToList())
+            {
+                try { call.Invoke(args); }
+                catch (Exception ex) { Debug.LogException(ex); }
+            }
             foreach (Delegate call in listeners.ToList())
             {
+                if (call.Target is Object target && !target) continue;
                 try { call.DynamicInvoke(args); }
-                catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
+                catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException); }
             }
         }
     }
