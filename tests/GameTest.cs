@@ -79,5 +79,9 @@ public abstract class GameTest : IDisposable
 
     protected static string Text(string path) => Host.Find(path).GetComponent<TMPro.TMP_Text>().text;
 
-    public void Dispose() => Console.SetOut(console);
+    public void Dispose()
+    {
+        Console.SetOut(console);
+        if (Directory.Exists(Data)) Directory.Delete(Data, true);
+    }
 }

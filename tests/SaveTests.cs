@@ -23,5 +23,6 @@ public class SaveTests
         Assert.Equal(1234, back.CurrentSeed);
         Assert.True(back.RunIsAlreadyComing);
         Assert.Equal(new[] { "Field 7" }, back.CompleteFieldsList);
+        Directory.Delete(Engine.DataPath, true);
     }
 }
