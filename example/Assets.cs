@@ -35,7 +35,7 @@ public static partial class Assets
     {
         Sfx = new[] { "CraftingSFX", "DiceGameLoseSFX", "DiceGameWinSFX", "DiceThrowSFX", "FightWinSFX", "HealingSFX", "MenuSelectClassSFX",
             "MenuSelectSFX", "MoveFigureSFX", "OpenChestSFX", "PurchaseSFX", "UsingTheCardSFX", "HitSFX", "HurtSFX", "DeathSFX" }.Select(n => Clip(n, 0.5f)).ToArray();
-        Soundtracks = new[] { "MenuSoundtrack", "InGameSoundtrack" }.Select(n => Clip(n, 120f)).ToArray();
+        Soundtracks = new[] { "MenuSoundtrack", "InGameSoundtrack", "StarFallSoundtrack", "CitySoundtrack", "BlacksmithSoundtrack" }.Select(n => Clip(n, 120f)).ToArray();
     }
 
     public static Dice Dice(string name, int faces) => global::Build.Asset<Dice>(name, ("DiceName", name), ("DiceNumber", faces), ("DiceQuantity", 1),

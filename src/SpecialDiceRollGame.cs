@@ -65,8 +65,9 @@ public class SpecialDiceRollGame : MonoBehaviour
             // ignored.
             _rollIsActive = true;
             // В массив записывается случайное значение
-            diceResults[0] = Random.Range(1, SelectedDice.Dice.DiceNumber);
-            diceResults[1] = Random.Range(1, SelectedDice.Dice.DiceNumber);
+            // The int Range excludes its upper bound, so a DiceNumber of 4 rolls 1 to 4.
+            diceResults[0] = Random.Range(1, SelectedDice.Dice.DiceNumber + 1);
+            diceResults[1] = Random.Range(1, SelectedDice.Dice.DiceNumber + 1);
 
             // Запуск анимации
             StartCoroutine(DiceRollAnimation());

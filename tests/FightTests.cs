@@ -19,7 +19,7 @@ public class FightTests : GameTest
         Transform landed = MainInformation.Instance.Fields.GetFieldByCount(count).transform.GetChild(0);
         Assert.Same(landed.GetComponent<Field>(), MainInformation.Instance.CurrentField);
         Assert.Equal(landed.position.y, figure.transform.position.y);
-        Assert.True(Fight != null || MainInformation.Instance.CurrentField.IsComplete);
+        Assert.True(MainInformation.Instance.FightActive.transform.childCount > 0 || MainInformation.Instance.CurrentField.IsComplete);
         Assert.Null(figure.Temporary_dice);
     }
 

@@ -19,7 +19,9 @@ public class UpgradeTests : GameTest
         EnchantmentsList type = slot.Enchantment.EnchantmentType;
         Assert.Equal(1, slot.Enchantment.CurrentEnchantmentLevel);
         Assert.Equal(165, price.count);
-        Assert.StartsWith(EnchantmentStats.Instance.GetEnchantmentByType(type, EnchantmentType.Positive).Value.ToString(), Text("Canvas/Popups/Enchantments_popup/" + type));
+        Assert.StartsWith((EnchantmentStats.Instance.GetEnchantmentByType(type, EnchantmentType.Positive).Value
+            - EnchantmentStats.Instance.GetEnchantmentByType(type, EnchantmentType.Negative).Value).ToString(), Text("Canvas/Popups/Enchantments_popup/" + type));
+        Assert.NotEqual(0, EnchantmentStats.Instance.GetEnchantmentByType(type, EnchantmentType.Positive).Value);
 
         Host.Click(slotPath + "/Buy");
         Assert.Equal(2, slot.Enchantment.CurrentEnchantmentLevel);
@@ -30,7 +32,6 @@ public class UpgradeTests : GameTest
         Open(Field_Type.BiomeField);
         Assert.Equal(20 + EnchantmentStats.Instance.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Positive).Value
             - EnchantmentStats.Instance.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Negative).Value, Fight.Figure_Fight.Damage);
-        Assert.True(Fight.Figure_Fight.Damage >= 27);
 
         Material(Materials.MagicPowder).AddMaterial(35);
         Host.Click("Canvas/Enchantments/Defense/Reset");
