@@ -24,16 +24,25 @@ public static class Host
         Engine.Frame();
     }
 
-    /// <summary>The active object at a '/'-separated path from a scene root.</summary>
+    /// <summary>The active object at a '/'-separated path from a scene root; "Name#2" is the second active one of that name.</summary>
     public static GameObject Find(string path)
     {
-        string[] parts = path.Trim().Trim('/').Split('/');
-        foreach (GameObject root in Engine.Roots().Where(r => r.name == parts[0] && r.activeInHierarchy))
+        Transform Walk(System.Collections.Generic.IEnumerable<Transform> candidates, string[] parts)
         {
-            Transform t = parts.Length == 1 ? root.transform : root.transform.Find(string.Join("/", parts.Skip(1)));
-            if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
+            int hash = parts[0].LastIndexOf('#');
+            bool indexed = hash > 0 && int.TryParse(parts[0].Substring(hash + 1), out _);
+            string name = indexed ? parts[0].Substring(0, hash) : parts[0];
+            var matches = candidates.Where(t => t.name == name && t.gameObject.activeInHierarchy);
+            if (indexed) matches = matches.Skip(int.Parse(parts[0].Substring(hash + 1)) - 1).Take(1);
+            foreach (Transform t in matches.ToList())
+            {
+                Transform hit = parts.Length == 1 ? t : Walk(t.Cast<Transform>(), parts.Skip(1).ToArray());
+                if (hit != null) return hit;
+            }
+            return null;
         }
-        throw new ArgumentException("no active object at " + path);
+        return Walk(Engine.Roots().Select(r => r.transform), path.Trim().Trim('/').Split('/'))?.gameObject
+            ?? throw new ArgumentException("no active object at " + path);
     }
 
     public static void Click(string path) => Engine.Frame(() => ExecuteEvents.Click(Find(path)));
