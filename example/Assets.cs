@@ -34,7 +34,8 @@ public static partial class Assets
     private static void Audio()
     {
         Sfx = new[] { "CraftingSFX", "DiceGameLoseSFX", "DiceGameWinSFX", "DiceThrowSFX", "FightWinSFX", "HealingSFX", "MenuSelectClassSFX",
-            "MenuSelectSFX", "MoveFigureSFX", "OpenChestSFX", "PurchaseSFX", "UsingTheCardSFX", "HitSFX", "HurtSFX", "DeathSFX" }.Select(n => Clip(n, 0.5f)).ToArray();
+            "MenuSelectSFX", "MoveFigureSFX", "OpenChestSFX", "PurchaseSFX", "UsingTheCardSFX", "HitSFX", "HurtSFX", "DeathSFX",
+            "BossAttackSFX", "BossHurtSFX", "BossDeathSFX" }.Select(n => Clip(n, 0.5f)).ToArray();
         Soundtracks = new[] { "MenuSoundtrack", "InGameSoundtrack", "StarFallSoundtrack", "CitySoundtrack", "BlacksmithSoundtrack" }.Select(n => Clip(n, 120f)).ToArray();
     }
 

@@ -35,6 +35,7 @@ public class BossFight_system : Fight_system
 		&& Boss.CurrentHP > 0 && !Boss.IsDead)
         {
             yield return new WaitForSeconds(0.4f);
+			MercenaryEnemyAttacked = Boss; // the target the mercenary's impacts read
             ImpactOfMercenary mercenaryImpact = null;
 			if (Mercenary.ImpactOfMercenaries != null && Mercenary.ImpactOfMercenaries.Length != 0
 				&& OnApplyingToEffect(ChanceToActivateImpactsOfMercenaries))
@@ -76,8 +77,8 @@ public class BossFight_system : Fight_system
 	//EnemyTurn
 	protected override IEnumerator EnemyTurn()
     {
-        // If the boss is already dead when its turn comes, the win is triggered here instead of
-        // the round just changing.
+        // A dead boss has already won the fight in BossDeath, so its turn ends there; one at 0 HP
+        // that has not died yet dies in the effect turn.
         if (_fightInformation.CurrentBattleState == BattleState.ENEMYTURN
 		&& Boss.CurrentHP > 0 && !Boss.IsDead)
         {
@@ -89,8 +90,7 @@ public class BossFight_system : Fight_system
         }
         else
         {
-			if (Boss.CurrentHP <= 0 || Boss.IsDead) FightWin();
-			else ChangeOfTurn();
+			if (!Boss.IsDead) ChangeOfTurn();
         }
     }
 
@@ -150,7 +150,7 @@ public class BossFight_system : Fight_system
 	/// Order per round: boss, then mercenary if alive, then hero, then minions, with 0.3 s between
 	/// groups; NextRound runs only after all of them.
 	/// </summary>
-	protected IEnumerator EffectActivatesTurn()
+	protected override IEnumerator EffectActivatesTurn()
 	{
 		EffectActivate(Boss, Boss.Effects);
 		Boss.CurrentHP = Mathf.Round(Boss.CurrentHP);
@@ -187,51 +187,19 @@ public class BossFight_system : Fight_system
 
 
 	//Methods
-	protected void RemovingEffect()
+	protected override void RemovingEffect()
 	{
-		// Eight matches the fixed length of Effects and Round_count_effect on every entity; a slot
-		// expires when its stored round equals the current RoundCount.
+		base.RemovingEffect();
+		// The boss's slots expire as the others do, when their round count has run down to zero.
 		for (int i = 0; i < 8; i++)
 		{
-			if (EnemyList.Count != 0)
-			{
-				for (int j = 0; j < EnemyList.Count; j++)
-				{
-					if (EnemyList[j].Round_count_effect[i] == RoundCount)
-					{
-						// Only single-stroke effects undo themselves when they end; other subtypes
-						// are simply destroyed.
-						if(EnemyList[j].Effects[i].Subtype == EffectSubtype.SingleStroke) 
-						{EnemyList[j].Effects[i].EffectAfterTheEnd(EnemyList[j]);}
-						EnemyList[j].Round_count_effect[i] = 0;
-						Destroy(EnemyList[j].Effects[i].gameObject);
-						EnemyList[j].Effects[i] = null;
-					}
-				}
-			}
-			if (Boss.Round_count_effect[i] == RoundCount)
+			if (Boss.Effects[i] != null && Boss.Round_count_effect[i] == 0)
 			{
 				if(Boss.Effects[i].Subtype == EffectSubtype.SingleStroke) 
 					{Boss.Effects[i].EffectAfterTheEnd(Boss);}
 				Boss.Round_count_effect[i] = 0;
 				Destroy(Boss.Effects[i].gameObject);
 				Boss.Effects[i] = null;
-			}
-			if (Mercenary.Round_count_effect[i] == RoundCount)
-			{
-				if(Mercenary.Effects[i].Subtype == EffectSubtype.SingleStroke) 
-				{Mercenary.Effects[i].EffectAfterTheEnd(Mercenary);}
-				Mercenary.Round_count_effect[i] = 0;
-				Destroy(Mercenary.Effects[i].gameObject);
-				Mercenary.Effects[i] = null;
-			}
-			if (Figure_Fight.Round_count_effect[i] == RoundCount)
-			{
-				if(Figure_Fight.Effects[i].Subtype == EffectSubtype.SingleStroke) 
-				{Figure_Fight.Effects[i].EffectAfterTheEnd(Figure_Fight);}
-				Figure_Fight.Round_count_effect[i] = 0;
-				Destroy(Figure_Fight.Effects[i].gameObject);
-				Figure_Fight.Effects[i] = null;
 			}
 		}
 	}
@@ -299,7 +267,7 @@ public class BossFight_system : Fight_system
 		if (Boss.EnemyIsSelected) return;
 
 		Boss.EnemyIsSelected = true;
-        Target_system.ActivateAttackOutline(Boss);
+        EnemySelected.Add(Target_system.ActivateAttackOutline(Boss));
 		StartCoroutine("FigureTurn");
 	}
 
@@ -336,21 +304,13 @@ public class BossFight_system : Fight_system
 	//NextRound
 	protected override void NextRound()
 	{
-		// Both loops call UpdateReadyCharges, so each uncharged skill is advanced twice per round
-		// unless the first call charges it.
-		for (int i = 0; i < ActiveSkills.Count; i++)
-		{
-			if (ActiveSkills[i].SkillIsCharged == false)
-				ActiveSkills[i].ChargeSkill.UpdateReadyCharges();
-        }
+		_fightInformation.CurrentBattleState = BattleState.NEXTROUND;
 		foreach (Skill_Selected skill in ActiveSkills)
         {
 			if (skill.SkillIsCharged == false)
 				skill.ChargeSkill.UpdateReadyCharges();
         }
 
-		// The counter is incremented before RemovingEffect, so expiry is compared against the new
-		// round number.
 		RoundCount += 1;
         UI_Fight.RoundTextUpdate(RoundCount);
 		RemovingEffect();

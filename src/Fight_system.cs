@@ -692,7 +692,7 @@ public class Fight_system : MonoBehaviour
   /// Effects tick first on enemies, then the companion if alive, then the hero, with short pauses
   /// so the text is readable; deaths are checked after each.
   /// </summary>
-  protected IEnumerator EffectActivatesTurn()
+  protected virtual IEnumerator EffectActivatesTurn()
   {
     // EnemyDeath removes the enemy from EnemyList during this loop, so the next enemy slides into
     // the current index and skips its tick this round.
@@ -722,7 +722,7 @@ public class Fight_system : MonoBehaviour
   /// Any slot whose round count has reached zero is emptied: single-stroke effects first undo
   /// themselves, then the effect object is destroyed.
   /// </summary>
-  protected void RemovingEffect()
+  protected virtual void RemovingEffect()
   {
     for (int ii = 0; ii < 8; ii++)
     {

@@ -11,29 +11,6 @@ public class NecromancerBossFight : BossFight_system
     protected bool EnemyIsSelected;
 
     /// <summary>
-    /// Sorts the fixed Enemies array into per-type lists once; enemies of any other type are in
-    /// none of them.
-    /// </summary>
-    protected void Awake()
-    {
-        for (int i = 0; i < Enemies.Length; i++)
-        {
-            switch (Enemies[i].EnemyType)
-            {
-                case EnemyType.Attacking:
-                    AttackingEnemies.Add(Enemies[i]);
-                    break;
-                case EnemyType.Protective:
-                    ProtectiveEnemies.Add(Enemies[i]);
-                    break;
-                case EnemyType.Support:
-                    SupportEnemies.Add(Enemies[i]);
-                    break;
-            }
-        }
-    }
-
-    /// <summary>
     /// Mercenary follows the hero's target: the boss if the hero chose it, a random one of several
     /// chosen minions, or a random minion if nothing is chosen. With nothing chosen and EnemyList
     /// empty this indexes out of range.
@@ -113,8 +90,8 @@ public class NecromancerBossFight : BossFight_system
 
         // Clamped to 0..10000 so a negative total cannot heal the target; the range attack has no
         // such clamp.
-        MercenaryEnemyAttacked.CurrentHP -= Mathf.Clamp(dealDamage, 0, 10000);
-        MercenaryEnemyAttacked.CurrentHP = Mathf.Round(MercenaryEnemyAttacked.CurrentHP);
+        if (MercenaryEnemyAttacked is Enemy enemy) EnemyTakeDamage(enemy, Mathf.Clamp(dealDamage, 0, 10000));
+        else BossTakeDamage(Mathf.Clamp(dealDamage, 0, 10000));
 
         return dealDamage;
     }
@@ -143,8 +120,8 @@ public class NecromancerBossFight : BossFight_system
         float dealDamage = DamageAndHeal.EntityTakeDamage(mercenaryDamage, MercenaryEnemyAttacked, FightTextSpawn) +
                            impactAffectDamage;
 
-        MercenaryEnemyAttacked.CurrentHP -= dealDamage;
-        MercenaryEnemyAttacked.CurrentHP = Mathf.Round(MercenaryEnemyAttacked.CurrentHP);
+        if (MercenaryEnemyAttacked is Enemy enemy) EnemyTakeDamage(enemy, dealDamage);
+        else BossTakeDamage(dealDamage);
 
         return dealDamage;
     }
@@ -233,7 +210,7 @@ public class NecromancerBossFight : BossFight_system
 
     protected override IEnumerator EnemyTurn()
     {
-        // A dead boss ends the fight here, whichever minions remain.
+        // A dead boss has already won the fight in BossDeath, whichever minions remain.
         if (_fightInformation.CurrentBattleState == BattleState.ENEMYTURN && !Boss.IsDead)
         {
             yield return new WaitForSeconds(.5f);
@@ -320,8 +297,7 @@ public class NecromancerBossFight : BossFight_system
         }
         else
         {
-            if (Boss.CurrentHP <= 0 || Boss.IsDead) FightWin();
-            else ChangeOfTurn();
+            if (!Boss.IsDead) ChangeOfTurn();
         }
     }
 

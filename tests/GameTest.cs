@@ -39,7 +39,14 @@ public abstract class GameTest : IDisposable
     /// <summary>The figure's field becomes the first of that type, which opens, as a landing does.</summary>
     protected static Field Open(Field_Type type)
     {
-        Field field = MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponentInChildren<Field>()).First(f => f.FieldType == type);
+        var fields = MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponentInChildren<Field>()).ToList();
+        Field field = fields.FirstOrDefault(f => f.FieldType == type);
+        if (field == null && type == Field_Type.EventField)
+        {
+            // A board may roll no event field: one is placed as the spawn places it.
+            field = fields.First(f => f.FieldType == Field_Type.BiomeField);
+            (field.FieldType, field.Fight_Prefab, field.Fight_Background) = (type, Assets.WaveFight, null);
+        }
         MainInformation.Instance.CurrentField = field;
         MainInformation.Instance.FightActive.FightActiveEvent.Invoke();
         MainInformation.Instance.MoveSystem.DiceDestroy();

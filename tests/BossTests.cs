@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Xunit;
+
+public class BossTests : GameTest, IDisposable
+{
+    /// <summary>What happened, in order: who took a hit in which turn ("boss FIGUREATTACK", "minion MERCENARYTURN"), and "NEXTROUND".</summary>
+    private readonly List<string> events = new();
+
+    /// <summary>A Warrior run with a mercenary knight, whose boss field (set by the spawn) holds this boss; the figure reaches it and its fight opens.</summary>
+    private BossFight_system OpenBoss(string boss)
+    {
+        NewRun("Warrior");
+        Figure.Mercenary_list.Add(Assets.Mercenaries[2]);
+        Field field = MainInformation.Instance.Fields.Boss.GetComponentInChildren<Field>();
+        Assert.Contains(Assets.Table.Fields.BossField, b => b.Fight_Prefab == field.Fight_Prefab && b.Field_Name == field.Field_Name);
+        field.Fight_Prefab = Assets.Table.Fields.BossField.Single(b => b.Field_Name == boss).Fight_Prefab;
+        MainInformation.Instance.CurrentField = field;
+        MainInformation.Instance.FightActive.FightActiveEvent.Invoke();
+        MainInformation.Instance.MoveSystem.DiceDestroy();
+        Host.Wait(1);
+        FightMainInformation information = FightMainInformation.Instance;
+        information.BossTakeDamage.AddListener(() => events.Add("boss " + information.CurrentBattleState));
+        information.EnemyTakeDamage.AddListener(() => events.Add("minion " + information.CurrentBattleState));
+        information.NextRoundEvent.AddListener(() => events.Add("NEXTROUND"));
+        return Assert.IsAssignableFrom<BossFight_system>(Fight);
+    }
+
+    /// <summary>One round: the last charged damage skill on the target; returns what the boss said meanwhile.</summary>
+    private static string Round(BossFight_system fight, EntityFightStats target)
+    {
+        Skill_Selected skill = MainInformation.Instance.SkillsSystem.SkillButtons.Last(b => b.SkillIsCharged && b.CurrentSkill.Skill_type == Skill_types.SkillDamage);
+        Host.Click("Canvas/Skills/" + skill.name);
+        Host.Click(FightPath + "/" + target.name);
+        string said = "";
+        for (int i = 0; i < 80; i++)
+        {
+            Host.Wait(0.1f);
+            said += string.Concat(fight.Boss.transform.GetChild(1).GetComponentsInChildren<TMPro.TMP_Text>().Select(t => t.text + ";"));
+        }
+        return said;
+    }
+
+    /// <summary>Two rounds on the boss, each with one of its skills, its bleeding ticking; then the hero strikes it down:
+    /// the fight is won once, the card reward shows, and taking it starts a new lap.</summary>
+    private void FightAndWin(BossFight_system fight, string skillTexts, EntityFightStats firstTarget = null)
+    {
+        Applying_an_effect.Apply_effect(fight.Boss, EntityEffects.Bleeding);
+        Assert.Matches(skillTexts, Round(fight, firstTarget ?? fight.Boss));
+        Assert.Matches(skillTexts, Round(fight, fight.Boss));
+        Assert.Equal(1, fight.Boss.Round_count_effect[Array.FindIndex(fight.Boss.Effects, e => e && e.ID == EntityEffects.Bleeding)]);
+        Assert.Contains("boss FIGUREATTACK", events);
+        Assert.Contains("boss MERCENARYTURN", events);
+        Assert.Equal(2, events.Count(e => e == "NEXTROUND"));
+        Assert.False(MainInformation.Instance.SkillsSystem.SkillButtons[1].SkillIsCharged); // 3 charges, used in round 1, refilled once a round
+
+        fight.Figure_Fight.Damage = 1000;
+        Round(fight, fight.Boss);
+        Card reward = fight.Card_Dropout.GetComponentInChildren<Card>();
+        Host.Click(FightPath + "/Card drop/" + reward.name);
+        Assert.False(fight);
+        Assert.Contains(ConsumablesLinks.Instance.Cards.Cards, c => c.name == reward.name.Replace("(Clone)", ""));
+        Assert.Equal(1, Current_run_settings.Instance.Run_Settings.Circle_count);
+        Assert.Equal(120 + 5 + 25, MainInformation.Instance.Figure.FigureMainStats.HP); // the Warrior's +5 a won fight, +25 a lap
+    }
+
+    [Fact]
+    public void SlimeTakesHitsCastsASkillEachTurnAndFallsToANewLap() =>
+        FightAndWin(OpenBoss("Slime"), "Фантомная боль|Слизь|Высасывание урона");
+
+    [Fact]
+    public void FreshBigCockTakesHitsCastsASkillEachTurnAndFallsToANewLap() =>
+        FightAndWin(OpenBoss("FreshBigCock"), "Гниющий запах|Гниение|Извержение гнили");
+
+    [Fact]
+    public void NecromancerAndMinionsTakeHitsCastsASkillEachTurnAndFallsToANewLap()
+    {
+        BossFight_system fight = OpenBoss("Necromancer");
+        Assert.Equal(fight.Enemies, fight.EnemyList);
+        FightAndWin(fight, "Поглощение души|Усиление нежити|Призыв нежити", fight.EnemyList[0]);
+        Assert.Equal(new[] { "minion FIGUREATTACK", "minion MERCENARYTURN" }, events.TakeWhile(e => e != "NEXTROUND").Distinct());
+    }
+
+    /// <summary>The mercenary list is static: the next test starts without the knight.</summary>
+    public new void Dispose()
+    {
+        Figure.Mercenary_list.Clear();
+        base.Dispose();
+    }
+}
