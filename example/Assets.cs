@@ -44,7 +44,7 @@ public static partial class Assets
 
     private static FigureClass Hero(string english, string russian, float hp, float damage, int defence, int luck, Skill[] skills, Card[] cards, Temporary_dice[] dices) =>
         global::Build.Asset<FigureClass>(english, ("ClassName", global::Build.Languages(english, russian)), ("FigureSprite", Sprite.Placeholder(english)),
-            ("ClassMainStats", new FigureStats { HP = hp, WeaponDamage = damage, Defence = defence, Luck = luck, DefaultDice = D6 }),
+            ("ClassMainStats", new FigureStats { HP = hp, WeaponDamage = damage, Defence = defence, Luck = luck, DefaultDice = D6, StarterMercenary = Starter }),
             ("Skills", skills), ("Cards", cards), ("TemporaryDices", dices), ("PassiveEffect", ClassPassive(english)));
 
     private static void Heroes()

@@ -60,7 +60,11 @@ public static partial class Assets
         Mercenary(2, "Archer", "Лучник", MercenaryRarity.Uncommon, 50, 10, 1, Mercenary_attack_type.Range, 0, 15, Of<CriticalDamage>(), Of<MercenarySplash>()),
         Mercenary(3, "Mercenary knight", "Наёмный рыцарь", MercenaryRarity.Common, 90, 12, 5, Mercenary_attack_type.Melee, -1, 0, Of<VulnerableSuperiority>(), Of<RampantRage>(), Of<Vampirism>()),
         Mercenary(4, "Battle mage", "Боевой маг", MercenaryRarity.Rare, 70, 18, 3, Mercenary_attack_type.Range, 3, 20, Of<PulseCharge>(), Of<UsualHealing>()),
+        Starter = Mercenary(0, "Recruit", "Новобранец", MercenaryRarity.Starter, 45, 6, 1, Mercenary_attack_type.Melee, 0, 0),
     };
+
+    /// <summary>The mercenary every class starts with (not for hire).</summary>
+    public static Creature_mercenary Starter;
 
     /// <summary>The enemies a biome field holds for one kind of slot, made once per biome and slot.</summary>
     private static Creature_enemy[] Enemies(string biome, EnemyAttackType type)

@@ -12,6 +12,7 @@ public class BoardTests : GameTest
         Figure figure = MainInformation.Instance.Figure;
         Assert.Equal(90, figure.FigureMainStats.HP);
         Assert.Equal("Rogue", figure.GetComponent<Image>().sprite.name);
+        Assert.Equal("Recruit", Figure.Mercenary_list.Single().name);
         Assert.Equal(figure.Class_figure.Skills, MainInformation.Instance.SkillsSystem.SkillButtons.Select(b => b.CurrentSkill));
         Assert.Equal(new[] { "Rogue's trick(Clone)", "Lucky throw(Clone)" }, ConsumablesLinks.Instance.Cards.Cards.Select(c => c.name));
         Assert.Single(ConsumablesLinks.Instance.Dices.Dices);

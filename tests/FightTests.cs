@@ -64,9 +64,9 @@ public class FightTests : GameTest
         Host.Click(FightPath + "/AutoBattle");
         Host.Click(FightPath + "/AutoBattle");
         Assert.False(FightMainInformation.Instance.AutoBattleIsActive);
-        Host.Wait(5);
+        EndTurn();
         string round = Host.Show(FightPath + "/UI/Round");
-        Host.Wait(5);
+        Host.Wait(8);
         Assert.Equal(round, Host.Show(FightPath + "/UI/Round"));
 
         MainInformation.Instance.Figure.FigureMainStats.WeaponDamage = 1000;
@@ -129,7 +129,7 @@ public class EffectAndSkillTests : GameTest
         Skill_Selected frenzy = MainInformation.Instance.SkillsSystem.SkillButtons[1];
         Host.Click("Canvas/Skills/" + frenzy.name);
         Host.Click(FightPath + "/" + Fight.EnemyList[0].name);
-        Host.Wait(5);
+        EndTurn();
         Assert.False(frenzy.SkillIsCharged);
 
         for (int round = 1; round < frenzy.CurrentSkill.AmountOfCharges; round++)

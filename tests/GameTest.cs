@@ -67,7 +67,15 @@ public abstract class GameTest : IDisposable
         Skill_Selected skill = MainInformation.Instance.SkillsSystem.SkillButtons.First(b => b.SkillIsCharged && b.CurrentSkill.Skill_type == Skill_types.SkillDamage);
         Host.Click("Canvas/Skills/" + skill.name);
         Host.Click(FightPath + "/" + Fight.EnemyList[0].name);
-        Host.Wait(5);
+        EndTurn();
+    }
+
+    /// <summary>Runs the loop until the hero's next turn, or the fight's end.</summary>
+    protected static void EndTurn()
+    {
+        Host.Wait(1);
+        for (int i = 0; i < 200 && Fight && FightMainInformation.Instance.CurrentBattleState != BattleState.FIGURETURN; i++) Host.Wait(0.1f);
+        Host.Wait(0.6f);
     }
 
     /// <summary>The named card into a free slot of the hand, as a bought one is; its path.</summary>
