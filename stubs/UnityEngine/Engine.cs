@@ -242,12 +242,6 @@ namespace UnityEngine
             return new Coroutine(r);
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner)
-        {
-            foreach (Routine r in routines.Where(r => r.owner == (Object)owner)) r.done = true;
-        }
-
-        internal static bool IsDone(object routine) => ((Routine)routine).done;
 
         private static void Step(Routine r)
         {
