@@ -22,7 +22,6 @@ namespace UnityEngine
             foreach (var pair in source.values) values[pair.Key] = pair.Value;
         }
         public void SetFloat(string property, float value) => values[property] = value;
-        public float GetFloat(string property) => values.TryGetValue(property, out object v) ? (float)v : 0f;
         public void SetColor(string property, Color value) => values[property] = value;
         public void SetVector(string property, Vector3 value) => values[property] = value;
     }
