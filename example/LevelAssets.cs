@@ -9,6 +9,7 @@ using static Build;
 public static partial class Assets
 {
     public static Total_database Database;
+    public static GameObject DicePrefab;
     public static TableSettings Table;
     public static Material[] Materials;
     public static Temporary_dice[] TemporaryDices;
@@ -75,6 +76,8 @@ public static partial class Assets
         foreach (var (name, id) in new[] { ("Slime", 0), ("FreshBigCock", 1), ("Necromancer", 2) })
             Registered(FieldPath + "/Boss", Asset<BossField>(name, ("Field_ID", id), ("Field_Name", name), ("Fight_Prefab", BossFight(name))));
         Registered(FieldPath + "/Secret", Asset<SecretField>("SkillSecretRoom", ("Field_sprite", Sprite.Placeholder("Secret room")), ("Fight_Prefab", SecretRoom())));
+        DicePrefab = Prefab("Dice");
+        DicePrefab.Add<Image>();
         Table = Asset<TableSettings>("TableSettings", ("Fields", Asset<CollectionOfFields>("CollectionOfFields", ("LoadAllFields", true))));
     }
 }

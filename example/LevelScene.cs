@@ -155,11 +155,7 @@ public static partial class Scenes
         fightActive.FightActiveEvent.AddPersistentListener(fightActive, nameof(Fight_Active_Script.Fight_Active));
         GameObject diceButton = Obj("Dice_placement", canvas);
         diceButton.Add<Image>(("sprite", Sprite.Placeholder("Dice button")));
-        GameObject dicePrefab;
-        Engine.BuildingAssets = true;
-        try { dicePrefab = Obj("Dice"); dicePrefab.Add<Image>(); }
-        finally { Engine.BuildingAssets = false; }
-        MoveFigureSystem move = diceButton.Add<MoveFigureSystem>(("figure", figure), ("DicePrefab", dicePrefab), ("Fight_Activate", fightActive), ("FieldsPlanes", planes));
+        MoveFigureSystem move = diceButton.Add<MoveFigureSystem>(("figure", figure), ("DicePrefab", Assets.DicePrefab), ("Fight_Activate", fightActive), ("FieldsPlanes", planes));
         diceButton.Add<Button>().onClick.AddPersistentListener(move, nameof(MoveFigureSystem.OnClick));
         Engine.Set(main, "FightActive", fightActive);
         Engine.Set(main, "MoveSystem", move);
