@@ -10,16 +10,6 @@ public class CornerTests : GameTest
     private static Skill_Selected[] SkillBar => MainInformation.Instance.SkillsSystem.SkillButtons;
     private static string Soundtrack => AudioSystem.Instance.soundtrackSource.clip?.name;
 
-    /// <summary>The field opens, as a landing does; the path of its screen.</summary>
-    private static string Enter(Field field)
-    {
-        MainInformation.Instance.CurrentField = field;
-        MainInformation.Instance.FightActive.FightActiveEvent.Invoke();
-        MainInformation.Instance.MoveSystem.DiceDestroy();
-        Host.Wait(1);
-        return FightPath;
-    }
-
     private static string Corner(int i) => Enter(MainInformation.Instance.Fields.Corner[i].GetComponentInChildren<Field>());
 
     private static Field FirstSpecial => MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponentInChildren<Field>()).First(f => f.FieldType == Field_Type.SpecialField);

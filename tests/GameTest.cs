@@ -47,11 +47,18 @@ public abstract class GameTest : IDisposable
             field = fields.First(f => f.FieldType == Field_Type.BiomeField);
             (field.FieldType, field.Fight_Prefab, field.Fight_Background) = (type, Assets.WaveFight, null);
         }
+        Enter(field);
+        return field;
+    }
+
+    /// <summary>The field becomes the figure's and opens, as a landing does; the path of its screen.</summary>
+    protected static string Enter(Field field)
+    {
         MainInformation.Instance.CurrentField = field;
         MainInformation.Instance.FightActive.FightActiveEvent.Invoke();
         MainInformation.Instance.MoveSystem.DiceDestroy();
         Host.Wait(1);
-        return field;
+        return FightPath;
     }
 
     /// <summary>A throw of the dice, and the time the figure takes to land.</summary>
