@@ -22,7 +22,7 @@ public class Damage_card : Card
 
     public bool IsAttackEffect; //Есть ли эффект
     public int Effect_ID; //Номер Эффекта, описанного в базе эффектов
-    private const int EffectChance = 101; // The fight rolls 0..100 against it, so a card's effect always lands
+    private const int EffectChance = 101; // The fight rolls 0..100 and counts 1..EffectChance, so a card's effect lands on 100 rolls of 101
 
     private Fight_system fightSystem;
 

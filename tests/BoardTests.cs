@@ -50,7 +50,7 @@ public class BoardTests : GameTest
     [Fact]
     public void ContinueRestoresHeroHandDiceSkillsMaterialsFieldsAndShops()
     {
-        NewRun("Rogue", "xyz");
+        NewRun("Rogue");
         Figure figure = MainInformation.Instance.Figure;
         figure.FigureMainStats.HP = 77;
         ConsumablesLinks.Instance.Materials.material[2].AddMaterial(40);

@@ -24,6 +24,7 @@ public class CardTests : GameTest
         Host.Click(twin);
         Host.Click(FightPath + "/" + enemies[1].name);
         Host.Click(FightPath + "/" + enemies[2].name);
+        UnityEngine.Random.InitState(1); // each enemy's burn lands on a roll of 1..100 out of 0..100
         Host.Click(rain);
         Host.Click(herb);
         Host.Click(FightPath + "/Hero");

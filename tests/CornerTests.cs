@@ -139,6 +139,7 @@ public class CornerTests : GameTest
 
         path = Special(Assets.DiceGame);
         Materials.material[(int)global::Materials.PreciousStones].AddMaterial(1000);
+        UnityEngine.Random.InitState(1); // the rolls below show every face of the D4, and then a pair of D8s
         Host.Click(path + "/Choice/D4");
         var faces = new System.Collections.Generic.SortedSet<string>();
         for (int roll = 0; roll < 20; roll++, Host.Wait(1), faces.UnionWith(Host.Find(path + "/Dices").GetComponentsInChildren<Image>().Select(i => i.sprite.name)))

@@ -106,6 +106,10 @@ public class EffectAndSkillTests : GameTest
         NewRun("Warrior");
         Open(Field_Type.BiomeField);
         Enemy target = Fight.EnemyList.Last();
+        // Nothing but the ticks ends the bleeding: no enemy cleanses, and neither the target nor the hero dies.
+        foreach (Enemy enemy in Fight.EnemyList) enemy.ImpactsOfEnemy = new ImpactOfEnemy[0];
+        target.CurrentHP = target.MaxHP = 10000;
+        Fight.Figure_Fight.CurrentHP = Fight.Figure_Fight.MaxHP = 10000;
         Applying_an_effect.Apply_effect(target, EntityEffects.Bleeding);
         Applying_an_effect.Apply_effect(target, EntityEffects.Bleeding);
         Effects bleeding = target.Effects.Single(e => e);

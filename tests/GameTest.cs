@@ -14,13 +14,16 @@ public abstract class GameTest : IDisposable
 
     protected void Start() => Host.Start(Data);
 
-    /// <summary>From the menu: a class, a seed, New game, and the first second of the run.</summary>
-    protected void NewRun(string heroClass, string seed = "seed")
+    /// <summary>From the menu: a class, a seed, New game, and the first second of the run. With no seed text the run
+    /// draws its seed from Random, seeded here, so the board and the rolls are the same in every process
+    /// (a text seed goes through string.GetHashCode, which changes from one process to the next).</summary>
+    protected void NewRun(string heroClass, string seed = null)
     {
         Start();
         Host.Click("Canvas/MainMenu/Play");
         Host.Click("Canvas/CharacterMenu/" + heroClass);
-        Host.Type("Canvas/CharacterMenu/Seed", seed);
+        if (seed == null) UnityEngine.Random.InitState(1);
+        else Host.Type("Canvas/CharacterMenu/Seed", seed);
         Host.Click("Canvas/CharacterMenu/New game");
         Host.Wait(1.5f);
     }
