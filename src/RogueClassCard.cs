@@ -71,9 +71,9 @@ public class RogueClassCard : Card
     private void SkillUpdate(RogueSkillsStats skillChange)
     {
         skillsSystem.SkillButtons[2].CurrentSkill = skillChange.CurrentSkill;
+        skillsSystem.SkillButtons[2].UpdateSkill(skillChange.ChargeCount);
         skillsSystem.SkillButtons[2].Skill_damage = skillChange.SkillDamage;
         skillsSystem.SkillButtons[2].Skill_WeaponDamage = skillChange.PercentageOfWeapon;
-        skillsSystem.SkillButtons[2].UpdateSkill(skillChange.ChargeCount);
     }
     private void SkillChange(RogueSkillsStats skillChange)
     {

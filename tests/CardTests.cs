@@ -116,6 +116,19 @@ public class CardTests : GameTest
     }
 
     [Fact]
+    public void RogueCardKeepsAnUpgradedSkillsDamageOverTwoSwaps()
+    {
+        NewRun("Rogue");
+        Skill_Selected slot = MainInformation.Instance.SkillsSystem.SkillButtons[2];
+        slot.Skill_damage = 20;
+        FightMainInformation.Instance.CurrentBattleState = BattleState.START;
+
+        Host.Click(CardPath(Hand.Cards[0]));
+        Host.Click(CardPath(Hand.Cards[0]));
+        Assert.Equal(20, slot.Skill_damage);
+    }
+
+    [Fact]
     public void CardExtraEffectsFireOnTheirTrigger()
     {
         NewRun("Warrior");
