@@ -216,7 +216,7 @@ public static partial class Scenes
 
     private static CornerFields CornerShop(Field field, CornerTypeFields side, ConsumablesType type, Figure figure) =>
         field.gameObject.Add<CornerFields>(("RightSide", side), ("Consumables_type", type), ("Figure", figure),
-            ("Blacksmith_material_list", new[] { Materials.RareMetal, Materials.RareWood, Materials.PreciousStones }),
+            ("Blacksmith_material_list", new[] { Materials.RareWood, Materials.PreciousStones }),
             ("City_material_list", new[] { Materials.MagicSkin, Materials.MagicPowder, Materials.RareWood }),
             ("BlacksmithSpecial_material", Materials.RareMetal), ("CitySpecial_material", Materials.RareMagicBar),
             ("Skill_shop", Enumerable.Range(0, 3).Select(i => new CornerFields.Skills_shop { UsedMaterial = new[] { new UsedMaterial(), new UsedMaterial() } })),

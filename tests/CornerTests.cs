@@ -77,6 +77,20 @@ public class CornerTests : GameTest
     }
 
     [Fact]
+    public void BlacksmithPricesEachGoodInTwoMaterials()
+    {
+        NewRun("Warrior");
+        string path = Corner(2);
+        Host.Click(path + "/Goods");
+        foreach (var m in Materials.material) m.AddMaterial(500);
+        for (int stock = 0; stock < 5; stock++)
+        {
+            Assert.All(Host.Find(path + "/Shop/Goods").GetComponentsInChildren<ConsumableCard>(), g => Assert.NotEqual(g.UsedMaterial[0].Material, g.UsedMaterial[1].Material));
+            Host.Click(path + "/Shop/Reroll");
+        }
+    }
+
+    [Fact]
     public void CityHiresMercenaryThatFightsAndIsFreed()
     {
         NewRun("Warrior");
