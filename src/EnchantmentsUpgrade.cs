@@ -208,14 +208,14 @@ public class EnchantmentsUpgrade : MonoBehaviour
     {
         var IndexMaterial = MaterialsCount.GetMaterialListIndexByMaterial(SlotsOnUpgradePlace[slot].Enchantment.UsedMaterial.Material);
        
-        // Level 5 is the cap; with 6 entries in the price table, level+1 stays at most 5.
+        // Level 5 is the cap; the next price stops at the price table's last entry.
         if (MaterialsCount.material[IndexMaterial].count >= SlotsOnUpgradePlace[slot].Enchantment.UsedMaterial.Price && SlotsOnUpgradePlace[slot].Enchantment.CurrentEnchantmentLevel != 5)
         {
             MaterialsCount.material[IndexMaterial].RemoveMaterial(SlotsOnUpgradePlace[slot].Enchantment.UsedMaterial.Price);
             PurchaseAndUpdateIsActive = true;
             // Price for the next step is read before the level increases, e.g. level 2 going to 3
-            // sets the next price to EnchantmentPriceByLevel[3] = 70.
-            SlotsOnUpgradePlace[slot].Enchantment.UsedMaterial.Price = EnchantmentPriceByLevel[SlotsOnUpgradePlace[slot].Enchantment.CurrentEnchantmentLevel + 1];
+            // sets the next price to EnchantmentPriceByLevel[4] = 100.
+            SlotsOnUpgradePlace[slot].Enchantment.UsedMaterial.Price = EnchantmentPriceByLevel[Math.Min(SlotsOnUpgradePlace[slot].Enchantment.CurrentEnchantmentLevel + 2, EnchantmentPriceByLevel.Length - 1)];
             SlotsOnUpgradePlace[slot].Enchantment.CurrentEnchantmentLevel += 1;
             SlotsOnUpgradePlace[slot].Enchantment.EnchantmentValue =
                 EnchantmentsStats.GetEnchantmentValuesByList(SlotsOnUpgradePlace[slot].Enchantment.EnchantmentType).EnchantmetsValues[SlotsOnUpgradePlace[slot].Enchantment.CurrentEnchantmentLevel];
