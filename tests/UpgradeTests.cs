@@ -40,6 +40,28 @@ public class UpgradeTests : GameTest
     }
 
     [Fact]
+    public void EnchantmentSlotRisesToLevelFiveAtTheTablesPrices()
+    {
+        NewRun("Wizard");
+        const string slotPath = "Canvas/Enchantments/Defense/Slot 0";
+        EnchantmentSlot slot = Host.Find(slotPath).GetComponent<EnchantmentSlot>();
+        Material_count.Materials_list price = Material(slot.Enchantment.UsedMaterial.Material);
+        price.AddMaterial(400);
+        foreach (int left in new[] { 365, 310, 240, 140, 0 })
+        {
+            Host.Click(slotPath + "/Buy");
+            Assert.Equal(left, price.count);
+            Assert.Equal(EnchantmentStats.Instance.GetEnchantmentValuesByList(slot.Enchantment.EnchantmentType).EnchantmetsValues[slot.Enchantment.CurrentEnchantmentLevel], slot.Enchantment.EnchantmentValue);
+        }
+        Assert.Equal(5, slot.Enchantment.CurrentEnchantmentLevel);
+
+        EnchantmentSlot next = Host.Find("Canvas/Enchantments/Defense/Slot 1").GetComponent<EnchantmentSlot>();
+        Material(next.Enchantment.UsedMaterial.Material).AddMaterial(35);
+        Host.Click("Canvas/Enchantments/Defense/Slot 1/Buy");
+        Assert.Equal(1, next.Enchantment.CurrentEnchantmentLevel);
+    }
+
+    [Fact]
     public void MaterialsShowAndPayForStatUpgradesAndHpExchange()
     {
         NewRun("Warrior");
