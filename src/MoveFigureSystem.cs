@@ -134,6 +134,7 @@ public class MoveFigureSystem : MonoBehaviour
         if (MainInformation.Instance.CurrentField.IsComplete == false)
         {
             IsThrow = false;
+            FightMainInformation.Instance.IsFight = true;
             Fight_Activate.FightActiveEvent.Invoke();
             DiceDestroy();
         }

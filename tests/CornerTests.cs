@@ -162,4 +162,19 @@ public class CornerTests : GameTest
         Assert.Same(mystical, SkillBar[1].CurrentSkill);
         Leave(path);
     }
+
+    [Fact]
+    public void DiceLandingOnAScreenKeepsATemporaryDiceForTheNextThrow()
+    {
+        NewRun("Rogue");
+        foreach (GameObject place in MainInformation.Instance.Fields.Left.Take(6))
+            (place.GetComponentInChildren<Field>().FieldType, place.GetComponentInChildren<Field>().Fight_Prefab) = (Field_Type.SpecialField, Assets.Chest);
+        Throw();
+        string path = FightPath;
+        Host.Click("Canvas/Dices/Dice slot 0/D8 dice(Clone)");
+        Leave(path);
+        Assert.Single(MainInformation.Instance.MoveSystem.SpawnedDices);
+        Throw();
+        Assert.False(MainInformation.Instance.MoveSystem.IsThrow);
+    }
 }
