@@ -36,7 +36,7 @@ public class CardReplace : MonoBehaviour, IPointerClickHandler
         if (CardDropout)
         {
             // The win step is taken only after the player finishes the replacement.
-            if (CardDropout.IsFightWin) FightWinAndDeath.SpecialHeroWin();
+            if (CardDropout.IsFightWin) FightWinAndDeath.FigureWinByTakingACard();
             CardDropout.IsActive = false;
             CardDropout.CardIsActive = false;
         }

@@ -79,6 +79,19 @@ public class BossTests : GameTest, IDisposable
         Assert.Equal(new[] { "minion FIGUREATTACK", "minion MERCENARYTURN" }, events.TakeWhile(e => e != "NEXTROUND").Distinct());
     }
 
+    [Fact]
+    public void BossRewardReplacingACardOfAFullHandStartsANewLap()
+    {
+        BossFight_system fight = OpenBoss("Slime");
+        for (int i = 0; i < 7; i++) Give("Healing herb");
+        fight.Figure_Fight.Damage = 1000;
+        Round(fight, fight.Boss);
+        Host.Click(FightPath + "/Card drop/" + fight.Card_Dropout.GetComponentInChildren<Card>().name);
+        Host.Click(CardPath(ConsumablesLinks.Instance.Cards.Cards[0]));
+        Assert.Equal(1, Current_run_settings.Instance.Run_Settings.Circle_count);
+        Assert.Equal(120 + 5 + 25, MainInformation.Instance.Figure.FigureMainStats.HP);
+    }
+
     /// <summary>The mercenary list is static: the next test starts without the knight.</summary>
     public new void Dispose()
     {
