@@ -78,12 +78,13 @@ public class Circle_system : MonoBehaviour
         MainInformation.Instance.MoveSystem.field_count = 0;
         MainInformation.Instance.CurrentField = Fields.Start.GetComponentInChildren<Field>();
 
-        RightSideSetup();
-
         // Cleared before RestartSpawn so new fields do not start out marked complete.
         Run_Settings.CompleteFieldsList.Clear();
 
         _spawn_fields.RestartSpawn();
+
+        // Restocked after the board, which is built straight from the new seed as Continue builds it.
+        RightSideSetup();
     }
 
     protected virtual void RightSideSetup()
@@ -92,7 +93,7 @@ public class Circle_system : MonoBehaviour
         {
             if (Fields.Corner[i].GetComponentInChildren<CornerFields>())
             {
-                Fields.Corner[i].GetComponentInChildren<CornerFields>().ShopSpawnConsumables();
+                Fields.Corner[i].GetComponentInChildren<CornerFields>().RerolConsumables();
             }
         }
 

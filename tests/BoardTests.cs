@@ -80,4 +80,20 @@ public class BoardTests : GameTest
         blacksmith = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.Blacksmith).GetComponentInChildren<CornerFields>();
         Assert.Equal(shop, JsonUtility.ToJson(blacksmith.Skill_shop[1]) + JsonUtility.ToJson(blacksmith.Dice_shop[0]));
     }
+
+    [Fact]
+    public void LapRestocksEachShopSlotAndBuildsTheBoardContinueRebuilds()
+    {
+        NewRun("Warrior");
+        CornerFields city = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.City).GetComponentInChildren<CornerFields>();
+        city.DiceSpawn = 100;
+        FightMainInformation.Instance.CurrentBattleState = BattleState.NEWCIRCLE;
+        Assert.All(city.Card_shop, slot => Assert.Null(slot.Card));
+        string Sprites() => string.Join(",", MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponent<Image>().sprite.name));
+        string board = Sprites();
+        Current_run_settings.Instance.SaveEvent.Invoke();
+        Continue();
+        Assert.Equal(board, Sprites());
+    }
+
 }
