@@ -182,23 +182,22 @@ public class EnchantmentStats : MonoBehaviour
     }
 
     /// <summary>
-    /// Refreshes only the names listed in the permanent lists. An enchantment that exists only as a
-    /// purchase is not refreshed here.
+    /// Recounts every total, so enchantments that exist only as purchases are refreshed too.
     /// </summary>
     public void UpdateAllEnchantments()
     {
-        if (PositivePermanentEnchantments.Count != 0)
+        if (Positive.Length != 0)
         {
-            for (int i = 0; i < PositivePermanentEnchantments.Count; i++)
+            for (int i = 0; i < Positive.Length; i++)
             {
-                UpdateByEnchantmentsValue(GetEnchantmentByType(PositivePermanentEnchantments[i].EnchantmentName, global::EnchantmentType.Positive), global::EnchantmentType.Positive);
+                UpdateByEnchantmentsValue(Positive[i], global::EnchantmentType.Positive);
             }
         }
-        if (NegativePermanentEnchantments.Count != 0)
+        if (Negative.Length != 0)
         {
-            for (int i = 0; i < NegativePermanentEnchantments.Count; i++)
+            for (int i = 0; i < Negative.Length; i++)
             {
-                UpdateByEnchantmentsValue(GetEnchantmentByType(NegativePermanentEnchantments[i].EnchantmentName, global::EnchantmentType.Negative), global::EnchantmentType.Negative);
+                UpdateByEnchantmentsValue(Negative[i], global::EnchantmentType.Negative);
             }
         }
     }

@@ -96,4 +96,17 @@ public class BoardTests : GameTest
         Assert.Equal(board, Sprites());
     }
 
+    [Fact]
+    public void ContinueKeepsBoughtEnchantmentTotals()
+    {
+        NewRun("Druid");
+        ConsumablesLinks.Instance.Materials.material.ToList().ForEach(m => m.AddMaterial(500));
+        Host.Click("Canvas/Enchantments/Defense/Slot 0/Buy");
+        string Totals() => string.Join(",", EnchantmentStats.Instance.Positive.Concat(EnchantmentStats.Instance.Negative).Select(e => e.Value));
+        string totals = Totals();
+        Assert.Matches("[1-9]", totals);
+        Current_run_settings.Instance.SaveEvent.Invoke();
+        Continue();
+        Assert.Equal(totals, Totals());
+    }
 }
