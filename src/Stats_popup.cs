@@ -166,13 +166,11 @@ public class Stats_popup : MonoBehaviour
         for (int i = 0; i < ImpactCount; i++)
         {
             GameObject ImpactIcon = this.Impacts.transform.GetChild(i).gameObject;
-            // The first icon beyond the impact count is hidden and the loop ends, so later icons
-            // keep their earlier state; a shorter list than the previous one can leave old icons
-            // visible.
+            // Every icon beyond the impact count is hidden.
             if (impacts.Length <= i)
             {
                 ImpactIcon.SetActive(false);
-                return;
+                continue;
             }
             ImpactIcon.SetActive(true);
             ImpactIcon.GetComponent<Image>().sprite = impacts[i].ImpactSprite;
@@ -188,9 +186,8 @@ public class Stats_popup : MonoBehaviour
     {
         int EffectIconCount = this.Effects.transform.childCount; //отдельная иконка эффекта героя/врага/наемника
 
-        // Icons are cleared only when there are no effects; otherwise icons past the effect count
-        // are not touched.
-        if (Entity.Effects.Length == 0) { EffectClear(); }
+        // Icons are cleared first, so only this entity's effects are shown.
+        EffectClear();
 
         for (int i = 0; i < Entity.Effects.Length; i++)
         {
@@ -199,12 +196,11 @@ public class Stats_popup : MonoBehaviour
                 return;
             }
             GameObject EffectIcon = this.Effects.transform.GetChild(i).gameObject; //получить дочерний элемент родителя(контейнера эффектов)
-            // A null effect slot hides its icon and stops, so effects after a null slot are not
-            // shown.
+            // A null effect slot hides its icon; effects after it are still shown.
             if (Entity.Effects[i] == null)
             {
                 EffectIcon.SetActive(false);
-                return;
+                continue;
             }
             EffectIcon.SetActive(true);
             Effect_icon effect_icon = EffectIcon.GetComponent<Effect_icon>();

@@ -83,4 +83,20 @@ public class UpgradeTests : GameTest
         Host.Hover("Canvas/Popups/Stats_popup/Impacts/Impact 0");
         Assert.Equal(enemy.ImpactsOfEnemy[0].ImpactNames[(int)Language.Русский], Text(title));
     }
+
+    [Fact]
+    public void StatsPopupShowsOnlyTheHoveredEntitysEffectsAndImpacts()
+    {
+        NewRun("Warrior");
+        Open(Field_Type.BiomeField);
+        Enemy first = Fight.EnemyList[0], second = Fight.EnemyList[1];
+        ImpactOfEnemy impact = Assets.Table.Fields.BiomeField.SelectMany(b => b.Melee_enemy.Concat(b.Range_enemy)).SelectMany(c => c.ImpactsOfEnemy).First();
+        (first.ImpactsOfEnemy, second.ImpactsOfEnemy) = (new[] { impact, impact, impact }, new[] { impact });
+        Applying_an_effect.Apply_effect(first, EntityEffects.Bleeding);
+        Applying_an_effect.Apply_effect(first, EntityEffects.ShieldWall);
+        Host.Hover(FightPath + "/" + first.name);
+        Host.Hover(FightPath + "/" + second.name);
+        Assert.DoesNotContain("Effect 1", Host.Show("Canvas/Popups/Stats_popup/Effects"));
+        Assert.DoesNotContain("Impact 2", Host.Show("Canvas/Popups/Stats_popup/Impacts"));
+    }
 }
