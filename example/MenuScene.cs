@@ -1,5 +1,4 @@
 // The host's part: scene 0 "Charather", the main menu, as its scripts expect it.
-using System.Linq;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -45,9 +44,8 @@ public static partial class Scenes
         soundtrackSlider.onValueChanged.AddPersistentListener(volume, nameof(SaveAudioVolume.SetVolume), soundtrackSlider);
         Button(settingsMenu.transform, "Save", (volume, nameof(SaveAudioVolume.SaveVolume), null));
         Button(settingsMenu.transform, "Reset", (volume, nameof(SaveAudioVolume.ResetVolume), null), (volume, nameof(SaveAudioVolume.PlaySFXVolume), null));
-        TMP_Dropdown languages = Obj("Language", settingsMenu.transform).Add<TMP_Dropdown>();
-        languages.options.AddRange(System.Enum.GetNames(typeof(Language)).Select(n => new TMP_Dropdown.OptionData { text = n }));
-        languages.onValueChanged.AddPersistentListener(language, nameof(SavingLanguage.SelectLanguage));
+        foreach (Language choice in System.Enum.GetValues(typeof(Language)))
+            Button(settingsMenu.transform, choice.ToString(), (language, nameof(SavingLanguage.SelectLanguage), (int)choice));
 
         GameMenu menu = systems.Add<GameMenu>(("SettingsMenu", settingsMenu), ("MainMenu", mainMenu), ("SaveVolume", volume));
         (Object, string, object) Sound = (menu, nameof(GameMenu.ActivateButtonSFX), null);

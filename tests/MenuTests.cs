@@ -86,7 +86,7 @@ public class MenuTests : GameTest
         Host.Wait(1);
         Host.Click("Canvas/CharacterMenu/Back");
         Host.Click("Canvas/MainMenu/Settings");
-        Host.Set("Canvas/SettingsMenu/Language", "1");
+        Host.Click("Canvas/SettingsMenu/Русский");
         Assert.Equal("Настройки", Text("Canvas/SettingsMenu/Title"));
         Host.Key("Escape");
         Host.Click("Canvas/MainMenu/Play");
@@ -94,6 +94,9 @@ public class MenuTests : GameTest
 
         Start();
         Assert.Equal("Главное меню", Text("Canvas/MainMenu/Title"));
+        Host.Click("Canvas/MainMenu/Settings");
+        Host.Click("Canvas/SettingsMenu/English");
+        Assert.Equal("Settings", Text("Canvas/SettingsMenu/Title"));
     }
 
     [Fact]
