@@ -80,4 +80,33 @@ public class BoardTests : GameTest
         blacksmith = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.Blacksmith).GetComponentInChildren<CornerFields>();
         Assert.Equal(shop, JsonUtility.ToJson(blacksmith.Skill_shop[1]) + JsonUtility.ToJson(blacksmith.Dice_shop[0]));
     }
+
+    [Fact]
+    public void LapRestocksEachShopSlotAndBuildsTheBoardContinueRebuilds()
+    {
+        NewRun("Warrior");
+        CornerFields city = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.City).GetComponentInChildren<CornerFields>();
+        city.DiceSpawn = 100;
+        FightMainInformation.Instance.CurrentBattleState = BattleState.NEWCIRCLE;
+        Assert.All(city.Card_shop, slot => Assert.Null(slot.Card));
+        string Sprites() => string.Join(",", MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponent<Image>().sprite.name));
+        string board = Sprites();
+        Current_run_settings.Instance.SaveEvent.Invoke();
+        Continue();
+        Assert.Equal(board, Sprites());
+    }
+
+    [Fact]
+    public void ContinueKeepsBoughtEnchantmentTotals()
+    {
+        NewRun("Druid");
+        ConsumablesLinks.Instance.Materials.material.ToList().ForEach(m => m.AddMaterial(500));
+        Host.Click("Canvas/Enchantments/Defense/Slot 0/Buy");
+        string Totals() => string.Join(",", EnchantmentStats.Instance.Positive.Concat(EnchantmentStats.Instance.Negative).Select(e => e.Value));
+        string totals = Totals();
+        Assert.Matches("[1-9]", totals);
+        Current_run_settings.Instance.SaveEvent.Invoke();
+        Continue();
+        Assert.Equal(totals, Totals());
+    }
 }
