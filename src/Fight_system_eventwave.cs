@@ -22,8 +22,8 @@ public class Fight_system_eventwave : Fight_system
 
 
     /// <summary>
-    /// Right after a wave change, one turn switch is swallowed so the new wave's round is not
-    /// skipped.
+    /// Right after the hero's attack clears a wave, its turn switch is swallowed so the new wave's
+    /// round is not skipped.
     /// </summary>
     protected override void ChangeTurn()
     {
@@ -116,11 +116,15 @@ public class Fight_system_eventwave : Fight_system
                 else ChangeOfTurn();
             }
         }
+        // As in the base, a round with no enemy left still ends (the next wave comes meanwhile);
+        // the last wave's clear has already won the fight.
+        else if (WaveCount != Number_of_wave) ChangeOfTurn();
     }
     void NextWave()
     {
         WaveCount++;
-        TheWaveIncreased = true;
+        // Only a wave cleared by the hero's attack has a turn switch (its own) still to come.
+        TheWaveIncreased = _fightInformation.CurrentBattleState == BattleState.FIGUREATTACK;
         UI_Fight.WaveTextUpdate(WaveCount, Number_of_wave);
 
         // The same enemy objects are respawned for each wave, so effects left over from the last
@@ -142,8 +146,10 @@ public class Fight_system_eventwave : Fight_system
             }
         }
         }
-        // NextRound sets the state back to the hero's turn before the wave's outlines are cleared.
-        NextRound();
+        EnemySelected.Clear();
+        // After the hero's clear NextRound sets the state back to the hero's turn before the wave's
+        // outlines are cleared; any other clear has its round ended by the turn under way.
+        if (TheWaveIncreased) NextRound();
         DestroyOutlineEntity();
 
     }
