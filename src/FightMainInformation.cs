@@ -257,6 +257,7 @@ public class FightMainInformation : MonoBehaviour
     {
         SkillIsSelect = false;
         AttackIsComplete = false;
+        FigureAttackIsActive = false;
         AutoBattleIsActive = false;
         CardIsSelect = false;
         MainInformation.IsSpecialField = false;
