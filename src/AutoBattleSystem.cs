@@ -163,13 +163,12 @@ public class AutoBattleSystem : MonoBehaviour
         
         int targets = multipleSkill.Multiple_target;
         
-        // In a boss fight the boss takes one of the targets. Example: 3 targets become the boss
-        // plus 2 minions; the clamp keeps 0 targets from going negative.
+        // In a boss fight the boss alone is the target, as with a single target: choosing it starts
+        // the hero's turn at once, so a minion chosen after it would start a second one.
         if (FightSystem is BossFight_system bossFight)
         {
             bossFight.Target_Attack_Activate();
-            
-            targets = Mathf.Clamp(targets - 1, 0, 100);
+            return;
         }
         
         if (FightSystem.EnemyList.Count > 0)
