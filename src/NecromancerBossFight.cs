@@ -12,11 +12,11 @@ public class NecromancerBossFight : BossFight_system
 
     /// <summary>
     /// Mercenary follows the hero's target: the boss if the hero chose it, a random one of several
-    /// chosen minions, or a random minion if nothing is chosen. With nothing chosen and EnemyList
-    /// empty this indexes out of range.
+    /// chosen minions, or a random minion if nothing is chosen; the boss once no minion is left.
     /// </summary>
     protected EnemiesEntity SelectTargetMercenary()
     {
+        if (EnemyList.Count == 0) return Boss;
         if (EnemySelected.Count == 0) return EnemyList[UnityEngine.Random.Range(0, EnemyList.Count)];
 
         if(EnemySelected[0] is Boss) return Boss;
