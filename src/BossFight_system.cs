@@ -233,7 +233,7 @@ public class BossFight_system : Fight_system
 				}
 			}
 		}
-		else if (_fightInformation.SkillIsSelect && SelectedSkill != ActivatedSkill)
+		else if (_fightInformation.CurrentBattleState == BattleState.FIGURETURN && _fightInformation.SkillIsSelect && SelectedSkill != ActivatedSkill)
 		{
 			GameObject theSkill = SelectedSkill.transform.GetChild(0).gameObject;
 

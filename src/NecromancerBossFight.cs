@@ -367,7 +367,7 @@ public class NecromancerBossFight : BossFight_system
                 }
             }
         }
-        else if (_fightInformation.SkillIsSelect && SelectedSkill != ActivatedSkill)
+        else if (_fightInformation.CurrentBattleState == BattleState.FIGURETURN && _fightInformation.SkillIsSelect && SelectedSkill != ActivatedSkill)
         {
             Skill_Deactivate();
             Skill_Activate(ActivatedSkill);
