@@ -13,9 +13,9 @@ public class PaladinPassiveClassEffect : PassiveClassEffect
 
     public override void OnPassiveClassEffect()
     {
-        // The cast yields null outside a boss fight, so this effect only works while a
-        // BossFight_system is current.
+        // The cast yields null outside a boss fight, where this effect does nothing.
         BossFight_system currentFightSystem = FightMainInformation.Instance.CurrentFightSystem as BossFight_system;
+        if (currentFightSystem == null) return;
         // Adds a quarter of the selected skill's damage as extra boss damage; a skill dealing 40
         // adds 10.
         float damage = ((currentFightSystem.SelectedSkill.Skill_damage / 100f) * 25);
