@@ -96,6 +96,45 @@ public class FightTests : GameTest
         Assert.True(wave.IsComplete);
         Assert.Contains(ConsumablesLinks.Instance.Cards.Cards, c => c.name == reward.name.Replace("(Clone)", ""));
     }
+
+    /// <summary>The last enemy of wave 1 outlives the hero's hit and falls to the mercenary's, or to its bleeding.</summary>
+    [Theory, InlineData(false), InlineData(true)]
+    public void WaveClearedByMercenaryOrEffectBringsWaveTwoWhereTheClickedEnemyIsHit(bool bleeding)
+    {
+        NewRun("Warrior");
+        Open(Field_Type.EventField);
+        var fight = (Fight_system_eventwave)Fight;
+        Enemy last = fight.Enemies[3];
+        foreach (Enemy enemy in fight.Enemies.Take(3)) fight.EnemyDeath(enemy);
+        last.CurrentHP = 1000;
+        if (bleeding) { fight.Mercenary.Damage = 0; Applying_an_effect.Apply_effect(last, EntityEffects.Bleeding); }
+        FightMainInformation.Instance.MercenaryTurnEvent.AddListener(() => { if (fight.WaveCount == 1) last.CurrentHP = 1; });
+        Attack();
+        Assert.Equal(("Wave 2/2", "Round: 2"), (Text(FightPath + "/UI/Wave"), Text(FightPath + "/UI/Round")));
+
+        Attack(); // on Enemy 1, not on the slot hit last
+        Assert.Equal(last.MaxHP, last.CurrentHP);
+        Assert.True(fight.Enemies[0].CurrentHP < fight.Enemies[0].MaxHP);
+        Assert.Equal("Round: 3", Text(FightPath + "/UI/Round"));
+        fight.Figure_Fight.Damage = 1000;
+        for (int turn = 0; turn < 8 && fight.EnemyList.Count > 0; turn++) Attack();
+        Assert.NotNull(fight.Card_Dropout.GetComponentInChildren<Card>());
+    }
+
+    [Fact]
+    public void AutoBattleSwitchesOnInTheFightAfterOneWonByTheHerosHit()
+    {
+        NewRun("Warrior");
+        Figure.Mercenary_list.Clear(); // every kill is the hero's
+        MainInformation.Instance.Figure.FigureMainStats.WeaponDamage = 1000;
+        Open(Field_Type.BiomeField);
+        for (int turn = 0; turn < 8 && Fight; turn++) Attack();
+        Assert.Null(Fight);
+
+        Open(Field_Type.BiomeField);
+        Host.Click(FightPath + "/AutoBattle");
+        Assert.True(FightMainInformation.Instance.AutoBattleIsActive);
+    }
 }
 
 public class EffectAndSkillTests : GameTest
