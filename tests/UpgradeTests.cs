@@ -14,18 +14,26 @@ public class UpgradeTests : GameTest
         const string slotPath = "Canvas/Enchantments/Defense/Slot 0";
         EnchantmentSlot slot = Host.Find(slotPath).GetComponent<EnchantmentSlot>();
         Material_count.Materials_list price = Material(slot.Enchantment.UsedMaterial.Material);
-        price.AddMaterial(200);
+        price.AddMaterial(400);
         Host.Click(slotPath + "/Buy");
         EnchantmentsList type = slot.Enchantment.EnchantmentType;
         Assert.Equal(1, slot.Enchantment.CurrentEnchantmentLevel);
-        Assert.Equal(165, price.count);
         Assert.StartsWith((EnchantmentStats.Instance.GetEnchantmentByType(type, EnchantmentType.Positive).Value
             - EnchantmentStats.Instance.GetEnchantmentByType(type, EnchantmentType.Negative).Value).ToString(), Text("Canvas/Popups/Enchantments_popup/" + type));
         Assert.NotEqual(0, EnchantmentStats.Instance.GetEnchantmentByType(type, EnchantmentType.Positive).Value);
 
-        Host.Click(slotPath + "/Buy");
-        Assert.Equal(2, slot.Enchantment.CurrentEnchantmentLevel);
-        Assert.Equal(110, price.count);
+        // The step to level n costs the price table's entry n and gives the values' entry n.
+        foreach (int left in new[] { 365, 310, 240, 140, 0 })
+        {
+            if (left != 365) Host.Click(slotPath + "/Buy");
+            Assert.Equal(left, price.count);
+            Assert.Equal(EnchantmentStats.Instance.GetEnchantmentValuesByList(type).EnchantmetsValues[slot.Enchantment.CurrentEnchantmentLevel], slot.Enchantment.EnchantmentValue);
+        }
+        Assert.Equal(5, slot.Enchantment.CurrentEnchantmentLevel);
+        EnchantmentSlot next = Host.Find("Canvas/Enchantments/Defense/Slot 1").GetComponent<EnchantmentSlot>();
+        Material(next.Enchantment.UsedMaterial.Material).AddMaterial(35);
+        Host.Click("Canvas/Enchantments/Defense/Slot 1/Buy");
+        Assert.Equal(1, next.Enchantment.CurrentEnchantmentLevel);
 
         EnchantmentStats.Instance.AddPermanentEnchantments(EnchantmentStats.Instance.PositivePermanentEnchantments, EnchantmentsList.ToDamage, 7);
         EnchantmentStats.Instance.UpdateAllEnchantments();
@@ -37,28 +45,6 @@ public class UpgradeTests : GameTest
         Host.Click("Canvas/Enchantments/Defense/Reset");
         Assert.Equal(0, slot.Enchantment.CurrentEnchantmentLevel);
         Assert.Equal("", Text(slotPath + "/Positive name"));
-    }
-
-    [Fact]
-    public void EnchantmentSlotRisesToLevelFiveAtTheTablesPrices()
-    {
-        NewRun("Wizard");
-        const string slotPath = "Canvas/Enchantments/Defense/Slot 0";
-        EnchantmentSlot slot = Host.Find(slotPath).GetComponent<EnchantmentSlot>();
-        Material_count.Materials_list price = Material(slot.Enchantment.UsedMaterial.Material);
-        price.AddMaterial(400);
-        foreach (int left in new[] { 365, 310, 240, 140, 0 })
-        {
-            Host.Click(slotPath + "/Buy");
-            Assert.Equal(left, price.count);
-            Assert.Equal(EnchantmentStats.Instance.GetEnchantmentValuesByList(slot.Enchantment.EnchantmentType).EnchantmetsValues[slot.Enchantment.CurrentEnchantmentLevel], slot.Enchantment.EnchantmentValue);
-        }
-        Assert.Equal(5, slot.Enchantment.CurrentEnchantmentLevel);
-
-        EnchantmentSlot next = Host.Find("Canvas/Enchantments/Defense/Slot 1").GetComponent<EnchantmentSlot>();
-        Material(next.Enchantment.UsedMaterial.Material).AddMaterial(35);
-        Host.Click("Canvas/Enchantments/Defense/Slot 1/Buy");
-        Assert.Equal(1, next.Enchantment.CurrentEnchantmentLevel);
     }
 
     [Fact]
