@@ -26,7 +26,7 @@ public class BoardTests : GameTest
     }
 
     [Fact]
-    public void LapEndRaisesStatsRestocksShopsAndRebuildsBoard()
+    public void LapEndRaisesStatsRestocksShopsAndRebuildsTheBoardThatContinueRebuilds()
     {
         NewRun("Warrior");
         CornerFields city = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.City).GetComponentInChildren<CornerFields>();
@@ -34,7 +34,7 @@ public class BoardTests : GameTest
         field.IsComplete = true;
         Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Add(field.transform.parent.name);
         string board = Board();
-        city.Card_shop[0].Card = null;
+        city.DiceSpawn = 100; // every City slot rolls a dice, and its old card goes
         city.Dice_shop[0].Temporary_Dice = null;
 
         FightMainInformation.Instance.CurrentBattleState = BattleState.NEWCIRCLE;
@@ -44,7 +44,15 @@ public class BoardTests : GameTest
         Assert.Equal(1, Current_run_settings.Instance.Run_Settings.Circle_count);
         Assert.NotEqual(board, Board());
         Assert.False(field.IsComplete);
-        Assert.True(city.Card_shop[0].Card != null || city.Dice_shop[0].Temporary_Dice != null);
+        Assert.NotNull(city.Dice_shop[0].Temporary_Dice);
+        Assert.All(city.Card_shop, slot => Assert.Null(slot.Card));
+
+        // Secret fields keep the last board's names, so the board is compared by its images.
+        string Sprites() => string.Join(",", MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponent<Image>().sprite.name));
+        string lap = Sprites();
+        Current_run_settings.Instance.SaveEvent.Invoke();
+        Continue();
+        Assert.Equal(lap, Sprites());
     }
 
     [Fact]
@@ -79,21 +87,6 @@ public class BoardTests : GameTest
         Assert.True(MainInformation.Instance.Fields.Up[3].GetComponentInChildren<Field>().IsComplete);
         blacksmith = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.Blacksmith).GetComponentInChildren<CornerFields>();
         Assert.Equal(shop, JsonUtility.ToJson(blacksmith.Skill_shop[1]) + JsonUtility.ToJson(blacksmith.Dice_shop[0]));
-    }
-
-    [Fact]
-    public void LapRestocksEachShopSlotAndBuildsTheBoardContinueRebuilds()
-    {
-        NewRun("Warrior");
-        CornerFields city = MainInformation.Instance.Fields.GetCornerField(CornerTypeFields.City).GetComponentInChildren<CornerFields>();
-        city.DiceSpawn = 100;
-        FightMainInformation.Instance.CurrentBattleState = BattleState.NEWCIRCLE;
-        Assert.All(city.Card_shop, slot => Assert.Null(slot.Card));
-        string Sprites() => string.Join(",", MainInformation.Instance.Fields.GetAllSideFieldPlaces().Select(p => p.GetComponent<Image>().sprite.name));
-        string board = Sprites();
-        Current_run_settings.Instance.SaveEvent.Invoke();
-        Continue();
-        Assert.Equal(board, Sprites());
     }
 
     [Fact]

@@ -102,30 +102,19 @@ public class CardTests : GameTest
     }
 
     [Fact]
-    public void RogueCardSwapsSkillTwoAndBack()
+    public void RogueCardSwapsSkillTwoAndBackKeepingItsUpgrade()
     {
         NewRun("Rogue");
         Skill_Selected slot = MainInformation.Instance.SkillsSystem.SkillButtons[2];
         string knives = slot.CurrentSkill.name;
         Open(Field_Type.BiomeField);
         Host.Wait(1);
+        slot.Skill_damage = 20; // raised above the asset's, as the Keeper of Fortunes does
 
         Host.Click(CardPath(Hand.Cards[0]));
         Assert.Equal("Shadow strike", slot.CurrentSkill.name);
         Host.Click(CardPath(Hand.Cards[0]));
         Assert.Equal(knives, slot.CurrentSkill.name);
-    }
-
-    [Fact]
-    public void RogueCardKeepsAnUpgradedSkillsDamageOverTwoSwaps()
-    {
-        NewRun("Rogue");
-        Skill_Selected slot = MainInformation.Instance.SkillsSystem.SkillButtons[2];
-        slot.Skill_damage = 20;
-        FightMainInformation.Instance.CurrentBattleState = BattleState.START;
-
-        Host.Click(CardPath(Hand.Cards[0]));
-        Host.Click(CardPath(Hand.Cards[0]));
         Assert.Equal(20, slot.Skill_damage);
     }
 
