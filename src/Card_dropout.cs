@@ -110,15 +110,18 @@ public class Card_dropout : MonoBehaviour
         // The Button is switched off so a click buys the card and does not fire its effect.
         _cardButton.enabled = false;
 
-        EventTrigger _cardTrigger = _createdCard.GetComponent<EventTrigger>() ?? _createdCard.AddComponent<EventTrigger>(); ;
+        EventTrigger _cardTrigger = _createdCard.GetComponent<EventTrigger>();
+        if (!_cardTrigger) _cardTrigger = _createdCard.AddComponent<EventTrigger>();
 
         EventTrigger.Entry _cardEntry = new EventTrigger.Entry
         {
             eventID = EventTriggerType.PointerClick
         };
-        // Reads the field _card when clicked, so a later OnCardDropout call would change which
-        // card this click buys.
-        _cardEntry.callback.AddListener(data => ConsumablesLinks.Instance.Cards.CardBought(_card, _createdCard, _cardDropout));
+        // Keeps this spawn's card and object, so a later OnCardDropout call does not change what
+        // this click buys.
+        Card _spawnedCard = _card;
+        GameObject _purchaseCard = _createdCard;
+        _cardEntry.callback.AddListener(data => ConsumablesLinks.Instance.Cards.CardBought(_spawnedCard, _purchaseCard, _cardDropout));
         _cardTrigger.triggers.Add(_cardEntry);
     }
 }

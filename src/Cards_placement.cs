@@ -125,9 +125,8 @@ public class Cards_placement : MonoBehaviour
                 if (Cards[i].GetComponent<Button>().enabled) Cards[i].GetComponent<Button>().enabled = false; // Убирает у всех карт Button
                 Cards[i].CardOutline(); // Выделяет карту для возможной замены
 
-                // Each call adds another CardReplace. Repeated calls before a choice is made stack
-                // these components on the same card.
-                Cards[i].gameObject.AddComponent<CardReplace>();
+                // A repeated call before a choice is made keeps the card's one CardReplace and sets it again.
+                if (!Cards[i].GetComponent<CardReplace>()) Cards[i].gameObject.AddComponent<CardReplace>();
                 CardReplace _cardReplacement = Cards[i].GetComponent<CardReplace>();
                 
                 _cardReplacement.ReplacementCard = _receivedCard; // Заменяющая карта

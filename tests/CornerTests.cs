@@ -192,4 +192,30 @@ public class CornerTests : GameTest
         Throw();
         Assert.False(MainInformation.Instance.MoveSystem.IsThrow);
     }
+
+    [Fact]
+    public void RewardWaitingForAFullHandIsTheCardThatReplacesAHandCard()
+    {
+        NewRun("Warrior");
+        Cards_placement hand = ConsumablesLinks.Instance.Cards;
+        while (hand.Cards.Count < hand.Card_placement.Length) Give("Vigour");
+        string path = Special(Assets.Chest);
+        Special_tresuareChest chest = Host.Find(path + "/Chest").GetComponent<Special_tresuareChest>();
+        Host.Click(path + "/Chest");
+        Card reward = Host.Find(path + "/Card place").GetComponentInChildren<Card>();
+        string name = reward.name.Replace("(Clone)", "");
+        Host.Click(path + "/Card place/" + reward.name);
+        Host.Click(path + "/Card place/" + reward.name); // again, before a hand card is picked
+        chest.OnClick(); // the dropout opens again beside it, as the dice game's next pair opens it
+        Card next = Host.Find(path + "/Card place").GetComponentsInChildren<Card>().Last();
+        Host.Click(path + "/Card place/" + reward.name);
+
+        Host.Click(CardPath(hand.Cards[0]));
+        Host.Wait(0.1f);
+        Assert.Equal(name, hand.Cards.Last().name);
+        Assert.False(reward);
+        Assert.True(next);
+        Assert.All(hand.Cards, c => Assert.Null(c.GetComponent<CardReplace>()));
+        Assert.DoesNotContain("NullReferenceException", Out.ToString());
+    }
 }
