@@ -35,18 +35,18 @@ public class RightSideRerol : MonoBehaviour
 
     public void OnClickRerol()
     {
+        // The fallback runs before the reference is first used, in CurrentRightSideField.
+        if (!_spawnConsumables) _spawnConsumables = GetComponent<SpawnConsumablesCornerFields>();
+
         // materials.material[Number_of_material]の数値がRerolPrice未満であれば、何もしない
-        if (Materials.material[Materials.GetMaterialListIndexByMaterial(UsedMaterial)].count >= RerolPrice)
+        // A right field other than City or Blacksmith has no shop to reroll, so nothing is paid.
+        if (CurrentRightSideField && Materials.material[Materials.GetMaterialListIndexByMaterial(UsedMaterial)].count >= RerolPrice)
         {
             // materials.material[Number_of_material]の数値を-RerolPriceする
             Materials.material[Materials.GetMaterialListIndexByMaterial(UsedMaterial)].RemoveMaterial(RerolPrice);
 
             // 商品をリロールするメソッドを呼び出す
             CurrentRightSideField.RerolConsumables();
-
-            // The serialized reference is used above before this fallback runs, so the fallback
-            // only helps the lines after it.
-            if (!_spawnConsumables) _spawnConsumables = GetComponent<SpawnConsumablesCornerFields>();
 
             //そもそももう生成されていた商品を全削除
             for (int i = 0; i < _spawnConsumables.SpawnedSlotsPrefabs.Count; i++)

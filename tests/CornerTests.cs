@@ -194,6 +194,25 @@ public class CornerTests : GameTest
     }
 
     [Fact]
+    public void RerollWithoutItsShopReferenceRestocksAndWithoutACityOrBlacksmithCostsNothing()
+    {
+        NewRun("Warrior");
+        foreach (var m in Materials.material) m.AddMaterial(500);
+        string path = Corner(1);
+        Host.Click(path + "/Goods");
+        GameObject shop = Host.Find(path + "/Shop");
+        Engine.Set(shop.GetComponent<RightSideRerol>(), "_spawnConsumables", null);
+        var (total, stock) = (Total, Host.Find(path + "/Shop/Goods").transform.Cast<Transform>().ToList());
+        Host.Click(path + "/Shop/Reroll");
+        Assert.Equal(total - 30, Total);
+        Assert.DoesNotContain(stock, t => t);
+
+        shop.GetComponent<SpawnConsumablesCornerFields>().CurrentTypeRightField = CornerTypeFields.StarFall;
+        Host.Click(path + "/Shop/Reroll");
+        Assert.Equal(total - 30, Total);
+    }
+
+    [Fact]
     public void RewardWaitingForAFullHandIsTheCardThatReplacesAHandCard()
     {
         NewRun("Warrior");
