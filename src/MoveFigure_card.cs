@@ -58,13 +58,16 @@ public class MoveFigure_card : Card
             additionalMoveActivated = true;
             if (FindTheSecretField && AdditionalFieldsType.Contains(Field_Type.SecretField))
             {
-                // Recursion re-rolls the chance; while no secret field exists it keeps recursing
-                // until the roll misses and the normal Type branch is reached.
-                if (fields.GetSecretField() == null) return SelectType();
-                // The parent object is what the other branches return, and MoveFigure reads the
-                // Field from its child.
-                GameObject[] secretField = new GameObject[] { fields.GetSecretField().transform.parent.gameObject };
-                return secretField;
+                // While no secret field exists the roll counts as a miss: the flag is cleared and
+                // the normal Type branch below is taken.
+                if (fields.GetSecretField() == null) additionalMoveActivated = false;
+                else
+                {
+                    // The parent object is what the other branches return, and MoveFigure reads the
+                    // Field from its child.
+                    GameObject[] secretField = new GameObject[] { fields.GetSecretField().transform.parent.gameObject };
+                    return secretField;
+                }
             }
             else if (AdditionalFieldsType.Count() != 0 && !AdditionalFieldsType.Contains(Field_Type.CornerField))
             {

@@ -102,4 +102,24 @@ public class BoardTests : GameTest
         Continue();
         Assert.Equal(totals, Totals());
     }
+
+    [Theory]
+    [InlineData(100)]
+    [InlineData(90)]
+    public void MoveCardSeekingAMissingSecretFieldMovesAsItsOwnType(int chance)
+    {
+        NewRun("Warrior");
+        MainInformation.Instance.Fields.SecretFields.Clear();
+        UnityEngine.Random.InitState(1); // the first roll fires the additional move at 90 too
+        ConsumablesLinks.Instance.Cards.CardBought(Database_place.Instance.Database.Cards_Database.Cards.First(c => c.name == "Shortcut"));
+        var card = (MoveFigure_card)ConsumablesLinks.Instance.Cards.Cards.Last();
+        (card.ChanceToAdditionalMove, card.FindTheSecretField, card.AdditionalFieldsType, card.SubTypeToAdditionalMove) = (chance, true, new[] { Field_Type.SecretField }, SubType.Target);
+        Host.Wait(0.1f);
+
+        Host.Click(CardPath(card));
+        Host.Wait(0.1f);
+        Assert.False(card); // a random move, as Shortcut's own Random sub type makes it
+        Assert.NotEqual(0, MainInformation.Instance.MoveSystem.field_count);
+    }
+
 }
