@@ -94,11 +94,13 @@ public class MoveFigureSystem : MonoBehaviour
 
         for (int i = 0; i < SideFields.Length; i++)
         {
-            // Adds a corner waypoint for every corner crossed; from 15 to 40 the figure goes
-            // through corners 0 and 1, then to field 40.
-            if (PreviousResult < SideFields[i] && field_count > SideFields[i])
+            // Adds a corner waypoint for every corner crossed, in the order the figure meets them;
+            // from 15 to 40 the figure goes through corners 0 and 1, then to field 40, and back
+            // from 40 to 15 through corners 1 and 0.
+            int c = field_count < PreviousResult ? SideFields.Length - 1 - i : i;
+            if (PreviousResult < SideFields[c] && field_count > SideFields[c] || PreviousResult > SideFields[c] && field_count < SideFields[c])
             {
-                moveFigureAnim.Append(figure.transform.DOMove(FieldsPlanes.Corner[i].transform.GetChild(0).position, 0.2f));
+                moveFigureAnim.Append(figure.transform.DOMove(FieldsPlanes.Corner[c].transform.GetChild(0).position, 0.2f));
             }
         }
 
@@ -155,6 +157,8 @@ public class MoveFigureSystem : MonoBehaviour
         {
             figure.Temporary_dice = null;
             currentDice = figure.FigureMainStats.DefaultDice;
+            // Dice left on a completed field are the temporary ones: the default dice replace them.
+            if (SpawnedDices.Count != 0) SpawnTemporaryDice(currentDice);
         }
     }
 

@@ -122,4 +122,15 @@ public class BoardTests : GameTest
         Assert.NotEqual(0, MainInformation.Instance.MoveSystem.field_count);
     }
 
+    [Fact]
+    public void TemporaryDiceLandingOnACompletedFieldGivesTheDefaultDiceBack()
+    {
+        NewRun("Rogue");
+        foreach (GameObject place in MainInformation.Instance.Fields.GetAllSideFieldPlaces()) place.GetComponentInChildren<Field>().IsComplete = true;
+        Host.Click("Canvas/Dices/Dice slot 0/D8 dice(Clone)");
+        Throw();
+        Assert.Equal("D6", MainInformation.Instance.MoveSystem.SpawnedDices.Single().GetComponent<Image>().sprite.name);
+        Throw();
+        Assert.StartsWith("D6 face", MainInformation.Instance.MoveSystem.SpawnedDices.Single().GetComponent<Image>().sprite.name);
+    }
 }
