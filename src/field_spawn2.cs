@@ -397,7 +397,7 @@ public class field_spawn2 : MonoBehaviour
         // try.
         SecretFieldsIsSpawned = true;
         int field = CountField(_side, false) + 3;
-        if (field >= fieldQuantity) return;
+        if (field > fieldQuantity) return;
 
         for (int i = 0; i < 3; i++)
         {
@@ -419,14 +419,15 @@ public class field_spawn2 : MonoBehaviour
         }
 
         // This picks from every secret tile in the list, which RestartSpawn empties between
-        // boards.
+        // boards. A tile's last marker is the one added here: a marker of the last board that
+        // RestartSpawn destroyed stays on the tile until the end of the frame.
         int j = GetRandomNumber(0, _field_planes.SecretFields.Count);
-        SecretFieldPlace secretPlace = _field_planes.SecretFields[j].transform.GetComponentInChildren<SecretFieldPlace>();
+        SecretFieldPlace secretPlace = _field_planes.SecretFields[j].transform.GetChild(0).GetComponents<SecretFieldPlace>()[^1];
         secretPlace.SecretHere = true;
 
         for (int i = 0; i < _field_planes.SecretFields.Count; i++)
         {
-            if (_field_planes.SecretFields[i].transform.GetComponentInChildren<SecretFieldPlace>().SecretHere) continue;
+            if (_field_planes.SecretFields[i].transform.GetChild(0).GetComponents<SecretFieldPlace>()[^1].SecretHere) continue;
 
             _field_planes.SecretFields[i].transform.GetComponentInChildren<Field>().Fight_Prefab = null;
         }

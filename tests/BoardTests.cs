@@ -133,4 +133,19 @@ public class BoardTests : GameTest
         Throw();
         Assert.StartsWith("D6 face", MainInformation.Instance.MoveSystem.SpawnedDices.Single().GetComponent<Image>().sprite.name);
     }
+
+    [Fact]
+    public void EachLapBoardWithASecretGroupHasOneSecretRoom()
+    {
+        NewRun("Warrior");
+        Engine.Set(Object.FindObjectOfType<field_spawn2>(), "Chance_to_spawn_secret_fields", 100);
+        for (int lap = 0; lap < 2; lap++)
+        {
+            FightMainInformation.Instance.CurrentBattleState = BattleState.NEWCIRCLE;
+            Host.Wait(0.1f);
+            Field_planes fields = MainInformation.Instance.Fields;
+            Assert.Single(fields.SecretFields, f => f.GetComponentsInChildren<SecretFieldPlace>().Single().SecretHere);
+            Assert.Equal(Skill_rare.Mystical, fields.GetSecretField().MysticalSkill.Skill_rare);
+        }
+    }
 }
