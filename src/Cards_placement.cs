@@ -42,7 +42,8 @@ public class Cards_placement : MonoBehaviour
             {
                 // Only the first child of each placement is taken as that slot's card.
                 Card _addCard = Card_placement[i].transform.GetChild(0).gameObject.GetComponent<Card>();
-                Cards.Add(_addCard);
+                // A class card spawned just before is already in the list.
+                if (!Cards.Contains(_addCard)) Cards.Add(_addCard);
             }
         }
     }

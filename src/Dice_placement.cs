@@ -37,7 +37,8 @@ public class Dice_placement : MonoBehaviour
             if (Dices_placement[slottIndex].transform.childCount > 0)
             {
                 Temporary_dice dice = Dices_placement[slottIndex].transform.GetChild(WinOrDefeat.InitialValue).gameObject.GetComponent<Temporary_dice>();
-                Dices.Add(dice);
+                // A class dice spawned just before is already in the list.
+                if (!Dices.Contains(dice)) Dices.Add(dice);
             }
         }
     }

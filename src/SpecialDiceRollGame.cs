@@ -60,10 +60,10 @@ public class SpecialDiceRollGame : MonoBehaviour
         else
         {
             // Бросок активен
-            if (Card_Dropout.IsActive) yield return null;
-            // The flag is set before the animation starts, so repeated clicks during the roll are
-            // ignored.
+            // The flag is set before the wait and the animation, so repeated clicks during the
+            // roll are ignored.
             _rollIsActive = true;
+            if (Card_Dropout.IsActive) yield return null;
             // В массив записывается случайное значение
             // The int Range excludes its upper bound, so a DiceNumber of 4 rolls 1 to 4.
             diceResults[0] = Random.Range(1, SelectedDice.Dice.DiceNumber + 1);
