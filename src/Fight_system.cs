@@ -197,9 +197,8 @@ public class Fight_system : MonoBehaviour
 
     if (SelectedSkill.transform.GetChild(0).GetComponent<Outline>() != null) Destroy(SelectedSkill.transform.GetChild(0).GetComponent<Outline>());
 
-    // Removing inside a forward loop shifts the next item into the current index, so it is not
-    // examined in this pass.
-    for (int i = 0; i < EnemySelected.Count; i++)
+    // The loop runs backwards, so a removal shifts no item that is still to be examined.
+    for (int i = EnemySelected.Count - 1; i >= 0; i--)
     {
       if (EnemySelected[i].IsDead) EnemySelected.Remove(EnemySelected[i]);
     }
