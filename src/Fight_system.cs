@@ -326,20 +326,18 @@ public class Fight_system : MonoBehaviour
         }
       }
 
-      // The round closes only once every living enemy is marked as having acted; the hero's HP
-      // decides between death and the next round.
+      // The round closes only once every living enemy is marked as having acted, and only for a
+      // living hero: the blow that killed the hero already ran its death in FigureTakeDamage.
       if (EnemiesAttacked.Count == EnemyList.Count)
       {
-        if (Figure_Fight.CurrentHP <= 0) FigureDeath();
-        else ChangeOfTurn();
+        if (Figure_Fight.CurrentHP > 0) ChangeOfTurn();
       }
     }
     else
     {
-      // Reached when the state is not the enemy turn or no enemies remain; an empty list ends the
-      // fight as won.
-      if (EnemyList.Count == 0) FightWin();
-      else ChangeOfTurn();
+      // Reached when the state is not the enemy turn or no enemies remain; an empty list has
+      // already won the fight in EnemyDeath.
+      if (EnemyList.Count != 0) ChangeOfTurn();
     }
   }
 

@@ -108,12 +108,12 @@ public class Fight_system_eventwave : Fight_system
                 
                 enemyImpact = null;
             }
-            // Effect ticking starts only after every listed enemy has acted; otherwise nothing
-            // further happens here.
+            // Effect ticking starts only after every listed enemy has acted, and only for a living
+            // hero (a killing blow ran the death in FigureTakeDamage); otherwise nothing further
+            // happens here.
             if (EnemiesAttacked.Count == EnemyList.Count)
             {
-                if (Figure_Fight.CurrentHP <= 0) FigureDeath();
-                else ChangeOfTurn();
+                if (Figure_Fight.CurrentHP > 0) ChangeOfTurn();
             }
         }
         // As in the base, a round with no enemy left still ends (the next wave comes meanwhile);

@@ -286,9 +286,9 @@ public class NecromancerBossFight : BossFight_system
                     enemyImpact = null;
                 }
 
+                // A killing blow already ran the hero's death in FigureTakeDamage.
                 if (EnemiesAttacked.Count == EnemyList.Count)
                 {
-                    if (Figure_Fight.CurrentHP <= 0) FigureDeath();
                     yield return null;
                 }
             }
