@@ -172,16 +172,17 @@ public class BossFight_system : Fight_system
 
 		if (EnemyList.Count != 0)
 		{
-			// EnemyDeath may remove the enemy from EnemyList, which shifts later items down one
-			// index while i still advances.
-			for (int i = 0; i < EnemyList.Count; i++)
+			// EnemyDeath may remove the enemy from EnemyList; the loop runs backwards, so no minion
+			// slides into a passed index and misses its tick.
+			for (int i = EnemyList.Count - 1; i >= 0; i--)
 			{
 				EffectActivate(EnemyList[i], EnemyList[i].Effects);
 				EnemyList[i].CurrentHP = Mathf.Round(EnemyList[i].CurrentHP);
 				if (EnemyList[i].CurrentHP <= 0) EnemyDeath(EnemyList[i]);
 			}
 		}
-		NextRound();
+		// A won fight or a dead hero has no next round.
+		if (_fightInformation.CurrentBattleState != BattleState.FIGHTWON && Figure_Fight.CurrentHP > 0) NextRound();
 	}
 
 

@@ -691,9 +691,9 @@ public class Fight_system : MonoBehaviour
   /// </summary>
   protected virtual IEnumerator EffectActivatesTurn()
   {
-    // EnemyDeath removes the enemy from EnemyList during this loop, so the next enemy slides into
-    // the current index and skips its tick this round.
-    for (int i = 0; i < EnemyList.Count; i++)
+    // EnemyDeath removes the enemy from EnemyList during this loop; the loop runs backwards, so no
+    // enemy slides into a passed index and every one ticks this round.
+    for (int i = EnemyList.Count - 1; i >= 0; i--)
     {
       EffectActivate(EnemyList[i], EnemyList[i].Effects);
       EnemyList[i].CurrentHP = Mathf.Round(EnemyList[i].CurrentHP);
@@ -712,7 +712,8 @@ public class Fight_system : MonoBehaviour
     if (Figure_Fight.CurrentHP <= 0) FigureDeath();
     yield return new WaitForSeconds(.3f);
 
-    NextRound();
+    // A won fight or a dead hero has no next round.
+    if (_fightInformation.CurrentBattleState != BattleState.FIGHTWON && Figure_Fight.CurrentHP > 0) NextRound();
   }
 
   /// <summary>
