@@ -418,11 +418,11 @@ public class Fight_system : MonoBehaviour
     var EnchantmentsNegPercent = this.Enchantments.GetEnchantmentByType(EnchantmentsList.ToSingleSkillDamagePercent, EnchantmentType.Negative);
     // Base 40, +5 flat, +10 %, −2 flat and −5 % gives 40 + (5 + 4) − (2 + 2) = 45.
     float damage = SelectedSkill.Skill_damage + (Enchantments.Value + ((EnchantmentsPercent.Value / 100) * SelectedSkill.Skill_damage)) - (EnchantmentsNeg.Value + ((EnchantmentsNegPercent.Value / 100) * SelectedSkill.Skill_damage));
-    // Damage is worked out against the originally selected enemy before a protective enemy may
-    // take its place; the protector then receives that amount.
-    float totalDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, SelectedSkill.Skill_WeaponDamage, Figure_Fight, EnemySelected[0], FightTextSpawn);
+    // A protective enemy may take the selected enemy's place first; the damage is then worked out
+    // against the defence of the one that receives it.
     var AddTargetPassive = PassiveImpacts.PassiveImpactProtectiveEnemyType();
     if (AddTargetPassive != null) EnemySelected[0] = AddTargetPassive as EnemiesEntity;
+    float totalDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, SelectedSkill.Skill_WeaponDamage, Figure_Fight, EnemySelected[0], FightTextSpawn);
     AudioSystem.Instance.PlaySFX(EnemySelected[0].SoundEffects.TakeDamage);
     EnemyTakeDamage(EnemySelected[0] as Enemy, totalDamage, true, skill.Effect_ID, skill.Chance_to_effect, skill.EffectStackablelevel, skill.EffectCustomValue, skill.EffectCustomRounds);
     FightAnimations.AttackAnimate(Figure_Fight);

@@ -148,16 +148,16 @@ public class NecromancerBossFight : BossFight_system
                                 EnchantmentType.Negative).Value / 100 *
                             skill.Skill_damage);
 
+            // A protective minion, if any, takes the hit instead of the chosen minion, and the damage
+            // is worked out against its defence; the boss cannot be redirected.
+            Enemy protectiveEnemy = EnemySelected[0] is Enemy ? PassiveImpacts.PassiveImpactProtectiveEnemyType() : null;
+            if (protectiveEnemy != null) EnemySelected[0] = protectiveEnemy;
+
             float setDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, SelectedSkill.Skill_WeaponDamage,
                 Figure_Fight, EnemySelected[0], FightTextSpawn);
 
             if (EnemySelected[0] is Enemy enemy)
             {
-                // A protective minion, if any, takes the hit instead of the chosen minion; the
-                // boss cannot be redirected.
-                Enemy protectiveEnemy = PassiveImpacts.PassiveImpactProtectiveEnemyType();
-                if (protectiveEnemy != null) EnemySelected[0] = protectiveEnemy;
-
                 EnemyTakeDamage(EnemySelected[0] as Enemy,
                     setDamage,
                     true, skill.Effect_ID, skill.Chance_to_effect,
