@@ -270,10 +270,10 @@ public class NecromancerBossFight : BossFight_system
                     switch (EnemyList[i].EnemyType)
                     {
                         case EnemyType.Attacking:
-                            AttackingEnemiesAttack(EnemyList[i], null);
+                            AttackingEnemiesAttack(EnemyList[i], enemyImpact);
                             break;
                         case EnemyType.Protective:
-                            ProtectiveEnemiesAttack(EnemyList[i], null);
+                            ProtectiveEnemiesAttack(EnemyList[i], enemyImpact);
                             break;
                         case EnemyType.Support:
                             SupportEnemiesAttack(EnemyList[i]);
