@@ -548,11 +548,10 @@ public class NecromancerBossFight : BossFight_system
     {
         Boss.IsDead = true;
         AudioSystem.Instance.PlaySFX(Boss.SoundEffects.Death);
-        // Every minion in the fixed array is killed with the boss, including ones already dead;
-        // EnemyDeath plays their sound again and Remove on an absent item does nothing.
+        // Every minion in the fixed array that still lives is killed with the boss.
         for (int i = 0; i < Enemies.Length; i++)
         {
-            EnemyDeath(Enemies[i]);
+            if (!Enemies[i].IsDead) EnemyDeath(Enemies[i]);
         }
 
         StartCoroutine(BossDeathAnimation(Boss));
