@@ -294,7 +294,7 @@ public class BossFight_system : Fight_system
 				Effects effect = Database_place.Instance.Database.Effects_Database.Effects[effectID];
 				// Effects are applied only if their target type allows them on enemies, and only
 				// after a successful chance roll.
-				if ((effect.Target == TargetType.HeroAndMercenary || effect.Target == TargetType.All) && OnApplyingToEffect(chanceToEffect))
+				if ((effect.Target == TargetType.Enemy || effect.Target == TargetType.All) && OnApplyingToEffect(chanceToEffect))
 				{
 					Applying_an_effect.Apply_effect(Boss, effectID, 0, 0, 0);//Применения эффекта
 				}
