@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using UnityEngine;
 using Xunit;
 
 public class BossTests : GameTest, IDisposable
@@ -90,6 +92,63 @@ public class BossTests : GameTest, IDisposable
         Host.Click(CardPath(ConsumablesLinks.Instance.Cards.Cards[0]));
         Assert.Equal(1, Current_run_settings.Instance.Run_Settings.Circle_count);
         Assert.Equal(120 + 5 + 25, MainInformation.Instance.Figure.FigureMainStats.HP);
+    }
+
+    /// <summary>The boss falls to its bleeding in the effect phase: the fight stays won, with its card, and no next round starts.</summary>
+    [Fact]
+    public void BossKilledByBleedingStartsNoNextRound()
+    {
+        BossFight_system fight = OpenBoss("Slime");
+        Applying_an_effect.Apply_effect(fight.Boss, EntityEffects.Bleeding);
+        FightMainInformation.Instance.EnemiesTurnEvent.AddListener(() => fight.Boss.CurrentHP = 1);
+        Round(fight, fight.Boss);
+
+        Assert.True(fight.Boss.IsDead);
+        Assert.Equal("Round: 1", Text(FightPath + "/UI/Round"));
+        Assert.Equal(BattleState.FIGHTWON, FightMainInformation.Instance.CurrentBattleState);
+        Assert.DoesNotContain("NEXTROUND", events);
+        Assert.NotNull(fight.Card_Dropout.GetComponentInChildren<Card>());
+    }
+
+    /// <summary>The mercenary's blow lays an effect meant for enemies (Paralysis arrow) on the boss, and none meant for the hero's party (Healing drops).</summary>
+    [Theory, InlineData(12, true), InlineData(10, false)]
+    public void BossTakesTheEffectsMeantForEnemies(int effect, bool lands)
+    {
+        BossFight_system fight = OpenBoss("Slime");
+        (fight.Mercenary.Attack_Effect_ID, fight.Mercenary.Chance_of_effect) = (effect, 100);
+        Round(fight, fight.Boss);
+        Assert.Equal(lands, fight.Boss.Effects.Any(e => e && e.ID == effect));
+    }
+
+    /// <summary>A minion's impact that adds to its blow (Armor strike: the minion's defence) lands with it in the minions' turn.</summary>
+    [Fact]
+    public void NecromancerMinionsBlowCarriesItsAttackImpact()
+    {
+        BossFight_system fight = OpenBoss("Necromancer");
+        ArmorStrike strike = ScriptableObject.CreateInstance<ArmorStrike>();
+        (strike.ItAffectsTheAttack, strike.ImpactNames) = (true, Enumerable.Repeat("Armor strike", 8).ToArray());
+        foreach (Enemy minion in fight.EnemyList) (minion.ImpactsOfEnemy, minion.Defence) = (new ImpactOfEnemy[] { strike }, 1000);
+        typeof(Fight_system).GetField("ChanceToActivateImpactsOfEnemy", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(fight, 100);
+        fight.Figure_Fight.CurrentHP = fight.Figure_Fight.MaxHP = 100000;
+        Round(fight, fight.Boss);
+        Assert.InRange(fight.Figure_Fight.CurrentHP, 1, 100000 - 1000);
+    }
+
+    /// <summary>A single-target hit on the Ghoul that the Bone guard takes over is worked out against the guard's own defence.</summary>
+    [Fact]
+    public void NecromancerGuardTakingOverAHitTakesItByItsOwnDefence()
+    {
+        BossFight_system fight = OpenBoss("Necromancer");
+        Enemy guard = fight.EnemyList.Single(e => e.EnemyType == EnemyType.Protective), ghoul = fight.EnemyList.Last();
+        (ghoul.Defence, guard.Defence) = (100000, 0);
+        float hp = guard.CurrentHP;
+        Skill_Selected strike = MainInformation.Instance.SkillsSystem.SkillButtons[0];
+        Host.Click("Canvas/Skills/" + strike.name);
+        Host.Click(FightPath + "/" + ghoul.name);
+        // A seed whose first roll is within the guard's 25 in 101, so the guard steps in.
+        UnityEngine.Random.InitState(Enumerable.Range(1, 100).First(seed => { UnityEngine.Random.InitState(seed); return UnityEngine.Random.Range(0, 101) is >= 1 and <= 25; }));
+        Host.Wait(0.7f); // the hero's hit, before the mercenary's
+        Assert.Equal(Mathf.Round(hp - strike.Skill_damage - fight.Figure_Fight.Damage / 100 * strike.Skill_WeaponDamage), guard.CurrentHP);
     }
 
     /// <summary>The mercenary list is static: the next test starts without the knight.</summary>

@@ -135,6 +135,45 @@ public class FightTests : GameTest
         Host.Click(FightPath + "/AutoBattle");
         Assert.True(FightMainInformation.Instance.AutoBattleIsActive);
     }
+
+    /// <summary>Sweeping blow kills both its targets: neither stays picked, so the mercenary's blow lands on a living enemy.</summary>
+    [Fact]
+    public void MultiTargetSkillKillingBothTargetsLeavesTheMercenaryALivingTarget()
+    {
+        NewRun("Warrior");
+        Open(Field_Type.BiomeField);
+        Enemy[] targets = { Fight.EnemyList[0], Fight.EnemyList[1] };
+        foreach (Enemy enemy in targets) enemy.CurrentHP = 1;
+        int mercenaryHits = 0;
+        FightMainInformation.Instance.EnemyTakeDamage.AddListener(() => { if (FightMainInformation.Instance.CurrentBattleState == BattleState.MERCENARYTURN) mercenaryHits++; });
+        Host.Click("Canvas/Skills/" + MainInformation.Instance.SkillsSystem.SkillButtons.First(b => b.CurrentSkill.Skill_type == Skill_types.SkillMultipleDamage).name);
+        foreach (Enemy enemy in targets) Host.Click(FightPath + "/" + enemy.name);
+        EndTurn();
+        Assert.All(targets, e => Assert.True(e.IsDead));
+        Assert.Equal(1, mercenaryHits);
+    }
+
+    /// <summary>Bleeding kills the last enemy of the last wave: the fight stays won, with its card, and no next round starts.</summary>
+    [Fact]
+    public void WaveFightWonByBleedingStartsNoNextRound()
+    {
+        NewRun("Warrior");
+        Open(Field_Type.EventField);
+        var fight = (Fight_system_eventwave)Fight;
+        foreach (Enemy enemy in fight.Enemies) fight.EnemyDeath(enemy);
+        Host.Wait(1);
+        Enemy last = fight.Enemies[3];
+        foreach (Enemy enemy in fight.Enemies.Take(3)) fight.EnemyDeath(enemy);
+        (last.CurrentHP, last.ImpactsOfEnemy) = (1000, new ImpactOfEnemy[0]);
+        Applying_an_effect.Apply_effect(last, EntityEffects.Bleeding);
+        FightMainInformation.Instance.EnemiesTurnEvent.AddListener(() => last.CurrentHP = 1);
+        Attack();
+        Host.Wait(1);
+
+        Assert.Equal(("Wave 2/2", "Round: 1"), (Text(FightPath + "/UI/Wave"), Text(FightPath + "/UI/Round")));
+        Assert.Equal(BattleState.FIGHTWON, FightMainInformation.Instance.CurrentBattleState);
+        Assert.NotNull(fight.Card_Dropout.GetComponentInChildren<Card>());
+    }
 }
 
 public class EffectAndSkillTests : GameTest
@@ -161,6 +200,25 @@ public class EffectAndSkillTests : GameTest
         Assert.Equal(bleeding.Number_of_rounds - 1, target.Round_count_effect[slot]);
         for (int round = 1; round < bleeding.Number_of_rounds; round++) Attack();
         Assert.DoesNotContain(target.Effects, e => e && e.ID == EntityEffects.Bleeding);
+    }
+
+    /// <summary>Bleeding kills the first of two bleeding enemies in the effect phase; the second still ticks that round.</summary>
+    [Fact]
+    public void EffectKillCostsTheNextEnemyNoTick()
+    {
+        NewRun("Warrior");
+        Open(Field_Type.BiomeField);
+        Enemy first = Fight.EnemyList[0], second = Fight.EnemyList[1];
+        foreach (Enemy enemy in Fight.EnemyList) (enemy.ImpactsOfEnemy, enemy.EnemyType) = (new ImpactOfEnemy[0], EnemyType.Attacking); // no heal saves the first
+        foreach (Enemy enemy in new[] { first, second }) Applying_an_effect.Apply_effect(enemy, EntityEffects.Bleeding);
+        FightMainInformation.Instance.EnemiesTurnEvent.AddListener(() => first.CurrentHP = 1);
+        Host.Click("Canvas/Skills/" + MainInformation.Instance.SkillsSystem.SkillButtons[0].name);
+        Host.Click(FightPath + "/" + Fight.EnemyList[2].name);
+        EndTurn();
+
+        Assert.True(first.IsDead);
+        int slot = System.Array.FindIndex(second.Effects, e => e && e.ID == EntityEffects.Bleeding);
+        Assert.Equal(second.Effects[slot].Number_of_rounds - 1, second.Round_count_effect[slot]);
     }
 
     [Fact]
