@@ -40,6 +40,12 @@ public class Fight_system_eventwave : Fight_system
         if (SelectedSkill.transform.GetChild(0).GetComponent<Outline>() != null)
             Destroy(SelectedSkill.transform.GetChild(0).GetComponent<Outline>());
 
+        // As in the base, dead enemies leave the selection before the mercenary picks its target.
+        for (int i = EnemySelected.Count - 1; i >= 0; i--)
+        {
+            if (EnemySelected[i].IsDead) EnemySelected.Remove(EnemySelected[i]);
+        }
+
         if (Figure.Mercenary_list.Count != 0)
         {
             _fightInformation.CurrentBattleState = BattleState.MERCENARYTURN;
