@@ -137,11 +137,11 @@ public class FightTests : GameTest
     }
 
     /// <summary>Sweeping blow kills both its targets: neither stays picked, so the mercenary's blow lands on a living enemy.</summary>
-    [Fact]
-    public void MultiTargetSkillKillingBothTargetsLeavesTheMercenaryALivingTarget()
+    [Theory, InlineData(Field_Type.BiomeField), InlineData(Field_Type.EventField)]
+    public void MultiTargetSkillKillingBothTargetsLeavesTheMercenaryALivingTarget(Field_Type type)
     {
         NewRun("Warrior");
-        Open(Field_Type.BiomeField);
+        Open(type);
         Enemy[] targets = { Fight.EnemyList[0], Fight.EnemyList[1] };
         foreach (Enemy enemy in targets) enemy.CurrentHP = 1;
         int mercenaryHits = 0;
