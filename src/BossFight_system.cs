@@ -172,16 +172,17 @@ public class BossFight_system : Fight_system
 
 		if (EnemyList.Count != 0)
 		{
-			// EnemyDeath may remove the enemy from EnemyList, which shifts later items down one
-			// index while i still advances.
-			for (int i = 0; i < EnemyList.Count; i++)
+			// EnemyDeath may remove the enemy from EnemyList; the loop runs backwards, so no minion
+			// slides into a passed index and misses its tick.
+			for (int i = EnemyList.Count - 1; i >= 0; i--)
 			{
 				EffectActivate(EnemyList[i], EnemyList[i].Effects);
 				EnemyList[i].CurrentHP = Mathf.Round(EnemyList[i].CurrentHP);
 				if (EnemyList[i].CurrentHP <= 0) EnemyDeath(EnemyList[i]);
 			}
 		}
-		NextRound();
+		// A won fight or a dead hero has no next round.
+		if (_fightInformation.CurrentBattleState != BattleState.FIGHTWON && Figure_Fight.CurrentHP > 0) NextRound();
 	}
 
 
@@ -293,7 +294,7 @@ public class BossFight_system : Fight_system
 				Effects effect = Database_place.Instance.Database.Effects_Database.Effects[effectID];
 				// Effects are applied only if their target type allows them on enemies, and only
 				// after a successful chance roll.
-				if ((effect.Target == TargetType.HeroAndMercenary || effect.Target == TargetType.All) && OnApplyingToEffect(chanceToEffect))
+				if ((effect.Target == TargetType.Enemy || effect.Target == TargetType.All) && OnApplyingToEffect(chanceToEffect))
 				{
 					Applying_an_effect.Apply_effect(Boss, effectID, 0, 0, 0);//Применения эффекта
 				}

@@ -197,9 +197,8 @@ public class Fight_system : MonoBehaviour
 
     if (SelectedSkill.transform.GetChild(0).GetComponent<Outline>() != null) Destroy(SelectedSkill.transform.GetChild(0).GetComponent<Outline>());
 
-    // Removing inside a forward loop shifts the next item into the current index, so it is not
-    // examined in this pass.
-    for (int i = 0; i < EnemySelected.Count; i++)
+    // The loop runs backwards, so a removal shifts no item that is still to be examined.
+    for (int i = EnemySelected.Count - 1; i >= 0; i--)
     {
       if (EnemySelected[i].IsDead) EnemySelected.Remove(EnemySelected[i]);
     }
@@ -327,20 +326,18 @@ public class Fight_system : MonoBehaviour
         }
       }
 
-      // The round closes only once every living enemy is marked as having acted; the hero's HP
-      // decides between death and the next round.
+      // The round closes only once every living enemy is marked as having acted, and only for a
+      // living hero: the blow that killed the hero already ran its death in FigureTakeDamage.
       if (EnemiesAttacked.Count == EnemyList.Count)
       {
-        if (Figure_Fight.CurrentHP <= 0) FigureDeath();
-        else ChangeOfTurn();
+        if (Figure_Fight.CurrentHP > 0) ChangeOfTurn();
       }
     }
     else
     {
-      // Reached when the state is not the enemy turn or no enemies remain; an empty list ends the
-      // fight as won.
-      if (EnemyList.Count == 0) FightWin();
-      else ChangeOfTurn();
+      // Reached when the state is not the enemy turn or no enemies remain; an empty list has
+      // already won the fight in EnemyDeath.
+      if (EnemyList.Count != 0) ChangeOfTurn();
     }
   }
 
@@ -421,11 +418,11 @@ public class Fight_system : MonoBehaviour
     var EnchantmentsNegPercent = this.Enchantments.GetEnchantmentByType(EnchantmentsList.ToSingleSkillDamagePercent, EnchantmentType.Negative);
     // Base 40, +5 flat, +10 %, −2 flat and −5 % gives 40 + (5 + 4) − (2 + 2) = 45.
     float damage = SelectedSkill.Skill_damage + (Enchantments.Value + ((EnchantmentsPercent.Value / 100) * SelectedSkill.Skill_damage)) - (EnchantmentsNeg.Value + ((EnchantmentsNegPercent.Value / 100) * SelectedSkill.Skill_damage));
-    // Damage is worked out against the originally selected enemy before a protective enemy may
-    // take its place; the protector then receives that amount.
-    float totalDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, SelectedSkill.Skill_WeaponDamage, Figure_Fight, EnemySelected[0], FightTextSpawn);
+    // A protective enemy may take the selected enemy's place first; the damage is then worked out
+    // against the defence of the one that receives it.
     var AddTargetPassive = PassiveImpacts.PassiveImpactProtectiveEnemyType();
     if (AddTargetPassive != null) EnemySelected[0] = AddTargetPassive as EnemiesEntity;
+    float totalDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, SelectedSkill.Skill_WeaponDamage, Figure_Fight, EnemySelected[0], FightTextSpawn);
     AudioSystem.Instance.PlaySFX(EnemySelected[0].SoundEffects.TakeDamage);
     EnemyTakeDamage(EnemySelected[0] as Enemy, totalDamage, true, skill.Effect_ID, skill.Chance_to_effect, skill.EffectStackablelevel, skill.EffectCustomValue, skill.EffectCustomRounds);
     FightAnimations.AttackAnimate(Figure_Fight);
@@ -694,9 +691,9 @@ public class Fight_system : MonoBehaviour
   /// </summary>
   protected virtual IEnumerator EffectActivatesTurn()
   {
-    // EnemyDeath removes the enemy from EnemyList during this loop, so the next enemy slides into
-    // the current index and skips its tick this round.
-    for (int i = 0; i < EnemyList.Count; i++)
+    // EnemyDeath removes the enemy from EnemyList during this loop; the loop runs backwards, so no
+    // enemy slides into a passed index and every one ticks this round.
+    for (int i = EnemyList.Count - 1; i >= 0; i--)
     {
       EffectActivate(EnemyList[i], EnemyList[i].Effects);
       EnemyList[i].CurrentHP = Mathf.Round(EnemyList[i].CurrentHP);
@@ -715,7 +712,8 @@ public class Fight_system : MonoBehaviour
     if (Figure_Fight.CurrentHP <= 0) FigureDeath();
     yield return new WaitForSeconds(.3f);
 
-    NextRound();
+    // A won fight or a dead hero has no next round.
+    if (_fightInformation.CurrentBattleState != BattleState.FIGHTWON && Figure_Fight.CurrentHP > 0) NextRound();
   }
 
   /// <summary>

@@ -40,6 +40,12 @@ public class Fight_system_eventwave : Fight_system
         if (SelectedSkill.transform.GetChild(0).GetComponent<Outline>() != null)
             Destroy(SelectedSkill.transform.GetChild(0).GetComponent<Outline>());
 
+        // As in the base, dead enemies leave the selection before the mercenary picks its target.
+        for (int i = EnemySelected.Count - 1; i >= 0; i--)
+        {
+            if (EnemySelected[i].IsDead) EnemySelected.Remove(EnemySelected[i]);
+        }
+
         if (Figure.Mercenary_list.Count != 0)
         {
             _fightInformation.CurrentBattleState = BattleState.MERCENARYTURN;
@@ -108,12 +114,12 @@ public class Fight_system_eventwave : Fight_system
                 
                 enemyImpact = null;
             }
-            // Effect ticking starts only after every listed enemy has acted; otherwise nothing
-            // further happens here.
+            // Effect ticking starts only after every listed enemy has acted, and only for a living
+            // hero (a killing blow ran the death in FigureTakeDamage); otherwise nothing further
+            // happens here.
             if (EnemiesAttacked.Count == EnemyList.Count)
             {
-                if (Figure_Fight.CurrentHP <= 0) FigureDeath();
-                else ChangeOfTurn();
+                if (Figure_Fight.CurrentHP > 0) ChangeOfTurn();
             }
         }
         // As in the base, a round with no enemy left still ends (the next wave comes meanwhile);

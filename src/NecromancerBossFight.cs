@@ -148,16 +148,16 @@ public class NecromancerBossFight : BossFight_system
                                 EnchantmentType.Negative).Value / 100 *
                             skill.Skill_damage);
 
+            // A protective minion, if any, takes the hit instead of the chosen minion, and the damage
+            // is worked out against its defence; the boss cannot be redirected.
+            Enemy protectiveEnemy = EnemySelected[0] is Enemy ? PassiveImpacts.PassiveImpactProtectiveEnemyType() : null;
+            if (protectiveEnemy != null) EnemySelected[0] = protectiveEnemy;
+
             float setDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, SelectedSkill.Skill_WeaponDamage,
                 Figure_Fight, EnemySelected[0], FightTextSpawn);
 
             if (EnemySelected[0] is Enemy enemy)
             {
-                // A protective minion, if any, takes the hit instead of the chosen minion; the
-                // boss cannot be redirected.
-                Enemy protectiveEnemy = PassiveImpacts.PassiveImpactProtectiveEnemyType();
-                if (protectiveEnemy != null) EnemySelected[0] = protectiveEnemy;
-
                 EnemyTakeDamage(EnemySelected[0] as Enemy,
                     setDamage,
                     true, skill.Effect_ID, skill.Chance_to_effect,
@@ -270,10 +270,10 @@ public class NecromancerBossFight : BossFight_system
                     switch (EnemyList[i].EnemyType)
                     {
                         case EnemyType.Attacking:
-                            AttackingEnemiesAttack(EnemyList[i], null);
+                            AttackingEnemiesAttack(EnemyList[i], enemyImpact);
                             break;
                         case EnemyType.Protective:
-                            ProtectiveEnemiesAttack(EnemyList[i], null);
+                            ProtectiveEnemiesAttack(EnemyList[i], enemyImpact);
                             break;
                         case EnemyType.Support:
                             SupportEnemiesAttack(EnemyList[i]);
@@ -286,9 +286,9 @@ public class NecromancerBossFight : BossFight_system
                     enemyImpact = null;
                 }
 
+                // A killing blow already ran the hero's death in FigureTakeDamage.
                 if (EnemiesAttacked.Count == EnemyList.Count)
                 {
-                    if (Figure_Fight.CurrentHP <= 0) FigureDeath();
                     yield return null;
                 }
             }
@@ -548,11 +548,10 @@ public class NecromancerBossFight : BossFight_system
     {
         Boss.IsDead = true;
         AudioSystem.Instance.PlaySFX(Boss.SoundEffects.Death);
-        // Every minion in the fixed array is killed with the boss, including ones already dead;
-        // EnemyDeath plays their sound again and Remove on an absent item does nothing.
+        // Every minion in the fixed array that still lives is killed with the boss.
         for (int i = 0; i < Enemies.Length; i++)
         {
-            EnemyDeath(Enemies[i]);
+            if (!Enemies[i].IsDead) EnemyDeath(Enemies[i]);
         }
 
         StartCoroutine(BossDeathAnimation(Boss));
