@@ -151,13 +151,15 @@ public class EnchantmentsUpgrade : MonoBehaviour
 
             var RandomEnchantmentType = (EnchantmentsList)RandomEnchantments();
 
-            // Rerolls until the type differs from every slot's type, restarting from no index
-            // since i only advances on a miss; this cannot end when the enum has no more values
-            // than slots.
+            // Rerolls until the type differs from every slot's type; a reroll checks every slot
+            // again from the first. This cannot end when the enum has no more values than slots.
             for (var i = 0; i < SlotsOnUpgradePlace.Length;)
             {
                 if (RandomEnchantmentType == SlotsOnUpgradePlace[i].Enchantment.EnchantmentType)
+                {
                     RandomEnchantmentType = (EnchantmentsList)RandomEnchantments();
+                    i = 0;
+                }
                 else
                     i++;
             }

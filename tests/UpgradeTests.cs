@@ -48,6 +48,24 @@ public class UpgradeTests : GameTest
     }
 
     [Fact]
+    public void BoughtEnchantmentTypeDiffersFromEverySlotOfItsPlace()
+    {
+        NewRun("Wizard");
+        EnchantmentSlot[] slots = Enumerable.Range(0, 3).Select(i => Host.Find("Canvas/Enchantments/Defense/Slot " + i).GetComponent<EnchantmentSlot>()).ToArray();
+        foreach (EnchantmentSlot slot in slots) Material(slot.Enchantment.UsedMaterial.Material).AddMaterial(35);
+        Host.Click("Canvas/Enchantments/Defense/Slot 0/Buy");
+        Host.Click("Canvas/Enchantments/Defense/Slot 2/Buy");
+        // A seed whose first roll is slot 2's type and whose reroll is slot 0's, which the check has already passed.
+        int n = System.Enum.GetNames(typeof(EnchantmentsList)).Length, seed = 0;
+        do Random.InitState(++seed);
+        while (Random.Range(0, n) != (int)slots[2].Enchantment.EnchantmentType || Random.Range(0, n) != (int)slots[0].Enchantment.EnchantmentType);
+        Random.InitState(seed);
+        Host.Click("Canvas/Enchantments/Defense/Slot 1/Buy");
+        Assert.Equal(1, slots[1].Enchantment.CurrentEnchantmentLevel);
+        Assert.Equal(3, slots.Select(s => s.Enchantment.EnchantmentType).Distinct().Count());
+    }
+
+    [Fact]
     public void MaterialsShowAndPayForStatUpgradesAndHpExchange()
     {
         NewRun("Warrior");
