@@ -21,11 +21,11 @@ public class Figure : MonoBehaviour
         {
             StatsUpdate();
 
+            // Cleared for every class, so a new run does not keep mercenaries from the previous
+            // run.
+            Mercenary_list.Clear();
             if (FigureMainStats.StarterMercenary != null)
             {
-                // Cleared before adding so a new run does not keep mercenaries from the previous
-                // run.
-                Mercenary_list.Clear();
                 Mercenary_list.Add(FigureMainStats.StarterMercenary);
             }
         }

@@ -31,6 +31,27 @@ public class MenuTests : GameTest
     }
 
     [Fact]
+    public void NewRunOfClassWithoutStarterMercenaryHasNoMercenaryOfThePreviousRun()
+    {
+        NewRun("Warrior");
+        Assert.NotEmpty(Figure.Mercenary_list);
+        FigureStats rogue = Assets.Classes[2].ClassMainStats;
+        Creature_mercenary starter = rogue.StarterMercenary;
+        rogue.StarterMercenary = null;
+        try
+        {
+            Host.Key("Escape");
+            Host.Click("Canvas/MainMenu/Play");
+            Host.Click("Canvas/CharacterMenu/Rogue");
+            Host.Click("Canvas/CharacterMenu/New game");
+            Host.Wait(1.5f);
+            Assert.Equal("Rogue", MainInformation.Instance.Figure.Class_figure.name);
+            Assert.Empty(Figure.Mercenary_list);
+        }
+        finally { rogue.StarterMercenary = starter; }
+    }
+
+    [Fact]
     public void NewGameWithoutClassDoesNothing()
     {
         Start();
