@@ -37,12 +37,12 @@ public class EnchantmentStats : MonoBehaviour
             _instance = this;
         }
 
-        // On a fresh run, the class's lists are assigned by reference, so later additions also
-        // change the class's own lists.
+        // On a fresh run, the run takes copies of the class's lists, so later additions leave the
+        // class's own lists as they are for the next run.
         if (!Current_run_settings.Instance.Run_Settings.RunIsAlreadyComing)
         {
-            PositivePermanentEnchantments = Current_run_settings.Instance.Run_Settings.Figure_CurrentRun_setting.FigureClass.PositivePermanentEnchantments;
-            NegativePermanentEnchantments = Current_run_settings.Instance.Run_Settings.Figure_CurrentRun_setting.FigureClass.NegativePermanentEnchantments;
+            PositivePermanentEnchantments = Current_run_settings.Instance.Run_Settings.Figure_CurrentRun_setting.FigureClass.PositivePermanentEnchantments.ConvertAll(e => new Enchantments { Value = e.Value, EnchantmentName = e.EnchantmentName });
+            NegativePermanentEnchantments = Current_run_settings.Instance.Run_Settings.Figure_CurrentRun_setting.FigureClass.NegativePermanentEnchantments.ConvertAll(e => new Enchantments { Value = e.Value, EnchantmentName = e.EnchantmentName });
             UpdateAllEnchantments();
         }
     }

@@ -160,7 +160,9 @@ public class Run_settings
         // old arrays keep the previous contents.
         Figure_CurrentRun_setting.FigureSkills = new SkillInformation[4];
 
-        // The enchantment lists are not cleared here and carry over past this reset.
+        Figure_CurrentRun_setting.PositivePermanentEnchantments.Clear();
+        Figure_CurrentRun_setting.NegativePermanentEnchantments.Clear();
+        Figure_CurrentRun_setting.PurchasedEnchantments.Clear();
         Consumables_CurrentRun_setting.CurrentRun_cards = new Card[8];
 
         Consumables_CurrentRun_setting.CurrentRun_dices = new Temporary_dice[4];

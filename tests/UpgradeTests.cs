@@ -66,6 +66,32 @@ public class UpgradeTests : GameTest
     }
 
     [Fact]
+    public void EnchantmentsOfARunStayOutOfTheNextRunAndOutOfTheSaveAfterDeath()
+    {
+        NewRun("Druid");
+        EnchantmentStats.Instance.AddPermanentEnchantments(EnchantmentStats.Instance.GetPermanentEnchantmentListByType(EnchantmentType.Positive), EnchantmentsList.ToDamage, 7);
+        Host.Key("Escape");
+        Host.Click("Canvas/MainMenu/Play");
+        Host.Click("Canvas/CharacterMenu/Druid");
+        Host.Click("Canvas/CharacterMenu/New game");
+        Host.Wait(1.5f);
+        Assert.Empty(EnchantmentStats.Instance.PositivePermanentEnchantments);
+        Assert.Equal(0, EnchantmentStats.Instance.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Positive).Value);
+
+        EnchantmentStats.Instance.AddPermanentEnchantments(EnchantmentStats.Instance.GetPermanentEnchantmentListByType(EnchantmentType.Positive), EnchantmentsList.ToDamage, 7);
+        EnchantmentSlot slot = Host.Find("Canvas/Enchantments/Defense/Slot 0").GetComponent<EnchantmentSlot>();
+        Material(slot.Enchantment.UsedMaterial.Material).AddMaterial(35);
+        Host.Click("Canvas/Enchantments/Defense/Slot 0/Buy");
+        MainInformation.Instance.Figure.FigureMainStats.HP = 1;
+        Open(Field_Type.BiomeField);
+        for (int turn = 0; turn < 3 && Engine.ActiveSceneName == "Level 1"; turn++) Attack();
+        Run_settings.Figure_run_setting saved = JsonUtility.FromJson<Run_settings>(SavedRun).Figure_CurrentRun_setting;
+        Assert.Equal("Charather", Engine.ActiveSceneName);
+        Assert.Empty(saved.PositivePermanentEnchantments);
+        Assert.Empty(saved.PurchasedEnchantments);
+    }
+
+    [Fact]
     public void MaterialsShowAndPayForStatUpgradesAndHpExchange()
     {
         NewRun("Warrior");
