@@ -31,6 +31,7 @@ public class EnchantmentStats : MonoBehaviour
         if (_instance != null && _instance != this)
         {
             Destroy(this);
+            return;
         }
         else
         {
