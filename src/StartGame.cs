@@ -57,6 +57,7 @@ public class StartGame : MonoBehaviour
         {
             if (Run_Settings.RunIsAlreadyComing)
             {
+                gameStarted = true;
                 int Seed = Run_Settings.CurrentSeed;
                 Save_and_load.SaveDataJsonEncrypted(Run_Settings);
                 LoadAsync();
