@@ -72,7 +72,7 @@ public class CheatPanel : MonoBehaviour
         {
             TMP_Dropdown.OptionData buffer = new TMP_Dropdown.OptionData()
             {
-                text = Database_place.Instance.Database.Skills_Database.AllSkills[i].SkillNames[1]
+                text = Database_place.Instance.Database.Skills_Database.AllSkills[i].SkillNames[LocalizationSystem.Instance.GetLanguageIndex()]
             };
 
             SkillsName.Add(buffer);
