@@ -22,6 +22,9 @@ public class LoadingScreen : MonoBehaviour
   private IEnumerator ScreenFading()
   {
     LoadScreen.SetActive(true);
+    // A screen faded out by an earlier activation is made opaque again.
+    LoadScreen.GetComponent<Image>().DOFade(1, 0);
+    LoadScreen.GetComponentInChildren<TMP_Text>().DOFade(1, 0);
 
     // Short pause with the screen fully shown before the fade starts.
     yield return new WaitForSeconds(0.1f);
