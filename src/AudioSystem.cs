@@ -52,9 +52,9 @@ public class AudioSystem : MonoBehaviour
         AudioData Sfx = sfxList.Find(data => data.name == sfxName);
         if (Sfx != null)
         {
-            // Once anything is queued, new effects join the queue so they keep order instead of
-            // overlapping the queued ones.
-            if (sfxQueue.Count > 0) { sfxQueue.Enqueue(Sfx.clip); return; }
+            // While an effect plays or waits, new effects join the queue so they keep order
+            // instead of overlapping.
+            if (sfxSource.isPlaying || sfxQueue.Count > 0) { sfxQueue.Enqueue(Sfx.clip); return; }
 
             sfxSource.PlayOneShot(Sfx.clip);
         }
