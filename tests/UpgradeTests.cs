@@ -48,6 +48,50 @@ public class UpgradeTests : GameTest
     }
 
     [Fact]
+    public void BoughtEnchantmentTypeDiffersFromEverySlotOfItsPlace()
+    {
+        NewRun("Wizard");
+        EnchantmentSlot[] slots = Enumerable.Range(0, 3).Select(i => Host.Find("Canvas/Enchantments/Defense/Slot " + i).GetComponent<EnchantmentSlot>()).ToArray();
+        foreach (EnchantmentSlot slot in slots) Material(slot.Enchantment.UsedMaterial.Material).AddMaterial(35);
+        Host.Click("Canvas/Enchantments/Defense/Slot 0/Buy");
+        Host.Click("Canvas/Enchantments/Defense/Slot 2/Buy");
+        // A seed whose first roll is slot 2's type and whose reroll is slot 0's, which the check has already passed.
+        int n = System.Enum.GetNames(typeof(EnchantmentsList)).Length, seed = 0;
+        do Random.InitState(++seed);
+        while (Random.Range(0, n) != (int)slots[2].Enchantment.EnchantmentType || Random.Range(0, n) != (int)slots[0].Enchantment.EnchantmentType);
+        Random.InitState(seed);
+        Host.Click("Canvas/Enchantments/Defense/Slot 1/Buy");
+        Assert.Equal(1, slots[1].Enchantment.CurrentEnchantmentLevel);
+        Assert.Equal(3, slots.Select(s => s.Enchantment.EnchantmentType).Distinct().Count());
+    }
+
+    [Fact]
+    public void EnchantmentsOfARunStayOutOfTheNextRunAndOutOfTheSaveAfterDeath()
+    {
+        NewRun("Druid");
+        EnchantmentStats.Instance.AddPermanentEnchantments(EnchantmentStats.Instance.GetPermanentEnchantmentListByType(EnchantmentType.Positive), EnchantmentsList.ToDamage, 7);
+        Host.Key("Escape");
+        Host.Click("Canvas/MainMenu/Play");
+        Host.Click("Canvas/CharacterMenu/Druid");
+        Host.Click("Canvas/CharacterMenu/New game");
+        Host.Wait(1.5f);
+        Assert.Empty(EnchantmentStats.Instance.PositivePermanentEnchantments);
+        Assert.Equal(0, EnchantmentStats.Instance.GetEnchantmentByType(EnchantmentsList.ToDamage, EnchantmentType.Positive).Value);
+
+        EnchantmentStats.Instance.AddPermanentEnchantments(EnchantmentStats.Instance.GetPermanentEnchantmentListByType(EnchantmentType.Positive), EnchantmentsList.ToDamage, 7);
+        EnchantmentSlot slot = Host.Find("Canvas/Enchantments/Defense/Slot 0").GetComponent<EnchantmentSlot>();
+        Material(slot.Enchantment.UsedMaterial.Material).AddMaterial(35);
+        Host.Click("Canvas/Enchantments/Defense/Slot 0/Buy");
+        MainInformation.Instance.Figure.FigureMainStats.HP = 1;
+        Open(Field_Type.BiomeField);
+        for (int turn = 0; turn < 3 && Engine.ActiveSceneName == "Level 1"; turn++) Attack();
+        Run_settings.Figure_run_setting saved = JsonUtility.FromJson<Run_settings>(SavedRun).Figure_CurrentRun_setting;
+        Assert.Equal("Charather", Engine.ActiveSceneName);
+        Assert.Empty(saved.PositivePermanentEnchantments);
+        Assert.Empty(saved.PurchasedEnchantments);
+    }
+
+    [Fact]
     public void MaterialsShowAndPayForStatUpgradesAndHpExchange()
     {
         NewRun("Warrior");
