@@ -18,5 +18,6 @@ public class Effect_Regeneration : Effects
     public override void Effect(EntityFightStats target)
     {
         target.CurrentHP += Value;
+        target.CurrentHP = Mathf.Clamp(target.CurrentHP, 0, target.MaxHP);
     }
 }

@@ -29,8 +29,9 @@ public class PassiveSkill_CommonSkill8 : PassiveSkill
                     break;
 
                 case 3:
-                    // Raises current HP only; nothing here limits it to MaxHP.
+                    // Raises current HP only, capped at MaxHP.
                     figureFight.CurrentHP += increaseHP;
+                    figureFight.CurrentHP = Mathf.Clamp(figureFight.CurrentHP, 0, figureFight.MaxHP);
                     break;
 
                 case 4:
