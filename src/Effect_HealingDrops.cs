@@ -12,23 +12,23 @@ public class Effect_HealingDrops : Effects
 
     public override void EffectLevel2(EntityFightStats target)
     {
-        target.MaxHP += ValuesByStakable[1];
-        target.MaxHP -= ValuesByStakable[2];
+        target.MaxHP -= ValuesByStakable[1];
+        target.MaxHP += ValuesByStakable[2];
     }
     public override void EffectLevel3(EntityFightStats target)
     {
-        target.MaxHP += ValuesByStakable[2];
-        target.MaxHP -= ValuesByStakable[3];
+        target.MaxHP -= ValuesByStakable[2];
+        target.MaxHP += ValuesByStakable[3];
     }
     public override void EffectLevel4(EntityFightStats target)
     {
-        target.MaxHP += ValuesByStakable[3];
-        target.MaxHP -= ValuesByStakable[4];
+        target.MaxHP -= ValuesByStakable[3];
+        target.MaxHP += ValuesByStakable[4];
     }
     public override void EffectLevel5(EntityFightStats target)
     {
-        target.MaxHP += ValuesByStakable[4];
-        target.MaxHP -= ValuesByStakable[5];
+        target.MaxHP -= ValuesByStakable[4];
+        target.MaxHP += ValuesByStakable[5];
     }
 
     /// <summary>
