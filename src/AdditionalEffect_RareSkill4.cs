@@ -10,6 +10,8 @@ public class AdditionalEffect_RareSkill4 : Skills_AdditionalEffect
   {
     Skill_MultipleDamage Skill = fight_System.SelectedSkill.CurrentSkill as Skill_MultipleDamage;
 
+    // A boss fight with only the boss left has no enemy to pick.
+    if (fight_System.EnemyList.Count == 0) return;
     // One target is picked at random once, before the loop, so every hit in the loop lands on that
     // same enemy.
     Enemy TargetEnemy = fight_System.EnemyList[Random.Range(0, fight_System.EnemyList.Count)];

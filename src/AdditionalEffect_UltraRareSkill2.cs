@@ -10,7 +10,8 @@ public class AdditionalEffect_UltraRareSkill2 : Skills_AdditionalEffect
   int percentDamage = 25;
   public override void AdditionalEffect(Fight_system fight_System)
   {
-    if (ChanceToActivateAdditionalEffect(chanceToAdditionalEffect))
+    // A boss fight with only the boss left has no neighbour to hit.
+    if (fight_System.EnemyList.Count != 0 && ChanceToActivateAdditionalEffect(chanceToAdditionalEffect))
     {
       // Uses the first selected enemy as the centre; neighbours are its left and right positions
       // in the enemy list.

@@ -28,8 +28,8 @@ public class PassiveSkill_UncommonSkill7 : PassiveSkill
                 }
             }
 
-            // This throws when no healing skill is equipped, because Range(0, 0) returns 0 and the
-            // list is empty.
+            // With no healing skill equipped there is nothing to raise.
+            if (healList.Count == 0) return;
             var randomHeal = Random.Range(0, healList.Count);
             healList[randomHeal].Skill_heal_percent += IncreasedHealing;
         }

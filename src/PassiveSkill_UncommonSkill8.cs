@@ -17,7 +17,8 @@ public class PassiveSkill_UncommonSkill8 : PassiveSkill
         if (ChanceToActivatePassiveSkill(ChanceToPassiveSkill))
         {
             var fight = FightMainInformation.Instance.CurrentFightSystem;
-            // This throws if EnemyList is empty.
+            // A boss fight with only the boss left has no enemy to hit.
+            if (fight.EnemyList.Count == 0) return;
             var randomEnemy = Random.Range(0, fight.EnemyList.Count);
             var damage = fight.Figure_Fight.Damage / 100 * Damage;
             fight.EnemyTakeDamage(fight.EnemyList[randomEnemy], damage, false, 0,0,0,0,0);
