@@ -14,14 +14,15 @@ public class FightWinAndDeath : MonoBehaviour
     public static void AutomaticFigureWin(Card_dropout CardDropout = null, Transform CardDropoutPlace = null)
     {
         // Picks the win flow from the current field's type; any other type, such as BossField,
-        // does nothing here.
+        // does nothing here. An event win with no card drop given pays out through the fight's own.
         Field field = MainInformation.Instance.CurrentField;
         switch (field.FieldType)
         {
             case Field_Type.BiomeField:
                 BiomeHeroWin(); break;
             case Field_Type.EventField:
-                EventHeroWin(CardDropout, CardDropoutPlace); break;
+                if (!CardDropout) CardDropout = FightMainInformation.Instance.CurrentFightSystem.Card_Dropout;
+                EventHeroWin(CardDropout, CardDropoutPlace ? CardDropoutPlace : CardDropout.transform); break;
             case Field_Type.SpecialField:
                 SpecialHeroWin(); break;
             case Field_Type.CornerField:
