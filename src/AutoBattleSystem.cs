@@ -106,6 +106,8 @@ public class AutoBattleSystem : MonoBehaviour
 
     private void AutoBattle()
     {
+        // A turn scheduled before the auto battle was switched off is dropped.
+        if (!fightInformation.AutoBattleIsActive) return;
         // Example: MaxHP 200 and threshold 35 give 70, so healing is chosen only when CurrentHP is
         // below 70.
         float figureHealthThreshold = FightSystem.Figure_Fight.MaxHP / 100f * HPThreshold;

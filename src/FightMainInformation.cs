@@ -149,7 +149,7 @@ public class FightMainInformation : MonoBehaviour
             // outline is reset and the fight system loses its skill.
             if (CurrentBattleState != BattleState.FIGURETURN || !value)
             {
-                _skillSelected = value;
+                _skillSelected = false;
                 if (SelectedSkill)
                 {
                     SelectedSkill.ResetColorOutlineSkill();
