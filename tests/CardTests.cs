@@ -192,4 +192,16 @@ public class CardTests : GameTest
         Assert.All(Hand.Cards, c => Assert.Null(c.cardCover.material));
         Assert.Equal(0, MainInformation.Instance.FightActive.transform.childCount);
     }
+
+    [Fact]
+    public void AutomaticWinOnAnEventFieldShowsTheFightsCardReward()
+    {
+        NewRun("Warrior");
+        Open(Field_Type.EventField);
+        Card_dropout drop = Fight.Card_Dropout;
+        FightWinAndDeath.AutomaticFigureWin();
+        Host.Wait(0.1f);
+        Assert.NotNull(drop.GetComponentInChildren<Card>());
+        Assert.True(MainInformation.Instance.CurrentField.IsComplete);
+    }
 }
