@@ -149,8 +149,7 @@ public class Damage_card : Card
             ActivateAdditionalEffect();
 
             // When fewer enemies exist than Multiple_Target, damage fires once all of them are
-            // picked. allEnemies also counts dead enemies, which cannot be clicked, so this count
-            // may never be reached.
+            // picked. allEnemies holds the living ones only: a dead enemy has left EnemyList.
             if (Multiple_Target <= allEnemies.Count) // Если карта наносит урон по 2-3 цели и эти цели на поле
             {
                 if (enemySelected.Count == Multiple_Target) // Если мы выбрали нужное количество целей
