@@ -112,6 +112,7 @@ public class FightTests : GameTest
         Attack();
         Assert.Equal(("Wave 2/2", "Round: 2"), (Text(FightPath + "/UI/Wave"), Text(FightPath + "/UI/Round")));
 
+        fight.Mercenary.Damage = 0; // a hero's kill sends the mercenary's blow to a random enemy
         Attack(); // on Enemy 1, not on the slot hit last
         Assert.Equal(last.MaxHP, last.CurrentHP);
         Assert.True(fight.Enemies[0].CurrentHP < fight.Enemies[0].MaxHP);

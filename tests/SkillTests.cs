@@ -24,7 +24,7 @@ public class SkillTests : GameTest
         Host.Wait(0.7f); // the hit and its heal, before the enemies' turn
         Assert.Equal(hero.MaxHP, hero.CurrentHP);
 
-        foreach (Enemy enemy in Fight.EnemyList) enemy.Damage = 0;
+        foreach (Enemy enemy in Fight.EnemyList) (enemy.Damage, enemy.ImpactsOfEnemy, enemy.Chance_of_effect) = (0, new ImpactOfEnemy[0], 0);
         Applying_an_effect.Apply_effect(hero, 4, 0, 0, 0);
         EndTurn();
         Assert.Equal(hero.MaxHP, hero.CurrentHP);
