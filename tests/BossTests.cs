@@ -116,6 +116,7 @@ public class BossTests : GameTest, IDisposable
     {
         BossFight_system fight = OpenBoss("Slime");
         (fight.Mercenary.Attack_Effect_ID, fight.Mercenary.Chance_of_effect) = (effect, 100);
+        FightMainInformation.Instance.MercenaryTurnEvent.AddListener(() => UnityEngine.Random.InitState(1)); // the effect's roll is not the 0 that misses
         Round(fight, fight.Boss);
         Assert.Equal(lands, fight.Boss.Effects.Any(e => e && e.ID == effect));
     }
