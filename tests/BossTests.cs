@@ -17,8 +17,7 @@ public class BossTests : GameTest, IDisposable
         Figure.Mercenary_list.Add(Assets.Mercenaries[2]);
         Field field = MainInformation.Instance.Fields.Boss.GetComponentInChildren<Field>();
         Assert.Contains(Assets.Table.Fields.BossField, b => b.Fight_Prefab == field.Fight_Prefab && b.Field_Name == field.Field_Name);
-        field.Fight_Prefab = Assets.Table.Fields.BossField.Single(b => b.Field_Name == boss).Fight_Prefab;
-        Enter(field);
+        EnterBoss(boss);
         FightMainInformation information = FightMainInformation.Instance;
         information.BossTakeDamage.AddListener(() => events.Add("boss " + information.CurrentBattleState));
         information.EnemyTakeDamage.AddListener(() => events.Add("minion " + information.CurrentBattleState));

@@ -64,6 +64,14 @@ public abstract class GameTest : IDisposable
         return FightPath;
     }
 
+    /// <summary>The boss field holds the named boss ("Slime", "FreshBigCock" or "Necromancer"), and the figure reaches it.</summary>
+    protected static void EnterBoss(string boss)
+    {
+        Field field = MainInformation.Instance.Fields.Boss.GetComponentInChildren<Field>();
+        field.Fight_Prefab = Assets.Table.Fields.BossField.Single(b => b.Field_Name == boss).Fight_Prefab;
+        Enter(field);
+    }
+
     /// <summary>A throw of the dice, and the time the figure takes to land.</summary>
     protected static void Throw()
     {

@@ -91,9 +91,7 @@ public class SkillTests : GameTest
     /// <summary>The boss field holds the Slime, which has no minions; the figure reaches it and its fight opens.</summary>
     private static BossFight_system OpenSlime()
     {
-        Field field = MainInformation.Instance.Fields.Boss.GetComponentInChildren<Field>();
-        field.Fight_Prefab = Assets.Table.Fields.BossField.Single(b => b.Field_Name == "Slime").Fight_Prefab;
-        Enter(field);
+        EnterBoss("Slime");
         BossFight_system fight = Assert.IsAssignableFrom<BossFight_system>(Fight);
         Assert.Empty(fight.EnemyList);
         return fight;
