@@ -14,8 +14,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// Unity's overloaded operator rather than a plain reference comparison. The component
 			// type is not named because the operator is declared on UnityEngine.Object and the
 			// component inherits it.
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			// Unity's != treats a destroyed object as null. A reference to a destroyed component
 			// is therefore unequal to a live one but equal to null. With both operands null, as
 			// here, the result is false.
@@ -40,7 +40,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void FreshBigCock_skills_op_Implicit ( ) {
 			// The input is typed as UnityEngine.Object so that the cast below picks Unity's
 			// implicit bool operator.
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			// This is the operator a graph uses as an existence check. It is false for null, as
 			// here, and false for a destroyed object; otherwise it is true.
 			System.Boolean result = (System.Boolean) value;
@@ -53,8 +53,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FreshBigCock_skills_op_Equality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			// With both operands null, Unity's == returns true. A destroyed object compared with
 			// null also gives true, which a plain reference comparison would not.
 			System.Boolean result = left == right;
@@ -65,8 +65,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FreshBigCock_skills_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			System.Boolean result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Necromancer_skills_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			System.Boolean result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -84,8 +84,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Necromancer_skills_op_Equality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			System.Boolean result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -94,8 +94,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Necromancer_skills_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			System.Boolean result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void SlimeBoss_skills_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			// var still infers System.Boolean here, so this stub names the same types as the stubs
 			// that spell the type out.
 			var result = (System.Boolean) value;
@@ -115,8 +115,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void SlimeBoss_skills_op_Equality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -125,8 +125,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void SlimeBoss_skills_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -139,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve]
 		public static void EntityFightStats_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -153,8 +153,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[Preserve]
 		public static void EntityFightStats_op_Equality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			// When the operands are two distinct live objects, == compares identity, so two
 			// separate components give false even if their fields match.
 			var result = left == right;
@@ -165,8 +165,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void EntityFightStats_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_system_eventwave_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -184,8 +184,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_system_eventwave_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -194,8 +194,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_system_eventwave_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightAnimation_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -213,8 +213,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightAnimation_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -223,8 +223,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightAnimation_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightMainInformation_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -242,8 +242,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightMainInformation_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -252,8 +252,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightMainInformation_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightWinAndDeath_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -271,8 +271,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightWinAndDeath_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -281,8 +281,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FightWinAndDeath_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_Active_Script_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -300,8 +300,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_Active_Script_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -310,8 +310,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_Active_Script_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_system_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -329,8 +329,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_system_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -339,8 +339,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Fight_system_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void DruidPassiveClassEffect_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -358,8 +358,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void DruidPassiveClassEffect_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -368,8 +368,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void DruidPassiveClassEffect_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void PaladinPassiveClassEffect_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -387,8 +387,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void PaladinPassiveClassEffect_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -397,8 +397,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void PaladinPassiveClassEffect_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void PassiveClassEffect_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -416,8 +416,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void PassiveClassEffect_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -426,8 +426,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void PassiveClassEffect_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void RoguePassiveClassEffect_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -445,8 +445,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void RoguePassiveClassEffect_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -455,8 +455,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void RoguePassiveClassEffect_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void WarriorPassiveClassEffect_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -474,8 +474,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void WarriorPassiveClassEffect_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -484,8 +484,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void WarriorPassiveClassEffect_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void WizardPassiveClassEffect_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -503,8 +503,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void WizardPassiveClassEffect_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -513,8 +513,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void WizardPassiveClassEffect_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Figure_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -532,8 +532,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Figure_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -542,8 +542,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void Figure_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FigureClass_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -561,8 +561,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FigureClass_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -571,8 +571,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void FigureClass_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void MoveFigureSystem_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
@@ -590,8 +590,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void MoveFigureSystem_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -600,8 +600,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void MoveFigureSystem_op_Inequality ( ) {
-			UnityEngine.Object left = (UnityEngine.Object) null;
-			UnityEngine.Object right = (UnityEngine.Object) null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, left, right);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 		[Preserve]
 		public static void SelectableClass_op_Implicit ( ) {
-			UnityEngine.Object value = (UnityEngine.Object) null;
+			UnityEngine.Object value = null;
 			var result = (System.Boolean) value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, value);
