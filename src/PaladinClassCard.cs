@@ -22,8 +22,8 @@ public class PaladinClassCard : Card
     private void FigureDeath()
     {
         if (!FightWinAndDeath.FigureCannotDie) return;
-        Fight_system figure_Fight = FightMainInformation.Instance.CurrentFightSystem;
+        Fight_system fightSystem = FightMainInformation.Instance.CurrentFightSystem;
         // For example, MaxHP 200 gives 200 / 100 * 25 = 50 HP.
-        figure_Fight.Figure_Fight.CurrentHP = (figure_Fight.Figure_Fight.MaxHP / 100f) * 25f;
+        fightSystem.Figure_Fight.CurrentHP = (fightSystem.Figure_Fight.MaxHP / 100f) * 25f;
     }
 }
