@@ -50,9 +50,9 @@ public class Cards_database : ScriptableObject
         if (FigureLuck % WinOrDefeat.LuckIncrementStep == 0 && FigureLuck >= WinOrDefeat.LuckIncrementStep && FigureLuck <= WinOrDefeat.LuckIncrementStep * 3)
         {
             CardRarity FindCardRarity = GetCardRarity(ChanceToSpawn, RarityIndex);
-            int Card = (int)FindCardRarity + FigureLuck;
-            Card = Mathf.Clamp(Card, WinOrDefeat.LuckIncrementStep, WinOrDefeat.LuckIncrementStep * WinOrDefeat.ArrayCountOneMinus);
-            return (CardRarity)Card;
+            int rarity = (int)FindCardRarity + FigureLuck;
+            rarity = Mathf.Clamp(rarity, WinOrDefeat.LuckIncrementStep, WinOrDefeat.LuckIncrementStep * WinOrDefeat.ArrayCountOneMinus);
+            return (CardRarity)rarity;
         }
         else return GetCardRarity(ChanceToSpawn,RarityIndex);
     }
