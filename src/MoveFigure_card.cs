@@ -33,7 +33,7 @@ public class MoveFigure_card : Card
 
     protected Figure figure => MainInformation.Instance.Figure;
     protected Fight_Active_Script fightActive => MainInformation.Instance.FightActive;
-    protected MoveFigureSystem dicePlacement => MainInformation.Instance.MoveSystem;
+    protected MoveFigureSystem moveSystem => MainInformation.Instance.MoveSystem;
     protected Field_planes fields => MainInformation.Instance.Fields;
     protected MainInformation mainInformation => MainInformation.Instance;
     protected GameObject[] selectedTypes;
@@ -187,24 +187,24 @@ public class MoveFigure_card : Card
     protected void DestroyOutlineField()
     {
         ObjectMaterials.Instance.DeselectField(selectedTypes);
-        foreach(GameObject x in selectedTypes)
+        foreach(GameObject fieldObject in selectedTypes)
         {
-            Destroy(x.GetComponent<Button>());
+            Destroy(fieldObject.GetComponent<Button>());
         }
     }
     protected void MoveFigure(GameObject _selectedField)
     {
         CardSoundEffect();
         mainInformation.CurrentField = _selectedField.transform.GetChild(WinOrDefeat.InitialValue).GetComponent<Field>();
-        Vector3 vector3 = _selectedField.transform.GetChild(WinOrDefeat.InitialValue).position;
+        Vector3 fieldPosition = _selectedField.transform.GetChild(WinOrDefeat.InitialValue).position;
         // The z of -2 keeps the figure in front of the board fields.
-        figure.transform.position = new Vector3(vector3.x, vector3.y, -2);
+        figure.transform.position = new Vector3(fieldPosition.x, fieldPosition.y, -2);
         MainInformation.Instance.MoveSystem.field_count = fields.GetCountField(_selectedField);
         // A fight starts only on incomplete fields; special and corner fields are flagged before
         // it begins.
         if (!mainInformation.CurrentField.GetComponent<Field>().IsComplete)
         {
-            dicePlacement.DiceDestroy();
+            moveSystem.DiceDestroy();
             if (mainInformation.CurrentField.FieldType == Field_Type.SpecialField || mainInformation.CurrentField.FieldType == Field_Type.CornerField)
             {
                 mainInformation.IsSpecialField = true;
