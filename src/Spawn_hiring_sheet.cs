@@ -16,22 +16,22 @@ public class Spawn_hiring_sheet : MonoBehaviour
         return LocalizationSystem.Instance.GetLocalizedString(keyWord);
     }
 
-    private CornerFields currentSideField
+    private CornerFields cityCornerField
     {
         get
         {
-            Field_planes Field = MainInformation.Instance.Fields;
+            Field_planes fields = MainInformation.Instance.Fields;
             // Always reads Corner[1], the same corner RightSideRerol uses for City.
-            return Field.Corner[1].GetComponentInChildren<CornerFields>();
+            return fields.Corner[1].GetComponentInChildren<CornerFields>();
         }
     }
 
     public void SpawnHiringSheets()
     {
-        for (int i = 0; i < currentSideField.Hiring_Sheets.Length; i++)
+        for (int i = 0; i < cityCornerField.Hiring_Sheets.Length; i++)
         {
             //If the creature image is not visible, GameObject is destroyed
-            if (!currentSideField.Hiring_Sheets[i].IsBuyActive)
+            if (!cityCornerField.Hiring_Sheets[i].IsBuyActive)
             {
                 // Sold slots destroy their sheet object. The array entry is left pointing to the
                 // destroyed object.
@@ -41,9 +41,9 @@ public class Spawn_hiring_sheet : MonoBehaviour
             {
                 Hiring_sheet CurrentHiringSheet = HiringSheets[i].GetComponent<Hiring_sheet>();
 
-                CurrentHiringSheet.Slot = currentSideField.Hiring_Sheets[i].Slot;
+                CurrentHiringSheet.Slot = cityCornerField.Hiring_Sheets[i].Slot;
 
-                CurrentHiringSheet.CurrentMercenary = currentSideField.Hiring_Sheets[i].Mercenary;
+                CurrentHiringSheet.CurrentMercenary = cityCornerField.Hiring_Sheets[i].Mercenary;
 
                 SpawnTextMercenary(CurrentHiringSheet);
                 SpawnMaterials(CurrentHiringSheet, i);
@@ -74,8 +74,8 @@ public class Spawn_hiring_sheet : MonoBehaviour
     {
         if (currentHiringSheet.CurrentMercenary.ImpactOfMercenaries != null)
         {
-            int LOE = currentHiringSheet.CurrentMercenary.ImpactOfMercenaries.Length;
-            for (int i = 0; i < LOE; i++)
+            int impactCount = currentHiringSheet.CurrentMercenary.ImpactOfMercenaries.Length;
+            for (int i = 0; i < impactCount; i++)
             {
                 // One impact icon is shown per mercenary impact. Impacts must be at least as long
                 // as ImpactOfMercenaries, and the extra icons stay as they are.
@@ -91,15 +91,15 @@ public class Spawn_hiring_sheet : MonoBehaviour
     {
         // Price and material are copied from the field data, so a purchase charges what the field
         // holds.
-        currentHiringSheet.UsedMaterial.Material = currentSideField.Hiring_Sheets[index].UsedMaterial.Material;
-        currentHiringSheet.UsedMaterial.Price = currentSideField.Hiring_Sheets[index].UsedMaterial.Price;
+        currentHiringSheet.UsedMaterial.Material = cityCornerField.Hiring_Sheets[index].UsedMaterial.Material;
+        currentHiringSheet.UsedMaterial.Price = cityCornerField.Hiring_Sheets[index].UsedMaterial.Price;
         currentHiringSheet.UsedMaterial.Material_text.text = currentHiringSheet.UsedMaterial.Price.ToString();
     }
     private void SpawnOutlineColor(Hiring_sheet currentHiringSheet)
     {
-        int LOE = currentHiringSheet.Colors.Length;
+        int colorCount = currentHiringSheet.Colors.Length;
         // If several entries match the rarity, the last one wins.
-        for (int x = 0; x < LOE; x++)
+        for (int x = 0; x < colorCount; x++)
         {
             if (currentHiringSheet.Colors[x].Card_Rare == currentHiringSheet.CurrentMercenary.Mercenary_rarity)
             {
