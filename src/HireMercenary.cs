@@ -10,7 +10,7 @@ using UnityEngine.UI;
 public class HireMercenary : MonoBehaviour
 {
     protected bool ItsBought = false;
-    protected int usedMaterial;
+    protected int usedMaterialIndex;
     /// <summary>
     /// Prefers the shared ConsumablesLinks reference and falls back to a scene search when that
     /// reference is not assigned.
@@ -35,14 +35,14 @@ public class HireMercenary : MonoBehaviour
                 // list also passes this check, and the Add below then runs on it.
                 return;
             }
-            usedMaterial = material.GetMaterialListIndexByMaterial(hiringSheet.UsedMaterial.Material);
-            if (material.material[usedMaterial].count >= hiringSheet.UsedMaterial.Price)
+            usedMaterialIndex = material.GetMaterialListIndexByMaterial(hiringSheet.UsedMaterial.Material);
+            if (material.material[usedMaterialIndex].count >= hiringSheet.UsedMaterial.Price)
             {
                 //Setting for purchases
                 ItsBought = true;
 
                 //Removing material from the player as a purchase
-                material.material[usedMaterial].RemoveMaterial(hiringSheet.UsedMaterial.Price);
+                material.material[usedMaterialIndex].RemoveMaterial(hiringSheet.UsedMaterial.Price);
 
                 //Adding a mercenary to the player's list
                 Figure.Mercenary_list.Add(hiringSheet.CurrentMercenary);
