@@ -97,14 +97,12 @@ public class ObjectMaterials : MonoBehaviour
 
     public Material GetNewMaterial(int size, float opacity, Color32 outlineColor)
     {
-        Material newMaterial = CreateMaterial(MainMaterial, size, opacity, outlineColor);
-        return newMaterial;
+        return CreateMaterial(MainMaterial, size, opacity, outlineColor);
     }
 
     public Material GetNewMaterial(Vector2[] size, float opacity, Color32 outlineColor)
     {
-        Material newMaterial = CreateMaterial(MainMaterial, size, opacity, outlineColor);
-        return newMaterial;
+        return CreateMaterial(MainMaterial, size, opacity, outlineColor);
     }
 
     public Material GetNewTMPMaterial(int size, float opacity, Color32 textColor, Color32 outlineColor)
