@@ -76,8 +76,7 @@ public class Material_count : MonoBehaviour
     }
     public Materials RandomMaterial()
     {
-        Materials RandomMaterial = All_materials[Random.Range(0, All_materials.Length)];
-        return RandomMaterial;
+        return All_materials[Random.Range(0, All_materials.Length)];
     }
     public void UpdateMaterialText(Materials_list material, int Count)
     {
