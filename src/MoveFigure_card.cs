@@ -90,8 +90,7 @@ public class MoveFigure_card : Card
             if (AllCornerFields)  return fields.Corner;
             else
             {
-                GameObject[] select_channels = { fields.GetCornerField(SelectCornerField) };
-                return select_channels;
+                return new GameObject[] { fields.GetCornerField(SelectCornerField) };
             }
         }
         else if (Type == Type.Field)
