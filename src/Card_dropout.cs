@@ -39,7 +39,7 @@ public class Card_dropout : MonoBehaviour
     /// The enum values that match each frequency entry. They must line up with the CardRarity
     /// numbering.
     /// </summary>
-    private readonly int[] cardRarityIndex = new int[5] { 0, 5, 10, 15, 20 };
+    private readonly int[] cardRarityIndex = new int[5] { (int)CardRarity.Uncommon, (int)CardRarity.Common, (int)CardRarity.Rare, (int)CardRarity.UltraRare, (int)CardRarity.Legendary };
 
     public void OnCardDropout(Transform _spawnPlace, Card_dropout _cardDropout = null) // Для кнопки нужно
     {
@@ -70,7 +70,7 @@ public class Card_dropout : MonoBehaviour
     {
         // Random.Range with int arguments leaves out the upper bound, so this gives 1 to 100.
         int _rarityRandom = Random.Range(1, 101);
-        for (int i = 4; i >= 0; i--)
+        for (int i = WinOrDefeat.ArrayCountOneMinus; i >= WinOrDefeat.InitialValue; i--)
         {
             if (_rarityRandom <= cardFrequencies[i])
             {
