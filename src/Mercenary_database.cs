@@ -16,7 +16,7 @@ public class Mercenary_database : ScriptableObject
 
         // Checks rarity 2 first, then 1, so higher rarity wins whenever its threshold covers the
         // roll; index 0 is never read, and the array needs at least 3 entries.
-        for (int i = 2; i >= 1; i--) //2-1. Это int каждого типа редкости наемника (уже автоматизированного). В этом изо всех int типа Редкости расположить лучшие по цифровом раскладу с 2-1
+        for (int i = (int)MercenaryRarity.Rare; i >= (int)MercenaryRarity.Common; i--) //2-1. Это int каждого типа редкости наемника (уже автоматизированного). В этом изо всех int типа Редкости расположить лучшие по цифровом раскладу с 2-1
         {
             // Thresholds are compared on their own, not summed: with 30 at index 2 and 50 at index
             // 1, a roll of 40 gives rarity 1.
