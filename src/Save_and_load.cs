@@ -13,8 +13,7 @@ public static class Save_and_load
         string path = Application.dataPath + "/Save/SaveRunSetting.save";
         // This throws if the file is missing, so the first launch needs an existing save file.
         string dataReadFromFile = File.ReadAllText(path);
-        Run_settings run_Settings = JsonUtility.FromJson<Run_settings>(dataReadFromFile);
-        return run_Settings;
+        return JsonUtility.FromJson<Run_settings>(dataReadFromFile);
     }
 
     public static void SaveDataJsonEncrypted(Run_settings _run_settings)
