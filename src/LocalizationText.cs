@@ -49,8 +49,7 @@ public class LocalizationText : MonoBehaviour
         }
         else
         {
-            TMP_Text tMP_Text = GetComponent<TMP_Text>();
-            tMP_Text.text = LanguageText[SelectedLanguageIndex];
+            GetComponent<TMP_Text>().text = LanguageText[SelectedLanguageIndex];
         }
     }
 }
