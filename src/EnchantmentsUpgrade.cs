@@ -49,8 +49,7 @@ public class EnchantmentsUpgrade : MonoBehaviour
     /// </summary>
     private int RandomEnchantments()
     {
-        var result = Random.Range(0, Enum.GetNames(typeof(EnchantmentsList)).Length);
-        return result;
+        return Random.Range(0, Enum.GetNames(typeof(EnchantmentsList)).Length);
     }
     
     /// <summary>
