@@ -147,13 +147,11 @@ public class Stats_popup : MonoBehaviour
 
         if (Entity is Mercenary_fight mercenary_Fight)
         {
-            Impacts[] impacts1 = mercenary_Fight.ImpactOfMercenaries;
-            impacts = impacts1;
+            impacts = mercenary_Fight.ImpactOfMercenaries;
         }
         else if (Entity is Enemy enemy)
         {
-            Impacts[] impacts1 = enemy.ImpactsOfEnemy;
-            impacts = impacts1;
+            impacts = enemy.ImpactsOfEnemy;
         }
 
         if (impacts == null)
