@@ -19,17 +19,15 @@ public class SaveAudioVolume : MonoBehaviour
         // Missing keys default to full volume, 1.
         if (PlayerPrefs.HasKey("SFXVolume"))
         {
-            float SFXvolume = PlayerPrefs.GetFloat("SFXVolume");
             // Setting slider values may fire their change callbacks, which is how SetVolume
             // reaches the audio sources.
-            SFXVolumeSlider.value = SFXvolume;
+            SFXVolumeSlider.value = PlayerPrefs.GetFloat("SFXVolume");
         }
         else SFXVolumeSlider.value = 1f;
 
         if (PlayerPrefs.HasKey("SoundtrackVolume"))
         {
-            float Soundtrackvolume = PlayerPrefs.GetFloat("SoundtrackVolume");
-            SoundtrackVolumeSlider.value = Soundtrackvolume;
+            SoundtrackVolumeSlider.value = PlayerPrefs.GetFloat("SoundtrackVolume");
         }
         else SoundtrackVolumeSlider.value = 1f;
     }
