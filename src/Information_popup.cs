@@ -273,15 +273,15 @@ public class Information_popup : MonoBehaviour
     public void EnablePopup() => SwitchPopup(true, true, true, true, true);
     public void DisablePopup() => SwitchPopup(false, false, false, false, false);
     /// <summary>
-    /// Despite the parameter names, true means the object is shown.
+    /// True means the object is shown.
     /// </summary>
-    private void SwitchPopup(bool disableDescription, bool disableSubtype, bool disableBasicInformation, bool disableAdditionalInformation, bool disableExtraInformation)
+    private void SwitchPopup(bool showDescription, bool showSubtype, bool showBasicInformation, bool showAdditionalInformation, bool showExtraInformation)
     {
-        Description.gameObject.SetActive(disableDescription);
-        Subtype.gameObject.SetActive(disableSubtype);
-        Basic_Information.gameObject.SetActive(disableBasicInformation);
-        Additional_Information.gameObject.SetActive(disableAdditionalInformation);
-        Extra_Information.gameObject.SetActive(disableExtraInformation);
+        Description.gameObject.SetActive(showDescription);
+        Subtype.gameObject.SetActive(showSubtype);
+        Basic_Information.gameObject.SetActive(showBasicInformation);
+        Additional_Information.gameObject.SetActive(showAdditionalInformation);
+        Extra_Information.gameObject.SetActive(showExtraInformation);
     }
 
     /// <summary>
