@@ -70,12 +70,12 @@ public class CheatPanel : MonoBehaviour
         List<TMP_Dropdown.OptionData> SkillsName = new List<TMP_Dropdown.OptionData>();
         for (int i = 0, length = Database_place.Instance.Database.Skills_Database.AllSkills.Length; i < length; i++)
         {
-            TMP_Dropdown.OptionData buffer = new TMP_Dropdown.OptionData()
+            TMP_Dropdown.OptionData option = new TMP_Dropdown.OptionData()
             {
                 text = Database_place.Instance.Database.Skills_Database.AllSkills[i].SkillNames[LocalizationSystem.Instance.GetLanguageIndex()]
             };
 
-            SkillsName.Add(buffer);
+            SkillsName.Add(option);
         }
         SkillsDropDown.AddOptions(SkillsName);
     }
@@ -97,11 +97,11 @@ public class CheatPanel : MonoBehaviour
         List<TMP_Dropdown.OptionData> CardsName = new List<TMP_Dropdown.OptionData>();
         for (int i = 0, length = Database_place.Instance.Database.Cards_Database.Cards.Length; i < length; i++)
         {
-            TMP_Dropdown.OptionData buffer = new TMP_Dropdown.OptionData()
+            TMP_Dropdown.OptionData option = new TMP_Dropdown.OptionData()
             {
                 text = Database_place.Instance.Database.Cards_Database.Cards[i].CardNames[LocalizationSystem.Instance.GetLanguageIndex()]
             };
-            CardsName.Add(buffer);
+            CardsName.Add(option);
         }
         CardsDropDown.AddOptions(CardsName);
     }
@@ -121,11 +121,11 @@ public class CheatPanel : MonoBehaviour
         // that many entries.
         for (int i = 0; i < Materials.material.Length; i++)
         {
-            TMP_Dropdown.OptionData buffer = new TMP_Dropdown.OptionData()
+            TMP_Dropdown.OptionData option = new TMP_Dropdown.OptionData()
             {
                 text = Materials.All_materials[i].ToString()
             };
-            MaterialsName.Add(buffer);
+            MaterialsName.Add(option);
         }
         MaterialsDropDown.AddOptions(MaterialsName);
     }
@@ -233,12 +233,12 @@ public class CheatPanel : MonoBehaviour
     protected List<GameObject> SelectFields()
     {
         // The returned list is extended in place with the corner fields.
-        List<GameObject> a = mainInformation.Fields.GetAllSideFieldPlaces();
+        List<GameObject> fields = mainInformation.Fields.GetAllSideFieldPlaces();
         for (int i = 0; i < mainInformation.Fields.Corner.Length; i++)
         {
-            a.Add(mainInformation.Fields.Corner[i]);
+            fields.Add(mainInformation.Fields.Corner[i]);
         }
-        return a;
+        return fields;
     }
 
     protected void DestroyOutlineField()
