@@ -22,7 +22,7 @@ public class Applying_an_effect : MonoBehaviour
                 {
                     // The IDs are positions in the database array, not Effects.ID values, so each
                     // one must be within that array's range.
-                    GameObject effectObject = (GameObject)Instantiate(Database_place.Instance.Database.Effects_Database.Effects[effectsID[i]].gameObject, enemy.transform);
+                    GameObject effectObject = Instantiate(Database_place.Instance.Database.Effects_Database.Effects[effectsID[i]].gameObject, enemy.transform);
                     enemy.Effects[j] = effectObject.GetComponent<Effects>();
                     // Starts the countdown for this slot at the prefab's full round count.
                     enemy.Round_count_effect[j] = enemy.Effects[j].Number_of_rounds;
@@ -59,7 +59,7 @@ public class Applying_an_effect : MonoBehaviour
         {
             if (enemy.Effects[i] == null)
             {
-                GameObject effectObject = (GameObject)Instantiate(Database_place.Instance.Database.Effects_Database.Effects[effectID].gameObject, enemy.transform);
+                GameObject effectObject = Instantiate(Database_place.Instance.Database.Effects_Database.Effects[effectID].gameObject, enemy.transform);
                 enemy.Effects[i] = effectObject.GetComponent<Effects>();
 
                 if (SelectNumberOfRound == 0)

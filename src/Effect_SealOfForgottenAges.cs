@@ -19,7 +19,7 @@ public class Effect_SealOfForgottenAges : Effects
         }
         foreach (var enemy in fight_System.EnemyList)
         {
-            fight_System.EnemyTakeDamage(enemy as Enemy, damageEffect);
+            fight_System.EnemyTakeDamage(enemy, damageEffect);
             Applying_an_effect.Apply_effect(enemy, 3, 0, decreaseDamage);
         }
     }

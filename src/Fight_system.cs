@@ -421,7 +421,7 @@ public class Fight_system : MonoBehaviour
     // A protective enemy may take the selected enemy's place first; the damage is then worked out
     // against the defence of the one that receives it.
     var AddTargetPassive = PassiveImpacts.PassiveImpactProtectiveEnemyType();
-    if (AddTargetPassive != null) EnemySelected[0] = AddTargetPassive as EnemiesEntity;
+    if (AddTargetPassive != null) EnemySelected[0] = AddTargetPassive;
     float totalDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, SelectedSkill.Skill_WeaponDamage, Figure_Fight, EnemySelected[0], FightTextSpawn);
     AudioSystem.Instance.PlaySFX(EnemySelected[0].SoundEffects.TakeDamage);
     EnemyTakeDamage(EnemySelected[0] as Enemy, totalDamage, true, skill.Effect_ID, skill.Chance_to_effect, skill.EffectStackablelevel, skill.EffectCustomValue, skill.EffectCustomRounds);

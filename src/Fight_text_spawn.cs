@@ -29,7 +29,7 @@ public class Fight_text_spawn : MonoBehaviour
             return;
         }
 
-        var Text = Instantiate(Fight_text_prefab, side_child.transform) as GameObject;
+        var Text = Instantiate(Fight_text_prefab, side_child.transform);
 
         TMP_Text tMP_Text = Text.GetComponent<TMP_Text>();
         tMP_Text.alignment = TextAlignmentOptions.Top;
@@ -48,7 +48,7 @@ public class Fight_text_spawn : MonoBehaviour
             return;
         }
 
-        var Damage = Instantiate(Fight_text_prefab, side_child.transform) as GameObject;
+        var Damage = Instantiate(Fight_text_prefab, side_child.transform);
 
         TMP_Text tMP_Text = Damage.GetComponent<TMP_Text>();
         tMP_Text.color = rgba;
@@ -69,7 +69,7 @@ public class Fight_text_spawn : MonoBehaviour
             return;
         }
 
-        var Heal = Instantiate(Fight_text_prefab, side_child.transform) as GameObject;
+        var Heal = Instantiate(Fight_text_prefab, side_child.transform);
 
         TMP_Text tMP_Text = Heal.GetComponent<TMP_Text>();
         tMP_Text.color = rgba;

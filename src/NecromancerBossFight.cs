@@ -158,7 +158,7 @@ public class NecromancerBossFight : BossFight_system
 
             if (EnemySelected[0] is Enemy enemy)
             {
-                EnemyTakeDamage(EnemySelected[0] as Enemy,
+                EnemyTakeDamage(enemy,
                     setDamage,
                     true, skill.Effect_ID, skill.Chance_to_effect,
                     0, 0, 0);
@@ -332,7 +332,7 @@ public class NecromancerBossFight : BossFight_system
         if (enemyImpact != null && !enemyImpact.ItAffectsTheAttack)
             enemyImpact.DefaultImpactActivate(enemy, EnemyList, Figure_Fight, Mercenary, FightTextSpawn);
 
-        EnemiesAttacked.Add(MercenaryEnemyAttacked as Enemy);
+        EnemiesAttacked.Add(enemy);
     }
 
     public override void Skill_Activate(Skill_Selected ActivatedSkill)
