@@ -6,8 +6,7 @@ public static class DamageAndHeal
     {
         // Diminishing returns: Defence 10 gives 0.3/1.3, about 23% of damage removed; it tends
         // toward 100% but never reaches it.
-        float reductionOfDamage = damage * (defence * 0.03f / (1 + defence * 0.03f));
-        return reductionOfDamage;
+        return damage * (defence * 0.03f / (1 + defence * 0.03f));
     }
 
     public static float EntityTakeDamage(float damage, EntityFightStats entity, Fight_text_spawn textSpawn)

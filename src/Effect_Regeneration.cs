@@ -10,8 +10,7 @@ public class Effect_Regeneration : Effects
     {
         if (Value == 14)
         {
-            float multipler = Value + Current_run_settings.Instance.Run_Settings.Circle_count * Mathf.Sqrt(Value);
-            Value = Mathf.RoundToInt(multipler);
+            Value = Mathf.RoundToInt(Value + Current_run_settings.Instance.Run_Settings.Circle_count * Mathf.Sqrt(Value));
         }
     }
 

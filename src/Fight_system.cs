@@ -513,8 +513,7 @@ public class Fight_system : MonoBehaviour
   {
     // Ranged companion attacks always pick the last entry of EnemyList; an empty list would throw
     // here.
-    int id = EnemyList.Count - 1;
-    MercenaryEnemyAttacked = EnemyList[id];
+    MercenaryEnemyAttacked = EnemyList[EnemyList.Count - 1];
     float totalMercenaryDamage = 0;
     if (mercenaryImpact != null && mercenaryImpact.ItAffectsTheAttack == true) totalMercenaryDamage = mercenaryImpact.ImpactActivateByAffectsTheAttack(this);
     float totalDamage = DamageAndHeal.EntityTakeDamage(mercenaryDamage, MercenaryEnemyAttacked, FightTextSpawn) + totalMercenaryDamage;

@@ -29,9 +29,7 @@ public class Fight_text_spawn : MonoBehaviour
             return;
         }
 
-        var Text = Instantiate(Fight_text_prefab, side_child.transform);
-
-        TMP_Text tMP_Text = Text.GetComponent<TMP_Text>();
+        TMP_Text tMP_Text = Instantiate(Fight_text_prefab, side_child.transform).GetComponent<TMP_Text>();
         tMP_Text.alignment = TextAlignmentOptions.Top;
         tMP_Text.color = rgba;
         tMP_Text.text = text;
@@ -48,9 +46,7 @@ public class Fight_text_spawn : MonoBehaviour
             return;
         }
 
-        var Damage = Instantiate(Fight_text_prefab, side_child.transform);
-
-        TMP_Text tMP_Text = Damage.GetComponent<TMP_Text>();
+        TMP_Text tMP_Text = Instantiate(Fight_text_prefab, side_child.transform).GetComponent<TMP_Text>();
         tMP_Text.color = rgba;
         // The value is rounded to a whole number, so 12.5 shows as "-12 hp" because of banker's
         // rounding.
@@ -69,9 +65,7 @@ public class Fight_text_spawn : MonoBehaviour
             return;
         }
 
-        var Heal = Instantiate(Fight_text_prefab, side_child.transform);
-
-        TMP_Text tMP_Text = Heal.GetComponent<TMP_Text>();
+        TMP_Text tMP_Text = Instantiate(Fight_text_prefab, side_child.transform).GetComponent<TMP_Text>();
         tMP_Text.color = rgba;
         tMP_Text.text = "+" + Mathf.Round(_heal) + " hp";
 

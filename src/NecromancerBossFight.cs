@@ -101,9 +101,7 @@ public class NecromancerBossFight : BossFight_system
         // Range attack hits the last minion in the list, or the boss once no minions remain.
         if (EnemyList.Count > 0)
         {
-            int enemyCount = EnemyList.Count - 1;
-
-            MercenaryEnemyAttacked = EnemyList[enemyCount];
+            MercenaryEnemyAttacked = EnemyList[EnemyList.Count - 1];
         }
         else
         {
