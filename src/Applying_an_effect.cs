@@ -12,37 +12,37 @@ public class Applying_an_effect : MonoBehaviour
     /// refreshes the first slot already holding the same ID, whichever comes first. If no slot is
     /// empty and none matches, that ID is dropped without notice.
     /// </summary>
-    public static void Apply_effect(EntityFightStats enemy, params int[] effectsID)
+    public static void Apply_effect(EntityFightStats entity, params int[] effectsID)
     {
         for (int i = 0; i < effectsID.Length; i++)
         {
-            for (int j = 0; j < enemy.Effects.Length; j++)
+            for (int j = 0; j < entity.Effects.Length; j++)
             {
-                if (enemy.Effects[j] == null)
+                if (entity.Effects[j] == null)
                 {
                     // The IDs are positions in the database array, not Effects.ID values, so each
                     // one must be within that array's range.
-                    GameObject effectObject = Instantiate(Database_place.Instance.Database.Effects_Database.Effects[effectsID[i]].gameObject, enemy.transform);
-                    enemy.Effects[j] = effectObject.GetComponent<Effects>();
+                    GameObject effectObject = Instantiate(Database_place.Instance.Database.Effects_Database.Effects[effectsID[i]].gameObject, entity.transform);
+                    entity.Effects[j] = effectObject.GetComponent<Effects>();
                     // Starts the countdown for this slot at the prefab's full round count.
-                    enemy.Round_count_effect[j] = enemy.Effects[j].Number_of_rounds;
+                    entity.Round_count_effect[j] = entity.Effects[j].Number_of_rounds;
                     break;
                 }
 
-                if (enemy.Effects[j] != null)
-                    if (enemy.Effects[j].ID == Database_place.Instance.Database.Effects_Database.Effects[effectsID[i]].ID)
+                if (entity.Effects[j] != null)
+                    if (entity.Effects[j].ID == Database_place.Instance.Database.Effects_Database.Effects[effectsID[i]].ID)
                     {
                         // Reapplying always resets the timer to the full round count, even when
                         // the effect cannot stack.
-                        enemy.Round_count_effect[j] = enemy.Effects[j].Number_of_rounds;
+                        entity.Round_count_effect[j] = entity.Effects[j].Number_of_rounds;
 
-                        if (!enemy.Effects[j].IsStackable)
+                        if (!entity.Effects[j].IsStackable)
                             break;
 
                         // The level rises by one per application and stops at the maximum. For
                         // example, a level 5 effect with a maximum of 5 stays at 5.
-                        if (enemy.Effects[j].Stackablelevel != enemy.Effects[j].MaxStackablelevel)
-                            enemy.Effects[j].Stackablelevel++;
+                        if (entity.Effects[j].Stackablelevel != entity.Effects[j].MaxStackablelevel)
+                            entity.Effects[j].Stackablelevel++;
                         break;
                     }
             }
@@ -53,47 +53,47 @@ public class Applying_an_effect : MonoBehaviour
     /// Single-ID apply with optional overrides. A zero override means "keep the prefab default", so
     /// zero itself can never be forced as a value, level or round count.
     /// </summary>
-    public static void Apply_effect(EntityFightStats enemy, int effectID, int SelectStackablelevel = 0, int SelectValueEffect = 0, int SelectNumberOfRound = 0)
+    public static void Apply_effect(EntityFightStats entity, int effectID, int SelectStackablelevel = 0, int SelectValueEffect = 0, int SelectNumberOfRound = 0)
     {
-        for (int i = 0; i < enemy.Effects.Length; i++)
+        for (int i = 0; i < entity.Effects.Length; i++)
         {
-            if (enemy.Effects[i] == null)
+            if (entity.Effects[i] == null)
             {
-                GameObject effectObject = Instantiate(Database_place.Instance.Database.Effects_Database.Effects[effectID].gameObject, enemy.transform);
-                enemy.Effects[i] = effectObject.GetComponent<Effects>();
+                GameObject effectObject = Instantiate(Database_place.Instance.Database.Effects_Database.Effects[effectID].gameObject, entity.transform);
+                entity.Effects[i] = effectObject.GetComponent<Effects>();
 
                 if (SelectNumberOfRound == 0)
-                    enemy.Round_count_effect[i] = enemy.Effects[i].Number_of_rounds;
+                    entity.Round_count_effect[i] = entity.Effects[i].Number_of_rounds;
                 else
-                    enemy.Round_count_effect[i] = SelectNumberOfRound;
+                    entity.Round_count_effect[i] = SelectNumberOfRound;
 
                 if (SelectValueEffect != 0)
-                    enemy.Effects[i].Value = SelectValueEffect;
+                    entity.Effects[i].Value = SelectValueEffect;
 
                 // A requested level above MaxStackablelevel is ignored, and the new instance keeps
                 // its prefab level.
-                if (SelectStackablelevel != 0 && SelectStackablelevel <= enemy.Effects[i].MaxStackablelevel)
-                    enemy.Effects[i].Stackablelevel = SelectStackablelevel;
+                if (SelectStackablelevel != 0 && SelectStackablelevel <= entity.Effects[i].MaxStackablelevel)
+                    entity.Effects[i].Stackablelevel = SelectStackablelevel;
                 break;
             }
 
-            if (enemy.Effects[i] != null)
-                if (enemy.Effects[i].ID == Database_place.Instance.Database.Effects_Database.Effects[effectID].ID)
+            if (entity.Effects[i] != null)
+                if (entity.Effects[i].ID == Database_place.Instance.Database.Effects_Database.Effects[effectID].ID)
                 {
-                    enemy.Round_count_effect[i] = enemy.Effects[i].Number_of_rounds;
+                    entity.Round_count_effect[i] = entity.Effects[i].Number_of_rounds;
 
-                    if (!enemy.Effects[i].IsStackable)
+                    if (!entity.Effects[i].IsStackable)
                         return;
 
                     // An explicit level replaces the current level instead of adding one to it.
-                    if (SelectStackablelevel != 0 && SelectStackablelevel <= enemy.Effects[i].MaxStackablelevel)
+                    if (SelectStackablelevel != 0 && SelectStackablelevel <= entity.Effects[i].MaxStackablelevel)
                     {
-                        enemy.Effects[i].Stackablelevel = SelectStackablelevel;
+                        entity.Effects[i].Stackablelevel = SelectStackablelevel;
                         return;
                     }
 
-                    if (enemy.Effects[i].Stackablelevel != enemy.Effects[i].MaxStackablelevel)
-                        enemy.Effects[i].Stackablelevel++;
+                    if (entity.Effects[i].Stackablelevel != entity.Effects[i].MaxStackablelevel)
+                        entity.Effects[i].Stackablelevel++;
                     return;
                 }
         }
