@@ -8,32 +8,32 @@ public class SlimeBoss_skills : Boss_skills
 
     protected override void FirstSkill()
     {
-		int defaultValue = 5;
+		int effectID = 5;
 		// The skill is skipped if the hero already holds this effect, so it never stacks.
-		if(Figure.Effects.Contains(Database_place.Instance.Database.Effects_Database.Effects[defaultValue])) return;
-		Applying_an_effect.Apply_effect(Figure, defaultValue, 0, 0, 0);//Применение эффекта
+		if(Figure.Effects.Contains(Database_place.Instance.Database.Effects_Database.Effects[effectID])) return;
+		Applying_an_effect.Apply_effect(Figure, effectID, 0, 0, 0);//Применение эффекта
 
 		BossFightSystem.FightTextSpawn.Text_display("Фантомная боль", Boss.gameObject, new Color32(255,255,255,255));
 	}
     protected override void SecondSkill()
     {
 		// Scales boss damage by 10% per circle. With Damage 20 and circle 3: 20 + 6 = 26.
-		float defaultValue = Mathf.Round(Boss.Damage + Mathf.Abs(Boss.Damage * Current_run_settings.Instance.Run_Settings.Circle_count * 0.1f));
+		float damage = Mathf.Round(Boss.Damage + Mathf.Abs(Boss.Damage * Current_run_settings.Instance.Run_Settings.Circle_count * 0.1f));
 
-		BossFightSystem.FigureTakeDamage(defaultValue);
+		BossFightSystem.FigureTakeDamage(damage);
 
 		BossFightSystem.FightTextSpawn.Text_display("Слизь", Boss.gameObject, new Color32(255,255,255,255));
 	}
     protected override void ThirdSkill()
     {
-		float defaultReductionOfDamage = 15;
+		float defaultDamage = 15;
 		// With circle 2: the hero loses 3 damage and the boss gains 3 + 2 = 5, so the boss gains
 		// more than the hero loses.
 		float defaultReductionOfDamageValue = (1+Current_run_settings.Instance.Run_Settings.Circle_count);
 		float defaultRegenerationOfDamage = defaultReductionOfDamageValue + Current_run_settings.Instance.Run_Settings.Circle_count;
 
-		BossFightSystem.MercenaryTakeDamage(defaultReductionOfDamage);
-		BossFightSystem.FigureTakeDamage(defaultReductionOfDamage);
+		BossFightSystem.MercenaryTakeDamage(defaultDamage);
+		BossFightSystem.FigureTakeDamage(defaultDamage);
 
 		// No lower bound is applied, so repeated casts can push the hero's Damage below zero.
 		BossFightSystem.Figure_Fight.Damage = BossFightSystem.Figure_Fight.Damage - defaultReductionOfDamageValue;
