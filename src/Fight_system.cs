@@ -782,10 +782,10 @@ public class Fight_system : MonoBehaviour
   protected virtual void NextRound()
   {
     _fightInformation.CurrentBattleState = BattleState.NEXTROUND;
-    foreach (var command in ActiveSkills)
+    foreach (var skill in ActiveSkills)
     {
-      if (command.SkillIsCharged) continue;
-      else command.ChargeSkill.UpdateReadyCharges();
+      if (skill.SkillIsCharged) continue;
+      else skill.ChargeSkill.UpdateReadyCharges();
     }
 
     RoundCount += 1;
@@ -881,14 +881,14 @@ public class Fight_system : MonoBehaviour
     {
       if (EnemyList.Count == 4 && i >= 3) return;
       if (!EnemyList[i].GetComponent<Button>()) EnemyList[i].gameObject.AddComponent<Button>();
-      Button Outline = EnemyList[i].gameObject.GetComponent<Button>();
+      Button button = EnemyList[i].gameObject.GetComponent<Button>();
       Target_system.ActivateOutlineEntity(EnemyList[i], new Color32(206, 47, 54, 255));
 
       // The index is copied so each click handler keeps its own enemy rather than the final loop
       // value.
       int index = i;
-      Outline.onClick.RemoveAllListeners();
-      Outline.onClick.AddListener(() => Target_Attack_Activate(EnemyList[index]));
+      button.onClick.RemoveAllListeners();
+      button.onClick.AddListener(() => Target_Attack_Activate(EnemyList[index]));
     }
   }
 
@@ -912,12 +912,12 @@ public class Fight_system : MonoBehaviour
       {
         if (EnemyList.Count == 4 && i >= 3) return;
         if (!EnemyList[i].GetComponent<Button>()) EnemyList[i].gameObject.AddComponent<Button>();
-        Button Outline = EnemyList[i].gameObject.GetComponent<Button>();
+        Button button = EnemyList[i].gameObject.GetComponent<Button>();
         Target_system.ActivateOutlineEntity(EnemyList[i], new Color32(206, 47, 54, 255));
 
         int index = i;
-        Outline.onClick.RemoveAllListeners();
-        Outline.onClick.AddListener(() => Target_Attack_Activate(EnemyList[index]));
+        button.onClick.RemoveAllListeners();
+        button.onClick.AddListener(() => Target_Attack_Activate(EnemyList[index]));
       }
     }
     else if (Skill.Multiple_target >= 3)
@@ -968,9 +968,9 @@ public class Fight_system : MonoBehaviour
   protected void SelectHealingTarget(EntityFightStats target)
   {
     if (!target.GetComponent<Button>()) target.gameObject.AddComponent<Button>();
-    Button Outline = target.GetComponent<Button>();
-    Outline.onClick.RemoveAllListeners();
-    Outline.onClick.AddListener(() => Target_Healing_Activate(target));
+    Button button = target.GetComponent<Button>();
+    button.onClick.RemoveAllListeners();
+    button.onClick.AddListener(() => Target_Healing_Activate(target));
 
     Target_system.ActivateOutlineEntity(target, new Color32(30, 209, 40, 255));
   }

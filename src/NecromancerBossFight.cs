@@ -398,13 +398,13 @@ public class NecromancerBossFight : BossFight_system
                 if (EnemyList.Count == 4 && i >= 3) break;
 
                 if (!EnemyList[i].GetComponent<Button>()) EnemyList[i].gameObject.AddComponent<Button>();
-                var button1 = EnemyList[i].GetComponent<Button>();
+                var enemyButton = EnemyList[i].GetComponent<Button>();
                 Target_system.ActivateOutlineEntity(EnemyList[i], new Color32(206, 47, 54, 255));
                 // Copied into a local so each lambda keeps its own index instead of the loop
                 // variable.
                 int EnemyTarget = i;
-                button1.onClick.RemoveAllListeners();
-                button1.onClick.AddListener(() => Target_Attack_Activate(EnemyList[EnemyTarget]));
+                enemyButton.onClick.RemoveAllListeners();
+                enemyButton.onClick.AddListener(() => Target_Attack_Activate(EnemyList[EnemyTarget]));
             }
         }
     }
@@ -438,11 +438,11 @@ public class NecromancerBossFight : BossFight_system
                     if (EnemyList.Count == 4 && i >= 3) break;
 
                     if (!EnemyList[i].GetComponent<Button>()) EnemyList[i].gameObject.AddComponent<Button>();
-                    var button1 = EnemyList[i].gameObject.GetComponent<Button>();
+                    var enemyButton = EnemyList[i].gameObject.GetComponent<Button>();
                     Target_system.ActivateOutlineEntity(EnemyList[i], new Color32(206, 47, 54, 255));
                     int EnemyTarget = i;
-                    button1.onClick.RemoveAllListeners();
-                    button1.onClick.AddListener(() => Target_Attack_Activate(EnemyList[EnemyTarget]));
+                    enemyButton.onClick.RemoveAllListeners();
+                    enemyButton.onClick.AddListener(() => Target_Attack_Activate(EnemyList[EnemyTarget]));
                 }
             }
             else if (skill.Multiple_target >= 3)
