@@ -18,29 +18,29 @@ public class Mercenary_fight : EntityFightStats
         {
             gameObject.SetActive(true);
             // Only the first mercenary in the squad fights.
-            Creature_mercenary fig = Figure.Mercenary_list[0]; //Наемник в полях ручку сундука на первом месте. Соот.он будет и в битве)
+            Creature_mercenary mercenary = Figure.Mercenary_list[0]; //Наемник в полях ручку сундука на первом месте. Соот.он будет и в битве)
 
             //Это все блоки кода просто показывают все наемники. Я разделил будто на блоки для удобства редактирования
-            GetComponent<UnityEngine.UI.Image>().sprite = fig.Mercenary_sprite;
-            Entity_sprite = fig.Mercenary_sprite;
+            GetComponent<UnityEngine.UI.Image>().sprite = mercenary.Mercenary_sprite;
+            Entity_sprite = mercenary.Mercenary_sprite;
 
-            EntityName = fig.Mercenary_name;
-            ImpactOfMercenaries = fig.ImpactOfMercenaries;
+            EntityName = mercenary.Mercenary_name;
+            ImpactOfMercenaries = mercenary.ImpactOfMercenaries;
 
             // Percentage increases scale the base: HP 70 with a 10 percent increase gives 77.
-            CurrentHP = Mathf.Round(fig.HP + (fig.HP / 100f * FightMainInformation.Instance.IncreaseMercenaryHP));
-            Damage = Mathf.Round(fig.Damage + (fig.Damage / 100f * FightMainInformation.Instance.IncreaseMercenaryDamage));
+            CurrentHP = Mathf.Round(mercenary.HP + (mercenary.HP / 100f * FightMainInformation.Instance.IncreaseMercenaryHP));
+            Damage = Mathf.Round(mercenary.Damage + (mercenary.Damage / 100f * FightMainInformation.Instance.IncreaseMercenaryDamage));
             // Defence is an int, so it gets rounded to the nearest integer rather than kept as a
             // float.
-            Defence = Mathf.RoundToInt(fig.Defence + (fig.Defence * 0.01f * FightMainInformation.Instance.IncreaseMercenaryDefence));
+            Defence = Mathf.RoundToInt(mercenary.Defence + (mercenary.Defence * 0.01f * FightMainInformation.Instance.IncreaseMercenaryDefence));
 
-            Attack_type = fig.Attack_type; //Тип атаки
+            Attack_type = mercenary.Attack_type; //Тип атаки
 
             // Set after rounding so the mercenary starts at full HP.
             MaxHP = CurrentHP;
-			IsAttackEffect = fig.IsAttackEffect; //Есть ли у наемника эффект при атаке(Типо Крит дамаг)
-			Attack_Effect_ID = fig.Attack_Effect_ID; //Айди эффекта при атаке
-			Chance_of_effect = fig.Chance_of_effect; //Шанс эффекта
+			IsAttackEffect = mercenary.IsAttackEffect; //Есть ли у наемника эффект при атаке(Типо Крит дамаг)
+			Attack_Effect_ID = mercenary.Attack_Effect_ID; //Айди эффекта при атаке
+			Chance_of_effect = mercenary.Chance_of_effect; //Шанс эффекта
 		}
 		else gameObject.SetActive(false); //Если список пуст, то выключим obj(а в битве это не нужно будет)
 	}
