@@ -44,7 +44,7 @@ public class Enemy : EnemiesEntity
     {
 
         Field currentField = MainInformation.Instance.CurrentField;
-        UpdateFigureText();
+        ClearFightText();
         if (Spawn_enemy_type == EnemyAttackType.Range)
         {
             if (currentField.Range_enemy.Length == 0) return;
@@ -100,18 +100,18 @@ public class Enemy : EnemiesEntity
     /// Destroys the children of each child that has any, clearing floating text left by earlier
     /// fights.
     /// </summary>
-    private void UpdateFigureText()
+    private void ClearFightText()
     {
         for (int i = 0; i < transform.childCount; i++)
         {
             if (transform.GetChild(i).childCount != 0)
             {
-                GameObject third_child = transform.GetChild(i).gameObject;
+                GameObject child = transform.GetChild(i).gameObject;
                 // The count is captured once; Destroy is deferred until the end of the frame, so
                 // indices stay valid while looping.
-                for (int g = third_child.transform.childCount, j = 0; j < g; j++)
+                for (int childCount = child.transform.childCount, j = 0; j < childCount; j++)
                 {
-                    Object.Destroy(third_child.transform.GetChild(j).gameObject);
+                    Object.Destroy(child.transform.GetChild(j).gameObject);
                 }
             }
         }
