@@ -31,8 +31,7 @@ public class Effect_KnowledgeOfWizards : Effects
             if (skillButtons.Count == 0)
                 return;
 
-            Skill_Selected skill_Selected = skillButtons[Random.Range(0, skillButtons.Count)];
-            skill_Selected.ChargeSkill.RestoreCharge();
+            skillButtons[Random.Range(0, skillButtons.Count)].ChargeSkill.RestoreCharge();
 
         }
     }
