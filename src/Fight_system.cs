@@ -421,7 +421,7 @@ public class Fight_system : MonoBehaviour
     // A protective enemy may take the selected enemy's place first; the damage is then worked out
     // against the defence of the one that receives it.
     var AddTargetPassive = PassiveImpacts.PassiveImpactProtectiveEnemyType();
-    if (AddTargetPassive != null) EnemySelected[0] = AddTargetPassive as EnemiesEntity;
+    if (AddTargetPassive != null) EnemySelected[0] = AddTargetPassive;
     float totalDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, SelectedSkill.Skill_WeaponDamage, Figure_Fight, EnemySelected[0], FightTextSpawn);
     AudioSystem.Instance.PlaySFX(EnemySelected[0].SoundEffects.TakeDamage);
     EnemyTakeDamage(EnemySelected[0] as Enemy, totalDamage, true, skill.Effect_ID, skill.Chance_to_effect, skill.EffectStackablelevel, skill.EffectCustomValue, skill.EffectCustomRounds);
@@ -513,8 +513,7 @@ public class Fight_system : MonoBehaviour
   {
     // Ranged companion attacks always pick the last entry of EnemyList; an empty list would throw
     // here.
-    int id = EnemyList.Count - 1;
-    MercenaryEnemyAttacked = EnemyList[id];
+    MercenaryEnemyAttacked = EnemyList[EnemyList.Count - 1];
     float totalMercenaryDamage = 0;
     if (mercenaryImpact != null && mercenaryImpact.ItAffectsTheAttack == true) totalMercenaryDamage = mercenaryImpact.ImpactActivateByAffectsTheAttack(this);
     float totalDamage = DamageAndHeal.EntityTakeDamage(mercenaryDamage, MercenaryEnemyAttacked, FightTextSpawn) + totalMercenaryDamage;
@@ -783,10 +782,10 @@ public class Fight_system : MonoBehaviour
   protected virtual void NextRound()
   {
     _fightInformation.CurrentBattleState = BattleState.NEXTROUND;
-    foreach (var command in ActiveSkills)
+    foreach (var skill in ActiveSkills)
     {
-      if (command.SkillIsCharged) continue;
-      else command.ChargeSkill.UpdateReadyCharges();
+      if (skill.SkillIsCharged) continue;
+      else skill.ChargeSkill.UpdateReadyCharges();
     }
 
     RoundCount += 1;
@@ -882,14 +881,14 @@ public class Fight_system : MonoBehaviour
     {
       if (EnemyList.Count == 4 && i >= 3) return;
       if (!EnemyList[i].GetComponent<Button>()) EnemyList[i].gameObject.AddComponent<Button>();
-      Button Outline = EnemyList[i].gameObject.GetComponent<Button>();
+      Button button = EnemyList[i].gameObject.GetComponent<Button>();
       Target_system.ActivateOutlineEntity(EnemyList[i], new Color32(206, 47, 54, 255));
 
       // The index is copied so each click handler keeps its own enemy rather than the final loop
       // value.
       int index = i;
-      Outline.onClick.RemoveAllListeners();
-      Outline.onClick.AddListener(() => Target_Attack_Activate(EnemyList[index]));
+      button.onClick.RemoveAllListeners();
+      button.onClick.AddListener(() => Target_Attack_Activate(EnemyList[index]));
     }
   }
 
@@ -913,12 +912,12 @@ public class Fight_system : MonoBehaviour
       {
         if (EnemyList.Count == 4 && i >= 3) return;
         if (!EnemyList[i].GetComponent<Button>()) EnemyList[i].gameObject.AddComponent<Button>();
-        Button Outline = EnemyList[i].gameObject.GetComponent<Button>();
+        Button button = EnemyList[i].gameObject.GetComponent<Button>();
         Target_system.ActivateOutlineEntity(EnemyList[i], new Color32(206, 47, 54, 255));
 
         int index = i;
-        Outline.onClick.RemoveAllListeners();
-        Outline.onClick.AddListener(() => Target_Attack_Activate(EnemyList[index]));
+        button.onClick.RemoveAllListeners();
+        button.onClick.AddListener(() => Target_Attack_Activate(EnemyList[index]));
       }
     }
     else if (Skill.Multiple_target >= 3)
@@ -969,9 +968,9 @@ public class Fight_system : MonoBehaviour
   protected void SelectHealingTarget(EntityFightStats target)
   {
     if (!target.GetComponent<Button>()) target.gameObject.AddComponent<Button>();
-    Button Outline = target.GetComponent<Button>();
-    Outline.onClick.RemoveAllListeners();
-    Outline.onClick.AddListener(() => Target_Healing_Activate(target));
+    Button button = target.GetComponent<Button>();
+    button.onClick.RemoveAllListeners();
+    button.onClick.AddListener(() => Target_Healing_Activate(target));
 
     Target_system.ActivateOutlineEntity(target, new Color32(30, 209, 40, 255));
   }

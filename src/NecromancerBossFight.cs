@@ -101,9 +101,7 @@ public class NecromancerBossFight : BossFight_system
         // Range attack hits the last minion in the list, or the boss once no minions remain.
         if (EnemyList.Count > 0)
         {
-            int enemyCount = EnemyList.Count - 1;
-
-            MercenaryEnemyAttacked = EnemyList[enemyCount];
+            MercenaryEnemyAttacked = EnemyList[EnemyList.Count - 1];
         }
         else
         {
@@ -158,7 +156,7 @@ public class NecromancerBossFight : BossFight_system
 
             if (EnemySelected[0] is Enemy enemy)
             {
-                EnemyTakeDamage(EnemySelected[0] as Enemy,
+                EnemyTakeDamage(enemy,
                     setDamage,
                     true, skill.Effect_ID, skill.Chance_to_effect,
                     0, 0, 0);
@@ -332,7 +330,7 @@ public class NecromancerBossFight : BossFight_system
         if (enemyImpact != null && !enemyImpact.ItAffectsTheAttack)
             enemyImpact.DefaultImpactActivate(enemy, EnemyList, Figure_Fight, Mercenary, FightTextSpawn);
 
-        EnemiesAttacked.Add(MercenaryEnemyAttacked as Enemy);
+        EnemiesAttacked.Add(enemy);
     }
 
     public override void Skill_Activate(Skill_Selected ActivatedSkill)
@@ -400,13 +398,13 @@ public class NecromancerBossFight : BossFight_system
                 if (EnemyList.Count == 4 && i >= 3) break;
 
                 if (!EnemyList[i].GetComponent<Button>()) EnemyList[i].gameObject.AddComponent<Button>();
-                var button1 = EnemyList[i].GetComponent<Button>();
+                var enemyButton = EnemyList[i].GetComponent<Button>();
                 Target_system.ActivateOutlineEntity(EnemyList[i], new Color32(206, 47, 54, 255));
                 // Copied into a local so each lambda keeps its own index instead of the loop
                 // variable.
                 int EnemyTarget = i;
-                button1.onClick.RemoveAllListeners();
-                button1.onClick.AddListener(() => Target_Attack_Activate(EnemyList[EnemyTarget]));
+                enemyButton.onClick.RemoveAllListeners();
+                enemyButton.onClick.AddListener(() => Target_Attack_Activate(EnemyList[EnemyTarget]));
             }
         }
     }
@@ -440,11 +438,11 @@ public class NecromancerBossFight : BossFight_system
                     if (EnemyList.Count == 4 && i >= 3) break;
 
                     if (!EnemyList[i].GetComponent<Button>()) EnemyList[i].gameObject.AddComponent<Button>();
-                    var button1 = EnemyList[i].gameObject.GetComponent<Button>();
+                    var enemyButton = EnemyList[i].gameObject.GetComponent<Button>();
                     Target_system.ActivateOutlineEntity(EnemyList[i], new Color32(206, 47, 54, 255));
                     int EnemyTarget = i;
-                    button1.onClick.RemoveAllListeners();
-                    button1.onClick.AddListener(() => Target_Attack_Activate(EnemyList[EnemyTarget]));
+                    enemyButton.onClick.RemoveAllListeners();
+                    enemyButton.onClick.AddListener(() => Target_Attack_Activate(EnemyList[EnemyTarget]));
                 }
             }
             else if (skill.Multiple_target >= 3)
