@@ -15,7 +15,7 @@ public class OverallDurability : ImpactOfEnemy
     {
         List<Enemy> newEnemies = enemyList.Where(Enemy => Enemy.EnemyType == EnemyType.Protective).ToList();
         if (newEnemies.Count <= 1) return;
-        var effectId = 9;
+        var effectId = EntityEffects.ShieldWall;
         for (int i = 0; i < enemyList.Count; i++)
         {
             Applying_an_effect.Apply_effect(enemyList[i], effectId, 0, 0, 0);

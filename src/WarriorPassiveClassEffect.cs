@@ -17,7 +17,7 @@ public class WarriorPassiveClassEffect : PassiveClassEffect
     {
         // Effects 6 and 9 go on the hero's fight figure with int.MaxValue in the last argument.
         Applying_an_effect.Apply_effect(FightMainInformation.Instance.CurrentFightSystem.Figure_Fight, 6, 0, 0, int.MaxValue);
-        Applying_an_effect.Apply_effect(FightMainInformation.Instance.CurrentFightSystem.Figure_Fight, 9, 0, 0, int.MaxValue);
+        Applying_an_effect.Apply_effect(FightMainInformation.Instance.CurrentFightSystem.Figure_Fight, EntityEffects.ShieldWall, 0, 0, int.MaxValue);
     }
 
     private void EndOfTheBattle()
