@@ -17,7 +17,7 @@ public class AdditionalEffect_RogueSkill3 : Skills_AdditionalEffect
       // The index into the debuff array, not the stored id, is passed on; this works only while
       // each id equals its position.
       int indexDebuffInDebuffs = Random.Range(0, debuffs.Length);
-      Applying_an_effect.Apply_effect((EntityFightStats)fight_System.EnemySelected[i], indexDebuffInDebuffs);
+      Applying_an_effect.Apply_effect(fight_System.EnemySelected[i], indexDebuffInDebuffs);
     }
   }
 }

@@ -35,14 +35,13 @@ public class PassiveSkill_LegendarySkill8 : PassiveSkill
     {
         Fight_system fightSystem = FightMainInformation.Instance.CurrentFightSystem;
 
-        foreach (EnemiesEntity enemy in fightSystem.EnemyList)
+        foreach (Enemy enemy in fightSystem.EnemyList)
         {
             // One roll per enemy; adding an enemy to EnemiesAttacked marks it as already attacked,
             // and the Contains check prevents duplicates.
-            if(ChanceToActivatePassiveSkill(chanceToDodge) && !fightSystem.EnemiesAttacked.Contains(enemy as Enemy))
+            if(ChanceToActivatePassiveSkill(chanceToDodge) && !fightSystem.EnemiesAttacked.Contains(enemy))
             {
-                // The `as Enemy` cast gives null for other entity types.
-                fightSystem.EnemiesAttacked.Add(enemy as Enemy);
+                fightSystem.EnemiesAttacked.Add(enemy);
             }
         }
     }
