@@ -8,9 +8,8 @@ public class AdditionalEffect_MysticalSkill2 : Skills_AdditionalEffect
 {
   public override void AdditionalEffect(Fight_system fight_System)
   {
-    var CurrentSkill = this.CurrentSkill();
     // Raises the damage shown on the currently selected skill button by one each time the effect
     // fires, so repeated triggers stack.
-    CurrentSkill.Skill_damage += 1;
+    CurrentSkill().Skill_damage += 1;
   }
 }

@@ -8,8 +8,6 @@ public class PassiveSkill_UltraRareSkill8 : PassiveSkill
     public override void PassiveEffect()
     {
         // Random.Range(-4, 4) excludes its max, so this adds -4..3 to the dice result offset.
-        var randomRange = Random.Range(-4, 4);
-        
-        MainInformation.Instance.MoveSystem.To_the_result += randomRange;
+        MainInformation.Instance.MoveSystem.To_the_result += Random.Range(-4, 4);
     }
 }
