@@ -138,28 +138,28 @@ public class PassiveSkill_LegendarySkill9 : PassiveSkill
     /// </summary>
     private void ChangingSkillValues()
     {
-        var selectedRandomSkillInFight = FightMainInformation.Instance.CurrentFightSystem;
+        var currentFight = FightMainInformation.Instance.CurrentFightSystem;
         // This throws if there are no active skills.
-        var randomSkillIndex = Random.Range(0, selectedRandomSkillInFight.ActiveSkills.Count);
+        var randomSkillIndex = Random.Range(0, currentFight.ActiveSkills.Count);
 
-        if (selectedRandomSkillInFight.ActiveSkills[randomSkillIndex].CurrentSkill is Skill_Damage)
+        if (currentFight.ActiveSkills[randomSkillIndex].CurrentSkill is Skill_Damage)
         {
             // The integer ranges exclude their max, so the shifts are -10..9 and -30..29 here, and
             // -20..19 and -40..39 below. No clamping is applied, so values can go negative.
             var randomDamageSkillChange = Random.Range(-10, 10);
             var randomWeaponDamageSkillChange = Random.Range(-30, 30);
 
-            selectedRandomSkillInFight.ActiveSkills[randomSkillIndex].Skill_damage += randomDamageSkillChange;
-            selectedRandomSkillInFight.ActiveSkills[randomSkillIndex].Skill_WeaponDamage +=
+            currentFight.ActiveSkills[randomSkillIndex].Skill_damage += randomDamageSkillChange;
+            currentFight.ActiveSkills[randomSkillIndex].Skill_WeaponDamage +=
                 randomWeaponDamageSkillChange;
         }
-        else if (selectedRandomSkillInFight.ActiveSkills[randomSkillIndex].CurrentSkill is Skill_Healing)
+        else if (currentFight.ActiveSkills[randomSkillIndex].CurrentSkill is Skill_Healing)
         {
             var randomHealingSkillChange = Random.Range(-20, 20);
             var randomHealPercentSkillChange = Random.Range(-40, 40);
 
-            selectedRandomSkillInFight.ActiveSkills[randomSkillIndex].Skill_healing += randomHealingSkillChange;
-            selectedRandomSkillInFight.ActiveSkills[randomSkillIndex].Skill_heal_percent += randomHealPercentSkillChange;
+            currentFight.ActiveSkills[randomSkillIndex].Skill_healing += randomHealingSkillChange;
+            currentFight.ActiveSkills[randomSkillIndex].Skill_heal_percent += randomHealPercentSkillChange;
         }
 
         TextEffect("Изменение параметров случайного навыка");
@@ -203,9 +203,9 @@ public class PassiveSkill_LegendarySkill9 : PassiveSkill
     /// </summary>
     private void ChangeToResultDice99()
     {
-        var num1or2 = Random.Range(0, 2);
+        var plusMinus = Random.Range(0, 2);
 
-        if (num1or2 == 0)
+        if (plusMinus == 0)
         {
             MainInformation.Instance.MoveSystem.To_the_result = -99;
             TextEffect("К результату кубиков = -99");
@@ -232,7 +232,7 @@ public class PassiveSkill_LegendarySkill9 : PassiveSkill
         var placementCards = ConsumablesLinks.Instance.Cards;
         var cardDatabase = Database_place.Instance.Database.Cards_Database;
         // This throws if the player holds no cards.
-        var randomNewCard = placementCards.Cards[Random.Range(0, placementCards.Cards.Count)];
+        var randomOldCard = placementCards.Cards[Random.Range(0, placementCards.Cards.Count)];
 
         var plusMinusRareSelector = Random.Range(0, 2);
 
@@ -250,10 +250,10 @@ public class PassiveSkill_LegendarySkill9 : PassiveSkill
 
         // The clamp keeps the new rarity within 0..20. For example, rarity 18 plus 5 becomes 20,
         // and rarity 3 minus 5 becomes 0.
-        var newRare =(CardRarity) Mathf.Clamp((int)randomNewCard.Card_rare + plusMinusRare, 0, 20);
+        var newRare =(CardRarity) Mathf.Clamp((int)randomOldCard.Card_rare + plusMinusRare, 0, 20);
         var randomCardByRare = cardDatabase.GetRandomCardByRarity(newRare);
         
-        placementCards.CardReplace(randomCardByRare, randomNewCard);
+        placementCards.CardReplace(randomCardByRare, randomOldCard);
     }
 
     private void AddOrRemoveCard()
