@@ -14,11 +14,11 @@ public class AdditionalEffect_LegendarySkill2 :
     /// </summary>
     public override void AdditionalEffect(Fight_system fight_System)
     {
-        if (fight_System is BossFight_system boss)
+        if (fight_System is BossFight_system bossFight)
         {
             // && binds tighter than ||, so each pair of conditions is evaluated as its own group.
-            if (boss.EnemySelected.Count != 0 && boss.EnemySelected[0] is Boss ||
-                boss.Enemies.Length == 0 && boss.Boss.EnemyIsSelected)
+            if (bossFight.EnemySelected.Count != 0 && bossFight.EnemySelected[0] is Boss ||
+                bossFight.Enemies.Length == 0 && bossFight.Boss.EnemyIsSelected)
             {
                 // The formula is base plus the flat and percent bonuses, minus the flat and
                 // percent penalties. For example, 40 base, +5 flat and +10% gives 40 + 5 + 4 = 49.
@@ -38,7 +38,7 @@ public class AdditionalEffect_LegendarySkill2 :
 
 
                 // This damage is dealt in addition to the skill's normal hit.
-                boss.BossTakeDamage(skillDamage, false, 0, 0);
+                bossFight.BossTakeDamage(skillDamage, false, 0, 0);
             }
         }
     }

@@ -26,9 +26,9 @@ public class PassiveSkill_RareSkill8 : PassiveSkill
             }
 
             // The boss is added so it can be chosen alongside the regular enemies.
-            if (fight is BossFight_system boss)
+            if (fight is BossFight_system bossFight)
             {
-                entity.Add(boss.Boss);
+                entity.Add(bossFight.Boss);
             }
 
             // This throws if there are no enemies and no boss.
