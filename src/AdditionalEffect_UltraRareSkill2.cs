@@ -19,21 +19,21 @@ public class AdditionalEffect_UltraRareSkill2 : Skills_AdditionalEffect
 
       // Clamping keeps edge indices in range; at an edge the clamped index equals the centre and
       // is skipped by the check in AttackEnemy.
-      int index1 = Mathf.Clamp(enemyIndex - 1, 0, fight_System.EnemyList.Count - 1);
-      int index2 = Mathf.Clamp(enemyIndex + 1, 0, fight_System.EnemyList.Count - 1);
+      int leftIndex = Mathf.Clamp(enemyIndex - 1, 0, fight_System.EnemyList.Count - 1);
+      int rightIndex = Mathf.Clamp(enemyIndex + 1, 0, fight_System.EnemyList.Count - 1);
 
-      AttackEnemy(fight_System, enemyIndex, index1);
-      AttackEnemy(fight_System, enemyIndex, index2);
+      AttackEnemy(fight_System, enemyIndex, leftIndex);
+      AttackEnemy(fight_System, enemyIndex, rightIndex);
     }
   }
 
-  void AttackEnemy(Fight_system fight_System, int enemyIndex, int attackEnemy)
+  void AttackEnemy(Fight_system fight_System, int enemyIndex, int attackedIndex)
   {
     // Prevents hitting the main target a second time when it sits at either end of the list.
-    if (enemyIndex == attackEnemy) return;
+    if (enemyIndex == attackedIndex) return;
 
     // Example: skill damage 40 gives 40 / 100 * 25 = 10 splash damage to each neighbour.
     var percentSkillDamageToEnemy = fight_System.SelectedSkill.Skill_damage / 100 * percentDamage;
-    fight_System.EnemyTakeDamage(fight_System.EnemyList[attackEnemy], percentSkillDamageToEnemy);
+    fight_System.EnemyTakeDamage(fight_System.EnemyList[attackedIndex], percentSkillDamageToEnemy);
   }
 }
