@@ -24,8 +24,8 @@ public class AdditionalEffect_RareSkill4 : Skills_AdditionalEffect
     // hits.
     for (int i = 0; i < fight_System.EnemySelected.Count; i++)
     {
-      var AddDamagePercentToEnemy = DamageAndHeal.EntityTakeDamageByFigure(damage, fight_System.SelectedSkill.Skill_WeaponDamage, fight_System.Figure_Fight, TargetEnemy, fight_System.FightTextSpawn);
-      fight_System.EnemyTakeDamage(TargetEnemy, AddDamagePercentToEnemy, true, Skill.Effect_ID, Skill.Chance_to_effect);
+      var totalDamage = DamageAndHeal.EntityTakeDamageByFigure(damage, fight_System.SelectedSkill.Skill_WeaponDamage, fight_System.Figure_Fight, TargetEnemy, fight_System.FightTextSpawn);
+      fight_System.EnemyTakeDamage(TargetEnemy, totalDamage, true, Skill.Effect_ID, Skill.Chance_to_effect);
     }
   }
 }
