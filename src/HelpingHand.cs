@@ -7,9 +7,9 @@ public class HelpingHand : ImpactOfMercenary
     public override void DefaultImpactActivate(Fight_system fightSystem)
     {
         // With MaxHP 200 and 35 percent, the threshold is 70.
-        float healCount = fightSystem.Figure_Fight.MaxHP / 100f * PercentageOfHP;
+        float thresholdHP = fightSystem.Figure_Fight.MaxHP / 100f * PercentageOfHP;
         // The shield is given only at or below the threshold; no healing happens here.
-        if (healCount >= fightSystem.Figure_Fight.CurrentHP) //В случае если у фигуры хп не больше 35%
+        if (thresholdHP >= fightSystem.Figure_Fight.CurrentHP) //В случае если у фигуры хп не больше 35%
 		{
             Applying_an_effect.Apply_effect(fightSystem.Figure_Fight, EntityEffects.ShieldWall); //Даем ей стену щита
             fightSystem.FightTextSpawn.Text_display(ImpactNames[localizationInt], fightSystem.Mercenary.gameObject, new Color32(255, 255, 255, 255));
