@@ -122,14 +122,14 @@ public class PassiveSkill_CommonSkill7 : PassiveSkill
         // are no skills.
         if(value == 0)
         {
-            List<int> int1 = new List<int>(countSkills);
+            List<int> zeros = new List<int>(countSkills);
 
             for (int i = 0; i < countSkills; i++)
             {
-                int1.Add(0);
+                zeros.Add(0);
             }
 
-            return int1;
+            return zeros;
         }
 
         // Integer division truncates toward zero; the remainder is added one unit at a time below,
@@ -159,10 +159,10 @@ public class PassiveSkill_CommonSkill7 : PassiveSkill
         // Shuffles each position with a random later one so the extra units land on random skills.
         for (int i = 0; i < numberList.Count; i++)
         {
-            int index = numberList[i];
+            int number = numberList[i];
             int randomIndex = Random.Range(i, (numberList.Count));
             numberList[i] = numberList[randomIndex];
-            numberList[randomIndex] = index;
+            numberList[randomIndex] = number;
         }
 
         return numberList;
