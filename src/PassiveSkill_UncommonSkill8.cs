@@ -6,7 +6,7 @@ using UnityEngine;
 public class PassiveSkill_UncommonSkill8 : PassiveSkill
 {
     private int ChanceToPassiveSkill = 20;
-    private float Damage = 35;
+    private float DamagePercentage = 35;
 
     /// <summary>
     /// On a 20% roll, a random enemy takes 35% of the hero's damage. For example, 20 damage gives
@@ -20,7 +20,7 @@ public class PassiveSkill_UncommonSkill8 : PassiveSkill
             // A boss fight with only the boss left has no enemy to hit.
             if (fight.EnemyList.Count == 0) return;
             var randomEnemy = Random.Range(0, fight.EnemyList.Count);
-            var damage = fight.Figure_Fight.Damage / 100 * Damage;
+            var damage = fight.Figure_Fight.Damage / 100 * DamagePercentage;
             fight.EnemyTakeDamage(fight.EnemyList[randomEnemy], damage, false, 0,0,0,0,0);
         }
     }
