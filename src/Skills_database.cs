@@ -21,7 +21,7 @@ public class Skills_database : ScriptableObject
     var randomValue = Random.Range(1, 101);
     // Checks indices 4 down to 1 only, so entry 0 of both arrays is never read and each array
     // needs at least five entries.
-    for (int i = 4; i > 0; i--)
+    for (int i = WinOrDefeat.ArrayCountOneMinus; i > WinOrDefeat.InitialValue; i--)
     {
       // The first index, from the highest down, whose threshold is at or above the roll wins.
       if (randomValue <= ChanceToSpawn[i])
