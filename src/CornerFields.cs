@@ -188,11 +188,11 @@ public class CornerFields : MonoBehaviour
 
                     Card_shop[i].IsBuyActive = false;
 
-                    Card_shop[i].UsedMaterial[0].Price = 0;
-                    Card_shop[i].UsedMaterial[1].Price = 0;
+                    Card_shop[i].UsedMaterial[ArrayIndexes.FIRST_INDEX].Price = 0;
+                    Card_shop[i].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Price = 0;
 
-                    Card_shop[i].UsedMaterial[0].Material = Materials.RareMagicBar;
-                    Card_shop[i].UsedMaterial[1].Material = Materials.RareMagicBar;
+                    Card_shop[i].UsedMaterial[ArrayIndexes.FIRST_INDEX].Material = Materials.RareMagicBar;
+                    Card_shop[i].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Material = Materials.RareMagicBar;
                     continue;
                 }
             }
@@ -205,11 +205,11 @@ public class CornerFields : MonoBehaviour
 
                     Skill_shop[i].IsBuyActive = false;
 
-                    Skill_shop[i].UsedMaterial[0].Price = 0;
-                    Skill_shop[i].UsedMaterial[1].Price = 0;
+                    Skill_shop[i].UsedMaterial[ArrayIndexes.FIRST_INDEX].Price = 0;
+                    Skill_shop[i].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Price = 0;
 
-                    Skill_shop[i].UsedMaterial[0].Material = Materials.RareMagicBar;
-                    Skill_shop[i].UsedMaterial[1].Material = Materials.RareMagicBar;
+                    Skill_shop[i].UsedMaterial[ArrayIndexes.FIRST_INDEX].Material = Materials.RareMagicBar;
+                    Skill_shop[i].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Material = Materials.RareMagicBar;
                     continue;
                 }
             }
@@ -219,11 +219,11 @@ public class CornerFields : MonoBehaviour
 
             Dice_shop[i].IsBuyActive = false;
 
-            Dice_shop[i].UsedMaterial[0].Price = 0;
-            Dice_shop[i].UsedMaterial[1].Price = 0;
+            Dice_shop[i].UsedMaterial[ArrayIndexes.FIRST_INDEX].Price = 0;
+            Dice_shop[i].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Price = 0;
 
-            Dice_shop[i].UsedMaterial[0].Material = Materials.RareMagicBar;
-            Dice_shop[i].UsedMaterial[1].Material = Materials.RareMagicBar;
+            Dice_shop[i].UsedMaterial[ArrayIndexes.FIRST_INDEX].Material = Materials.RareMagicBar;
+            Dice_shop[i].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Material = Materials.RareMagicBar;
         }
     }
 
@@ -308,8 +308,8 @@ public class CornerFields : MonoBehaviour
         Dice_shop[index].IsBuyActive = true;
         // Dice are priced as the third rarity step, for example 15 + 10*3 = 45 of the special
         // material plus 110 of the second material.
-        Dice_shop[index].UsedMaterial[0].Price = SpecialMaterial_price + (SpecialMaterial_increase_from_rarity * 3);
-        Dice_shop[index].UsedMaterial[1].Price = Dice_price;
+        Dice_shop[index].UsedMaterial[ArrayIndexes.FIRST_INDEX].Price = SpecialMaterial_price + (SpecialMaterial_increase_from_rarity * 3);
+        Dice_shop[index].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Price = Dice_price;
 
         SetSecondPrice(Dice_shop[index].UsedMaterial);
     }
@@ -324,8 +324,8 @@ public class CornerFields : MonoBehaviour
         Card_shop[index].IsBuyActive = true;
         // For example, a rarity value of 10 gives position 2, so 15 + 10*2 = 35 special material
         // plus consumablesPriceByRarity[2] = 80.
-        Card_shop[index].UsedMaterial[0].Price = SpecialMaterial_price + (SpecialMaterial_increase_from_rarity * GetRarityIndex((int)randomCard.Card_rare));
-        Card_shop[index].UsedMaterial[1].Price = GetPriceConsumablesByRarity((int)randomCard.Card_rare);
+        Card_shop[index].UsedMaterial[ArrayIndexes.FIRST_INDEX].Price = SpecialMaterial_price + (SpecialMaterial_increase_from_rarity * GetRarityIndex((int)randomCard.Card_rare));
+        Card_shop[index].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Price = GetPriceConsumablesByRarity((int)randomCard.Card_rare);
 
         SetSecondPrice(Card_shop[index].UsedMaterial);
     }
@@ -335,8 +335,8 @@ public class CornerFields : MonoBehaviour
         Skill_shop[index].Skill = skill;
         AddedSkillsList.Add(skill);
         Skill_shop[index].IsBuyActive = true;
-        Skill_shop[index].UsedMaterial[0].Price = SpecialMaterial_price + (SpecialMaterial_increase_from_rarity * GetRarityIndex((int)skill.Skill_rare));
-        Skill_shop[index].UsedMaterial[1].Price = GetPriceConsumablesByRarity((int)skill.Skill_rare);
+        Skill_shop[index].UsedMaterial[ArrayIndexes.FIRST_INDEX].Price = SpecialMaterial_price + (SpecialMaterial_increase_from_rarity * GetRarityIndex((int)skill.Skill_rare));
+        Skill_shop[index].UsedMaterial[ArrayIndexes.NEXT_ELEMENT_INDEX].Price = GetPriceConsumablesByRarity((int)skill.Skill_rare);
 
         SetSecondPrice(Skill_shop[index].UsedMaterial);
     }
@@ -349,14 +349,14 @@ public class CornerFields : MonoBehaviour
         if (RightSide == CornerTypeFields.Blacksmith)
         {
             int random_material = Random.Range(0, Blacksmith_material_list.Length);
-            materials[0].Material = BlacksmithSpecial_material;
-            materials[1].Material = Blacksmith_material_list[random_material];
+            materials[ArrayIndexes.FIRST_INDEX].Material = BlacksmithSpecial_material;
+            materials[ArrayIndexes.NEXT_ELEMENT_INDEX].Material = Blacksmith_material_list[random_material];
         }
         else if (RightSide == CornerTypeFields.City)
         {
             int random_material = Random.Range(0, City_material_list.Length);
-            materials[0].Material = CitySpecial_material;
-            materials[1].Material = City_material_list[random_material];
+            materials[ArrayIndexes.FIRST_INDEX].Material = CitySpecial_material;
+            materials[ArrayIndexes.NEXT_ELEMENT_INDEX].Material = City_material_list[random_material];
         }
     }
 }
