@@ -280,7 +280,7 @@ public class CornerFields : MonoBehaviour
     /// </summary>
     private int GetRarityIndex(int ConsumablesRarityIndex)
     {
-        for (int i = 4; i >= 1; i--)
+        for (int i = WinOrDefeat.ArrayCountOneMinus; i >= 1; i--)
         {
             if (ConsumablesRarityIndex == consumablesRarityIndex[i])
             {
@@ -292,7 +292,7 @@ public class CornerFields : MonoBehaviour
 
     private int GetPriceConsumablesByRarity(int ConsumablesRarityIndex)
     {
-        for (int i = 4; i >= 1; i--)
+        for (int i = WinOrDefeat.ArrayCountOneMinus; i >= 1; i--)
         {
             if (ConsumablesRarityIndex == consumablesRarityIndex[i])
             {

@@ -17,7 +17,7 @@ public class SpawnCardStrangeCarriage : SpawnConsumables
     /// </summary>
     private int GetPriceByRarity(int ConsumablesRarityIndex)
     {
-        for (int i = 4;i >= 1; i--)
+        for (int i = WinOrDefeat.ArrayCountOneMinus;i >= 1; i--)
         {
             if (ConsumablesRarityIndex == consumablesRarityIndex[i]) return consumablesPriceByRarity[i];
         }
