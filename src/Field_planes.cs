@@ -150,9 +150,8 @@ public class Field_planes : MonoBehaviour
         }
 
         string countField = Regex.Match(field.name, @"\d+").Value;
-        int count = int.Parse(countField);
 
-        return count;
+        return int.Parse(countField);
     }
 
     /// <summary>
@@ -228,19 +227,16 @@ public class Field_planes : MonoBehaviour
     /// </summary>
     private List<GameObject> GetSpecialFields(GameObject[] sideSpawnPlaces)
     {
-        List<GameObject> ExitListField = sideSpawnPlaces.Where(f => f.GetComponentInChildren<Field>().FieldType == Field_Type.SpecialField).ToList();
-        return ExitListField;
+        return sideSpawnPlaces.Where(f => f.GetComponentInChildren<Field>().FieldType == Field_Type.SpecialField).ToList();
     }
     
     private List<GameObject> GetEventFields(GameObject[] sideSpawnPlaces)
     {
-        List<GameObject> ExitListField = sideSpawnPlaces.Where(f => f.GetComponentInChildren<Field>().FieldType == Field_Type.EventField).ToList();
-        return ExitListField;
+        return sideSpawnPlaces.Where(f => f.GetComponentInChildren<Field>().FieldType == Field_Type.EventField).ToList();
     }
     
     private List<GameObject> GetBiomeFields(GameObject[] sideSpawnPlaces)
     {
-        List<GameObject> ExitListField = sideSpawnPlaces.Where(f => f.GetComponentInChildren<Field>().FieldType == Field_Type.BiomeField).ToList();
-        return ExitListField;
+        return sideSpawnPlaces.Where(f => f.GetComponentInChildren<Field>().FieldType == Field_Type.BiomeField).ToList();
     }
 }
