@@ -54,8 +54,7 @@ public class PurchaseInTheCornerField : PurchaseByMaterials
         if (!ItsBought && MaterialIsEnough(CurrentConsumableCard.UsedMaterial))
         {
             ItsBought = true;
-            Cards_placement cards_System = ConsumablesLinks.Instance.Cards;
-            cards_System.CardBought(PurchasedCard,gameObject);
+            ConsumablesLinks.Instance.Cards.CardBought(PurchasedCard,gameObject);
             Purchase(CurrentConsumableCard.UsedMaterial);
             AudioSystem.Instance.PlaySFX("PurchaseSFX");
             // Marks the matching shop slot as sold so the corner field will not offer it again.
@@ -96,9 +95,8 @@ public class PurchaseInTheCornerField : PurchaseByMaterials
         if (!ItsBought && MaterialIsEnough(CurrentConsumableCard.UsedMaterial))
         {
             ItsBought = true;
-            Dice_placement dices = ConsumablesLinks.Instance.Dices;
             // Materials are still spent when DiceBought finds no free slot.
-            dices.DiceBought(PurchasedDice, gameObject);
+            ConsumablesLinks.Instance.Dices.DiceBought(PurchasedDice, gameObject);
             AudioSystem.Instance.PlaySFX("PurchaseSFX");
             Purchase(CurrentConsumableCard.UsedMaterial);
             for (int i = 0; i < CurrentCornerField.Dice_shop.Length; i++)
