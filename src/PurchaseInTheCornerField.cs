@@ -28,8 +28,8 @@ public class PurchaseInTheCornerField : PurchaseByMaterials
             case ConsumableCard_dice Consumable_Temporary_Dice:
                 PurchasedDice = Consumable_Temporary_Dice.Temporary_Dice;
                 break;
-            case ConsumableCard_skill Skill_UI_system:
-                PurchasedSkill = Skill_UI_system.Skill;
+            case ConsumableCard_skill ConsumableCard_skillObject:
+                PurchasedSkill = ConsumableCard_skillObject.Skill;
                 break;
         }
     }
