@@ -71,10 +71,10 @@ public class field_spawn2 : MonoBehaviour
     /// </summary>
     private int GetRandomFieldTier()
     {
-        int index = GetRandomNumber(1, 101);
+        int roll = GetRandomNumber(1, 101);
         for (int i = fieldsTierSpawnToChance.Length - 1; i >= 2; i--)
         {
-            if (index <= fieldsTierSpawnToChance[i])
+            if (roll <= fieldsTierSpawnToChance[i])
             {
                 return i;
             }
@@ -144,8 +144,8 @@ public class field_spawn2 : MonoBehaviour
     /// </summary>
     private bool OnSpawnField(int Chance_to_spawn)
     {
-        int index = GetRandomNumber(1, 101);
-        if (index >= 1 && index <= Chance_to_spawn)
+        int roll = GetRandomNumber(1, 101);
+        if (roll >= 1 && roll <= Chance_to_spawn)
         {
             return true;
         }
@@ -174,12 +174,12 @@ public class field_spawn2 : MonoBehaviour
     {
         // Tier 0 is never rolled, so special fields with Field_Tier 0 are only used when
         // DontSpawnFieldsByTier is set.
-        int fieldChance = GetRandomFieldTier();
+        int fieldTier = GetRandomFieldTier();
         List<SpecialField> newList = new();
 
         for (int i = 0; i < _fieldType.TableSettings.Fields.SpecialField.Length; i++)
         {
-            if (_fieldType.TableSettings.Fields.SpecialField[i].Field_Tier == fieldChance)
+            if (_fieldType.TableSettings.Fields.SpecialField[i].Field_Tier == fieldTier)
             {
                 newList.Add(_fieldType.TableSettings.Fields.SpecialField[i]);
             }
@@ -294,7 +294,7 @@ public class field_spawn2 : MonoBehaviour
     {
         if (_fieldType.TableSettings.DontSpawnEventFields) return;
 
-        int chance_event_field = GetRandomNumber(0, _fieldType.TableSettings.Fields.EventField.Length);
+        int random_event_field = GetRandomNumber(0, _fieldType.TableSettings.Fields.EventField.Length);
         if (OnSpawnField(Chance_to_spawn_event))
         {
             int field = CountField(_side, false);
@@ -304,12 +304,12 @@ public class field_spawn2 : MonoBehaviour
             planes = _field_plane[field - randomCount];
             sideComponent = planes.transform.GetComponentInChildren<Field>();
 
-            sideComponent.Sprites = _fieldType.TableSettings.Fields.EventField[chance_event_field].Field_sprites;
+            sideComponent.Sprites = _fieldType.TableSettings.Fields.EventField[random_event_field].Field_sprites;
             sideComponent.Fight_Background = null;
-            sideComponent.Fight_Prefab = _fieldType.TableSettings.Fields.EventField[chance_event_field].Fight_Prefab;
+            sideComponent.Fight_Prefab = _fieldType.TableSettings.Fields.EventField[random_event_field].Fight_Prefab;
             sideComponent.IsComplete = Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Contains(planes.name);
             sideComponent.FieldType = Field_Type.EventField;
-            sideComponent.Field_Name = _fieldType.TableSettings.Fields.EventField[chance_event_field].Field_Name;
+            sideComponent.Field_Name = _fieldType.TableSettings.Fields.EventField[random_event_field].Field_Name;
         }
     }
 
@@ -317,10 +317,10 @@ public class field_spawn2 : MonoBehaviour
     {
         if (_fieldType.TableSettings.DontSpawnSpecialFields) return;
 
-        SpecialField chance_special_field;
+        SpecialField random_special_field;
         // The special field is chosen before the chance roll, so this consumes a random draw even
         // when nothing is placed.
-        if (_fieldType.TableSettings.DontSpawnFieldsByTier) chance_special_field = _fieldType.TableSettings.Fields.SpecialField[Random.Range(0,_fieldType.TableSettings.Fields.SpecialField.Length)]; else chance_special_field = RandomSpecialFieldByTier();
+        if (_fieldType.TableSettings.DontSpawnFieldsByTier) random_special_field = _fieldType.TableSettings.Fields.SpecialField[Random.Range(0,_fieldType.TableSettings.Fields.SpecialField.Length)]; else random_special_field = RandomSpecialFieldByTier();
 
         if (OnSpawnField(Chance_to_spawn_special))
         {
@@ -330,12 +330,12 @@ public class field_spawn2 : MonoBehaviour
             GameObject planes = _field_plane[field];
             Field sideComponent = planes.transform.GetComponentInChildren<Field>();
 
-            sideComponent.Sprites = chance_special_field.Field_sprites;
+            sideComponent.Sprites = random_special_field.Field_sprites;
             sideComponent.Fight_Background = null;
-            sideComponent.Fight_Prefab = chance_special_field.Fight_Prefab;
+            sideComponent.Fight_Prefab = random_special_field.Fight_Prefab;
             sideComponent.IsComplete = Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Contains(planes.name);
             sideComponent.FieldType = Field_Type.SpecialField;
-            sideComponent.Field_Name = chance_special_field.Field_Name;
+            sideComponent.Field_Name = random_special_field.Field_Name;
 
             CountField(_side, true);
         }
