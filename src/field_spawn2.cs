@@ -166,8 +166,7 @@ public class field_spawn2 : MonoBehaviour
     {
         // An empty list here (no special field of the rolled tier) makes the indexing below throw.
         var specialFields = SpecialFieldsByTier();
-        int index = Random.Range(0, specialFields.Count);
-        return specialFields[index];
+        return specialFields[Random.Range(0, specialFields.Count)];
     }
 
     private List<SpecialField> SpecialFieldsByTier()
