@@ -11,7 +11,7 @@ public class Field_Type_Object : MonoBehaviour
 
     private void Awake()
     {
-        Field_ID();
+        SortFieldsByID();
 
         if (TableSettings.Fields.LoadAllFields)
         {
@@ -19,7 +19,7 @@ public class Field_Type_Object : MonoBehaviour
         }
     }
 
-    private void Field_ID()
+    private void SortFieldsByID()
     {
         // Sorting by Field_ID makes array indexes follow ID order. This happens before LoadFields
         // runs.
