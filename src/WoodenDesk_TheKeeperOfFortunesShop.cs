@@ -126,11 +126,11 @@ public class WoodenDesk_TheKeeperOfFortunesShop : MonoBehaviour
     }
 
     /// <summary>Изменяет текст отображения улучшения</summary>
-    /// <param name="intBefore">Число которое будет до улучшения</param>
-    /// <param name="intAfter">Число которое будет после улучшения</param>
-    private void EditWoodenDisplayText(float intBefore, int intAfter)
+    /// <param name="valueBefore">Число которое будет до улучшения</param>
+    /// <param name="valueAfter">Число которое будет после улучшения</param>
+    private void EditWoodenDisplayText(float valueBefore, int valueAfter)
     {
         TMP_Text woodenDeskDisplayText = createdWoodenDeskDisplay.GetComponentInChildren<TMP_Text>();
-        woodenDeskDisplayText.text = string.Format("{0} > {1}", intBefore, intAfter);
+        woodenDeskDisplayText.text = string.Format("{0} > {1}", valueBefore, valueAfter);
     }
 }
