@@ -12,9 +12,9 @@ public class Seed : MonoBehaviour
         int valueMax = 1000000000;
         if (string.IsNullOrEmpty(Seed))
         {
-            int Seedd = Random.Range(valueMin, valueMax);
-            // int.GetHashCode returns the int itself, so hashSeed equals Seedd.
-            int hashSeed = Seedd.GetHashCode();
+            int randomSeed = Random.Range(valueMin, valueMax);
+            // int.GetHashCode returns the int itself, so hashSeed equals randomSeed.
+            int hashSeed = randomSeed.GetHashCode();
             Random.InitState(hashSeed);
             return hashSeed;
         }
