@@ -24,13 +24,13 @@ public class SpawnCardStrangeCarriage : SpawnConsumables
         return consumablesPriceByRarity[0];
     }
 
-    protected override GameObject SpawnObject(int slotIndex, Vector2 vector2)
+    protected override GameObject SpawnObject(int slotIndex, Vector2 position)
     {
         CardRarity cardRarity = _cards.GetCardRarity(consumablesChanceToSpawn, consumablesRarityIndex);
         Card card = _cards.GetRandomCardByRarity(cardRarity);
         GameObject consumableCardStrangeCarriagePrefab = Instantiate(cardSlotPrefab, consumablesPlacement.transform);
         // z = -2 places the card in front of the placement surface.
-        consumableCardStrangeCarriagePrefab.transform.localPosition = new Vector3(vector2.x, vector2.y,-2);
+        consumableCardStrangeCarriagePrefab.transform.localPosition = new Vector3(position.x, position.y,-2);
         ConsumableCardStrangeCarriage consumableCardStrangeCarriage = consumableCardStrangeCarriagePrefab.GetComponent<ConsumableCardStrangeCarriage>();
         consumableCardStrangeCarriage.Slot = slotIndex;
         consumableCardStrangeCarriage.Card = card;

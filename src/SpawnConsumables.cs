@@ -17,10 +17,10 @@ public class SpawnConsumables : MonoBehaviour
     [SerializeField]
     protected int amountOfConsumables = 3;
 
-    protected virtual GameObject SpawnObject(int slotIndex,Vector2 vector2)
+    protected virtual GameObject SpawnObject(int slotIndex,Vector2 position)
     {
         GameObject SlotCard = Instantiate(cardSlotPrefab, consumablesPlacement.transform);
-        SlotCard.transform.localPosition = new Vector3(vector2.x, vector2.y, -2);
+        SlotCard.transform.localPosition = new Vector3(position.x, position.y, -2);
         return SlotCard;
     }
     public virtual void SpawnConsumable()
