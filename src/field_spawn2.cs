@@ -406,12 +406,12 @@ public class field_spawn2 : MonoBehaviour
             GameObject fieldPlace = _field_plane[c];
             fieldPlace.transform.GetChild(0).gameObject.AddComponent<SecretFieldPlace>();
 
-            Field CountFieldComponent = fieldPlace.transform.GetComponentInChildren<Field>();
+            Field secretFieldComponent = fieldPlace.transform.GetComponentInChildren<Field>();
 
-            CountFieldComponent.FieldType = Field_Type.SecretField;
-            CountFieldComponent.IsComplete = Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Contains(fieldPlace.name);
-            CountFieldComponent.Sprites = new Sprite[] { _fieldType.TableSettings.Fields.SecretField.Field_sprite };
-            CountFieldComponent.Fight_Prefab = _fieldType.TableSettings.Fields.SecretField.Fight_Prefab;
+            secretFieldComponent.FieldType = Field_Type.SecretField;
+            secretFieldComponent.IsComplete = Current_run_settings.Instance.Run_Settings.CompleteFieldsList.Contains(fieldPlace.name);
+            secretFieldComponent.Sprites = new Sprite[] { _fieldType.TableSettings.Fields.SecretField.Field_sprite };
+            secretFieldComponent.Fight_Prefab = _fieldType.TableSettings.Fields.SecretField.Fight_Prefab;
 
             _field_planes.SecretFields.Add(fieldPlace);
             CountField(_side, true);
