@@ -238,8 +238,8 @@ public class CornerFields : MonoBehaviour
         for (int i = 1; i <= 3; i++)
         {
             // The roll runs from 1 to 99, so DiceSpawn 15 gives 15 chances in 99.
-            int Chance_to_spawn_dice = Random.Range(1, 100);
-            if (Chance_to_spawn_dice <= DiceSpawn)
+            int diceRoll = Random.Range(1, 100);
+            if (diceRoll <= DiceSpawn)
             {
                 Temporary_dice randomDice = dices.Temporary_dices[Random.Range(0, dices.Temporary_dices.Length)];
                 if(randomDice == Figure.FigureMainStats.DefaultDice)
