@@ -17,20 +17,20 @@ public class SpawnCardStrangeCarriage : SpawnConsumables
     /// </summary>
     private int GetPriceByRarity(int ConsumablesRarityIndex)
     {
-        for (int i = 4;i >= 1; i--)
+        for (int i = WinOrDefeat.ArrayCountOneMinus;i >= 1; i--)
         {
             if (ConsumablesRarityIndex == consumablesRarityIndex[i]) return consumablesPriceByRarity[i];
         }
         return consumablesPriceByRarity[0];
     }
 
-    protected override GameObject SpawnObject(int slotIndex, Vector2 vector2)
+    protected override GameObject SpawnObject(int slotIndex, Vector2 position)
     {
         CardRarity cardRarity = _cards.GetCardRarity(consumablesChanceToSpawn, consumablesRarityIndex);
         Card card = _cards.GetRandomCardByRarity(cardRarity);
         GameObject consumableCardStrangeCarriagePrefab = Instantiate(cardSlotPrefab, consumablesPlacement.transform);
         // z = -2 places the card in front of the placement surface.
-        consumableCardStrangeCarriagePrefab.transform.localPosition = new Vector3(vector2.x, vector2.y,-2);
+        consumableCardStrangeCarriagePrefab.transform.localPosition = new Vector3(position.x, position.y,-2);
         ConsumableCardStrangeCarriage consumableCardStrangeCarriage = consumableCardStrangeCarriagePrefab.GetComponent<ConsumableCardStrangeCarriage>();
         consumableCardStrangeCarriage.Slot = slotIndex;
         consumableCardStrangeCarriage.Card = card;
