@@ -6,7 +6,7 @@ using TMPro;
 using UnityEngine.UI;
 
 /// <summary>
-/// Fades the load screen in on start and moves the menu camera between the fixed screen positions.
+/// Fades the load screen out on start and moves the menu camera between the fixed screen positions.
 /// </summary>
 public class MenuCameraMoving : MonoBehaviour
 {

@@ -33,7 +33,6 @@ public class Upgrade_stats : MonoBehaviour
             {
                 _figure.FigureMainStats.HP += Upgrade_max_HP;
 
-                // The count is lowered directly rather than through RemoveMaterial.
                 _material.material[i].RemoveMaterial(Price);
             }
         }
