@@ -37,7 +37,7 @@ public class Current_run_settings : MonoBehaviour
         {
             _instance = this;
         }
-        Run_Settings = Save_and_load.LoadDataJsonEncrypted();
+        Run_Settings = Save_and_load.LoadDataJson();
 
         // A saved run restores itself here in Awake, so it is in place before any Start. A new run
         // is handled in Start instead.
@@ -77,7 +77,7 @@ public class Current_run_settings : MonoBehaviour
         MaterialsSave();
         RightSideFieldSave();
 
-        Save_and_load.SaveDataJsonEncrypted(Run_Settings);
+        Save_and_load.SaveDataJson(Run_Settings);
     }
     private void GameSettingsSave()
     {

@@ -107,6 +107,6 @@ public class FightWinAndDeath : MonoBehaviour
         // of the frame, so this still runs.
         SceneManager.LoadScene(0);
         Current_run_settings.Instance.Run_Settings.Default_Values();
-        Save_and_load.SaveDataJsonEncrypted(Current_run_settings.Instance.Run_Settings);
+        Save_and_load.SaveDataJson(Current_run_settings.Instance.Run_Settings);
     }
 }

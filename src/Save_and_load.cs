@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 public static class Save_and_load
 {
-    public static Run_settings LoadDataJsonEncrypted()
+    public static Run_settings LoadDataJson()
     {
         string path = Application.dataPath + "/Save/SaveRunSetting.save";
         // This throws if the file is missing, so the first launch needs an existing save file.
@@ -16,7 +16,7 @@ public static class Save_and_load
         return JsonUtility.FromJson<Run_settings>(dataReadFromFile);
     }
 
-    public static void SaveDataJsonEncrypted(Run_settings _run_settings)
+    public static void SaveDataJson(Run_settings _run_settings)
     {
         string path = Application.dataPath + "/Save/SaveRunSetting.save";
         string dataToJson = JsonUtility.ToJson(_run_settings);

@@ -19,7 +19,7 @@ public class StartGame : MonoBehaviour
         AudioSystem.Instance.PlaySoundtrack("MenuSoundtrack");
         // This throws when no save file exists yet, and then Run_Settings keeps its serialized
         // value.
-        Run_Settings = Save_and_load.LoadDataJsonEncrypted();
+        Run_Settings = Save_and_load.LoadDataJson();
     }
     public void InputSeed(TMP_InputField inputField) => SeedInput = inputField.text;
     public void Select_class(SelectableClass figureClass)
@@ -42,7 +42,7 @@ public class StartGame : MonoBehaviour
                 // The seed is set after the progress reset and before saving, so the file holds
                 // the seed this run uses.
                 Run_Settings.CurrentSeed = Seed.SetSeed(SeedInput);
-                Save_and_load.SaveDataJsonEncrypted(Run_Settings);
+                Save_and_load.SaveDataJson(Run_Settings);
                 LoadAsync();
             }
             else
@@ -59,7 +59,7 @@ public class StartGame : MonoBehaviour
             {
                 gameStarted = true;
                 int Seed = Run_Settings.CurrentSeed;
-                Save_and_load.SaveDataJsonEncrypted(Run_Settings);
+                Save_and_load.SaveDataJson(Run_Settings);
                 LoadAsync();
                 // The state is reseeded after the async load starts. Random calls made before this
                 // line do not use the saved seed.

@@ -71,7 +71,7 @@ public class MenuTests : GameTest
         var run = JsonUtility.FromJson<Run_settings>("{}");
         run.RunIsAlreadyComing = true;
         run.CurrentSeed = 77;
-        Save_and_load.SaveDataJsonEncrypted(run);
+        Save_and_load.SaveDataJson(run);
         Start();
         Assert.DoesNotContain("FileNotFoundException", Out.ToString().Substring(Out.ToString().LastIndexOf("Charather loaded")));
         Host.Click("Canvas/MainMenu/Continue");

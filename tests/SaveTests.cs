@@ -16,8 +16,8 @@ public class SaveTests
         run.Figure_CurrentRun_setting.FigureClass = warrior;
         run.CompleteFieldsList.Add("Field 7");
 
-        Save_and_load.SaveDataJsonEncrypted(run);
-        Run_settings back = Save_and_load.LoadDataJsonEncrypted();
+        Save_and_load.SaveDataJson(run);
+        Run_settings back = Save_and_load.LoadDataJson();
 
         Assert.Same(warrior, back.Figure_CurrentRun_setting.FigureClass);
         Assert.Equal(1234, back.CurrentSeed);
