@@ -65,8 +65,7 @@ public class MoveFigure_card : Card
                 {
                     // The parent object is what the other branches return, and MoveFigure reads the
                     // Field from its child.
-                    GameObject[] secretField = new GameObject[] { fields.GetSecretField().transform.parent.gameObject };
-                    return secretField;
+                    return new GameObject[] { fields.GetSecretField().transform.parent.gameObject };
                 }
             }
             else if (AdditionalFieldsType.Count() != 0 && !AdditionalFieldsType.Contains(Field_Type.CornerField))
