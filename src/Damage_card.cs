@@ -207,7 +207,7 @@ public class Damage_card : Card
         {
             fightSystem.EnemyTakeDamage(enemyFight, Damage, IsAttackEffect, Effect_ID, EffectChance); // Отправка параметров врагу
         }
-        else if (enemy is Boss bossFight)
+        else if (enemy is Boss)
         {
             // Relies on a Boss only appearing in a BossFight_system.
             BossFight_system _fightSystem = fightSystem as BossFight_system;

@@ -64,7 +64,7 @@ public class PassiveSkill_CommonSkill7 : PassiveSkill
 
         for (int i = 0; i < skills.Length; i++)
         {
-            if (skills[i].CurrentSkill is Skill_MultipleDamage multipleDamageSkill)
+            if (skills[i].CurrentSkill is Skill_MultipleDamage)
             {
                 multipleDamageskills.Add(skills[i]);
 
